@@ -1,0 +1,8 @@
+namespace Uno.UI.HotDesign.Client.ApplicationMode;
+
+internal enum AppMode
+{
+    Application,
+    Design,
+    None
+}

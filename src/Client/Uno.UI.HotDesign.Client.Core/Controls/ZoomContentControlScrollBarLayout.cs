@@ -1,0 +1,8 @@
+namespace Uno.UI.HotDesign.Client.Controls;
+
+public enum ZoomContentControlScrollBarLayout
+{
+	BottomRight,
+	BottomRightWithMirrorSpacing,
+	Overlay
+}

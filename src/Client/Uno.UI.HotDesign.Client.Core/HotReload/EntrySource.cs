@@ -1,0 +1,9 @@
+namespace Uno.UI.HotDesign.Client.HotReload;
+
+internal enum EntrySource : int
+{
+    DevServer,
+    Engine,
+    Server,
+    Application,
+}

@@ -1,0 +1,696 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
+using Microsoft.Extensions.Logging;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Markup;
+using Uno.Extensions;
+using Uno.Extensions.Specialized;
+using Uno.Logging;
+using Uno.UI;
+using Uno.UI.Dispatching;
+using Uno.UI.HotDesign;
+using Uno.UI.HotDesign.Client.Abstractions;
+using Uno.UI.HotDesign.Client.ApplicationMode;
+using Uno.UI.HotDesign.Client.ExtensionsMethods;
+using Uno.UI.HotDesign.Client.Helpers;
+using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
+using Uno.UI.HotDesign.Client.Services;
+using Uno.UI.HotDesign.Client.Tree;
+using Uno.UI.HotDesign.Logic.Abstractions;
+using Uno.UI.HotDesign.Messages;
+using Uno.UI.HotDesign.Models;
+using Uno.UI.HotDesign.Stories.Helpers;
+using Uno.UI.HotDesign.Xaml;
+using Uno.UI.HotDesign.Xaml.Extensions;
+using Uno.UI.HotDesign.Xaml.Extensions.ExtensionName;
+using Uno.UI.HotDesign.Xaml.Xaml;
+using Uno.UI.RemoteControl;
+
+#pragma warning disable CS0618 // Type or member is obsolete
+namespace Uno.UI.HotDesign.Client;
+
+internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
+{
+	public bool TryGetElements(ElementIdentifier[] identifiers, [NotNullWhen(true)] out FrameworkElement[]? elements, FrameworkElement? alternativeRootElement = null)
+	{
+		elements = null;
+
+		if (identifiers is not { Length: > 0 })
+		{
+			return false;
+		}
+
+		var root = alternativeRootElement ?? RootElement;
+
+		var identifiersToResolve = _appModeManager.CurrentAppMode == AppMode.Design ? identifiers.ToList() : identifiers.Where(id => id.IsValid).ToList();
+
+		var found = new List<(ElementIdentifier identifier, FrameworkElement element)>();
+
+		var orderedCandidates = found.OrderBy(candidate => identifiers.IndexOf(candidate.identifier));
+
+		if (identifiersToResolve.Count == 0)
+		{
+			// No valid identifier, skip the search
+			return false;
+		}
+
+		foreach (var element in new[] { root }.Concat(_hierarchyLogic.FindHierarchyDependences(root)))
+		{
+			foreach (var candidate in identifiersToResolve.ToList())
+			{
+				var hash = element.GetHashCode();
+				if (hash == candidate.HashCode)
+				{
+					identifiersToResolve.Remove(candidate);
+					found.Add((candidate, element));
+
+					if (identifiersToResolve.Count == 0)
+					{
+						elements = orderedCandidates.Select(e => e.element).ToArray();
+						return true;
+					}
+
+					break;
+				}
+				else if (!string.IsNullOrWhiteSpace(candidate.ShadowIdentifier))
+				{
+					var details = element.GetShadowDetails();
+					if (!string.IsNullOrEmpty(details)
+						&& details!.Contains(candidate.ShadowIdentifier, StringComparison.Ordinal))
+					{
+						identifiersToResolve.Remove(candidate);
+						found.Add((candidate, element));
+
+						if (identifiersToResolve.Count == 0)
+						{
+							elements = orderedCandidates.Select(e => e.element).ToArray();
+							return true;
+						}
+
+						break;
+					}
+				}
+
+				if (candidate.SourceLine > -1)
+				{
+					if (element.ToElementIdentifier().GetFileLocationIdentifier() ==
+						XamlFileLocationHelper.FormatFileLocation(candidate.FileName ?? "unspecified", candidate.SourceLine, candidate.LinePosition))
+					{
+						identifiersToResolve.Remove(candidate);
+						found.Add((candidate, element));
+
+						if (identifiersToResolve.Count == 0)
+						{
+							elements = orderedCandidates.Select(e => e.element).ToArray();
+							return true;
+						}
+
+						break;
+					}
+				}
+			}
+		}
+
+		if (identifiersToResolve.Count > 0 && this.Log().IsEnabled(LogLevel.Error))
+		{
+			foreach (var notFound in identifiersToResolve)
+			{
+				this.Log().LogError("AppUpdater was unable to find the elements with the Identifier: {Identifier}", notFound.AsKeyString());
+			}
+		}
+
+		return false;
+	}
+
+	public async Task<DependencyObject?> CreateFromXaml(string xaml, IReadOnlyDictionary<string, string>? namespaces = null)
+	{
+		var parser = new XamlMetadataParser();
+		var tree = parser.Parse(xaml, namespaces);
+		var fileName = "placehol.der";
+		return (await CreateItemAndChildren(null, fileName, -1, tree)).Item2;
+	}
+
+	public async Task<(string? memberPath, DependencyObject newObject, int? insertIndex, bool? isContentProperty, bool? isAttachedProperty)> CreateItemAndChildren(DependencyObject? parentForChildren,
+		string fileName,
+		int insertIndex,
+		XamlTree tree,
+		List<ResourceDictionary>? generatedResources = null,
+		PropertyName? propertyName = null)
+	{
+		return await CreateItemAndChildren(_objectDescriptor, _typeResolver, _designTimePropertiesService, parentForChildren, fileName, insertIndex, tree, generatedResources ?? new List<ResourceDictionary>(), propertyName);
+	}
+
+	internal static async Task<(string? memberPath, DependencyObject newObject, int? insertIndex, bool? isContentProperty, bool? isAttachedProperty)> CreateItemAndChildren(IObjectDescriptor objectDescriptor, ITypeResolver typeResolver, IDesignTimePropertiesService designTimePropertiesService, DependencyObject? parentForChildren,
+		string fileName,
+		int insertIndex,
+		XamlTree tree,
+		List<ResourceDictionary> generatedResources,
+		PropertyName? propertyName = null)
+	{
+		var obj = tree.Root;
+		var type = typeResolver.FindType(obj.Type?.Name)!;
+		var namespaces = tree.Namespaces;
+
+		// Construct the element
+		var instance = new ElementCreator(typeResolver).Create(type);
+		var element = instance as FrameworkElement;
+		var id = new ElementIdentifier(obj, fileName);
+
+		if (element == null)
+		{
+			return (null, instance, null, null, null);
+		}
+
+		// Define the type to timeline group mapping before overriding animations
+		// as the override will clear the timeline group names defined in the generator
+		AnimationSourceTracker.DefineTimelineGroups(element, XamlFileLocationHelper.FormatFileLocation(fileName, id.SourceLine, id.LinePosition));
+
+		element.SetDependencyPropertyValue(WhenExtension.SourceLineProperty, (ushort)id.SourceLine);
+		element.SetDependencyPropertyValue(WhenExtension.SourceLinePosProperty, (byte)id.LinePosition);
+		element.SetDependencyPropertyValue(WhenExtension.SourceFileIdProperty, fileName);
+
+		AttachedPropertyHelper.TrackHasChanged(element, PropertyName.From("HotDesign", "SourceLine"));
+		AttachedPropertyHelper.TrackHasChanged(element, PropertyName.From("HotDesign", "SourceLinePosition"));
+		AttachedPropertyHelper.TrackHasChanged(element, PropertyName.From("HotDesign", "SourceFileId"));
+		ElementIdLogicHelper.AddElementIdAndImport(element, id);
+
+		if (obj.HotDesignReloadIdentifier != null)
+		{
+			element.SetDependencyPropertyValue(ElementStubHelper.ReloadIdentifierProperty, obj.HotDesignReloadIdentifier);
+		}
+
+		// Handle x:Name
+		if (obj.Properties.TryGetValue(PropertyName.XName, out var value))
+		{
+			var xName = value.Values[0];
+			var xamlValue = ((CSharpStringMemberValue)xName[0]).Value;
+
+			try
+			{
+				RegisterEnclosingMemberAsName(parentForChildren, xamlValue, element);
+				((FrameworkElement)element).Name = xamlValue;
+			}
+			catch
+			{
+				// It is possible to have duplicated names in XAML.
+				// But in in this case, it is not allowed to register it, and ignore the assignation.
+				if (!typeof(View).IsInstanceOfType(element))
+				{
+					typeof(AppUpdater).Log().LogTrace($"Detected duplicate Name in the xaml {((FrameworkElement)element).Name}. Ignoring x:Name");
+				}
+			}
+		}
+
+		// Add to the parent
+		if (insertIndex >= 0 && parentForChildren != null && propertyName != null)
+		{
+			TryAddToProperty(objectDescriptor, parentForChildren, propertyName, element, insertIndex);
+		}
+
+		AddChildrenToElementIdLogger(parentForChildren, element, id);
+
+		// Handle content property
+		LoadContentProperty(objectDescriptor, parentForChildren, tree, fileName, generatedResources, typeResolver, designTimePropertiesService, type, element, namespaces);
+
+		// Handle properties
+		LoadProperties(objectDescriptor, parentForChildren, obj, element, fileName, generatedResources, typeResolver, designTimePropertiesService);
+
+		LoadResponsiveExtensionValues(objectDescriptor, element, obj.GetXaml(namespaces), namespaces);
+
+		var targetPropertyName = GetTargetPropertyName(element, id.SourceLine, id.LinePosition);
+		var isProperty = !string.IsNullOrEmpty(targetPropertyName);
+
+		return (null, instance, null, isProperty ? true : null, isProperty);
+	}
+
+	[SuppressMessage("Reliability", "CA1031:Do not catch general exception types", Justification = "<Pending>")]
+	private static void LoadResponsiveExtensionValues(IObjectDescriptor objectDescriptor, FrameworkElement element, string elementXaml, IReadOnlyDictionary<string, string>? namespaces)
+	{
+		var properties = ObjectDetailsLogicHelper.GetPropertiesFromXaml(elementXaml, namespaces);
+
+		foreach (var s in properties)
+		{
+			if (s.Value.ToPropertyValue(null) is ResponsivePropertyValues responsivePropertyValues)
+			{
+				var propertyOnInstance = objectDescriptor.GetPropertyByName(element, s.Key);
+				if (propertyOnInstance != null)
+				{
+					TrySetResponsivePropertyValues(responsivePropertyValues, element, element, propertyOnInstance);
+				}
+			}
+		}
+	}
+
+	private bool TryAddToProperty(DependencyObject parentForChildren,
+		PropertyName propertyName,
+		DependencyObject element,
+		int insertIndex)
+	{
+		return TryAddToProperty(_objectDescriptor, parentForChildren, propertyName, element, insertIndex);
+	}
+
+	internal static bool TryAddToProperty(IObjectDescriptor objectDescriptor,
+		DependencyObject parentForChildren,
+		PropertyName propertyName,
+		DependencyObject element,
+		int insertIndex)
+	{
+		var parentProperty = objectDescriptor.GetPropertyByName(parentForChildren, propertyName);
+		if (parentProperty != null)
+		{
+			var valueOfProperty = parentProperty.GetRawValue(parentForChildren);
+			var typeOfElement = element.GetType();
+
+			// If the property is collection, it should be created by the generator, but some list
+			// like ImageSource.Sources are not initialized and must be created.
+			if (parentProperty.Metadata.IsEditableCollection)
+			{
+				if (valueOfProperty == null ||
+					(valueOfProperty is Array { Length: 0 }))
+				{
+					var constructor = parentProperty.Metadata.Type.GetConstructor(Array.Empty<Type>());
+
+					if (constructor != null)
+					{
+						valueOfProperty = Activator.CreateInstance(parentProperty.Metadata.Type);
+						if (!parentProperty.TrySetValue(parentForChildren, valueOfProperty))
+						{
+							return false;
+						}
+					}
+				}
+
+				if (valueOfProperty != null)
+				{
+					var list = valueOfProperty;
+					var result = insertIndex < 0 ?
+						TryAddElementToList(list, element) :
+						TryInsertElementToList(list, element, insertIndex);
+
+					return result;
+				}
+			}
+			else
+			{
+				parentProperty.TrySetValue(parentForChildren, element);
+				return true;
+			}
+		}
+		return false;
+	}
+	private bool TryGetIndexFromProperty(DependencyObject parentForChildren,
+		PropertyName propertyName,
+		DependencyObject element
+		, [NotNullWhen(true)] out int? insertIndex
+		, [NotNullWhen(true)] out bool? isContentProperty
+		, [NotNullWhen(true)] out bool? isAttachedProperty)
+	{
+		return TryGetIndexFromProperty(_objectDescriptor, parentForChildren, propertyName, element, out insertIndex, out isContentProperty, out isAttachedProperty);
+
+	}
+
+	internal static bool TryGetIndexFromProperty(IObjectDescriptor objectDescriptor,
+		DependencyObject parentForChildren,
+		PropertyName propertyName,
+		DependencyObject element
+		, [NotNullWhen(true)] out int? insertIndex
+		, [NotNullWhen(true)] out bool? isContentProperty
+		, [NotNullWhen(true)] out bool? isAttachedProperty)
+	{
+		insertIndex = null;
+		var parentProperty = objectDescriptor.GetPropertyByName(parentForChildren, propertyName);
+		if (parentProperty != null)
+		{
+			isContentProperty = parentProperty.Metadata.IsXamlContent;
+			isAttachedProperty = parentProperty.Metadata.IsAttachedProperty;
+
+			if (parentProperty.Metadata.IsCollection)
+			{
+				var valueOfProperty = parentProperty.GetValue(parentForChildren);
+
+				if (valueOfProperty != null)
+				{
+					return TryGetIndexOfElementInList(valueOfProperty, element, out insertIndex);
+				}
+			}
+			else
+			{
+				// Index can't be determined for non collection properties
+				return false;
+			}
+		}
+		else
+		{
+			isContentProperty = null;
+			isAttachedProperty = null;
+		}
+		return false;
+	}
+	private bool TryRemoveFromProperty(DependencyObject parentForChildren,
+		PropertyName propertyName,
+		DependencyObject element)
+	{
+		return TryRemoveFromProperty(_objectDescriptor, parentForChildren, propertyName, element);
+	}
+	internal static bool TryRemoveFromProperty(IObjectDescriptor objectDescriptor,
+		DependencyObject parentForChildren,
+		PropertyName propertyName,
+		DependencyObject element)
+	{
+		var parentProperty = objectDescriptor.GetPropertyByName(parentForChildren, propertyName);
+		if (parentProperty != null)
+		{
+			if (parentProperty.Metadata.IsCollection)
+			{
+				var valueOfProperty = parentProperty.GetValue(parentForChildren);
+
+				if (valueOfProperty != null)
+				{
+					return TryRemoveElementFromList(valueOfProperty, element);
+				}
+			}
+			else
+			{
+				parentProperty.TryClearValue(parentForChildren);
+				return true;
+			}
+		}
+		return false;
+	}
+	internal static bool TryAddElementToList(object listValue, DependencyObject element)
+	{
+		var type = listValue.GetType();
+		var method = type.GetMethod("Add");
+		method ??= type.GetMethods().FirstOrDefault(m =>
+		{
+			if (m.Name == nameof(ICollection<int>.Add))
+			{
+				var parametersInfo = m.GetParameters();
+				if (parametersInfo is { Length: 1 })
+				{
+					return parametersInfo[0].ParameterType.IsInstanceOfType(element);
+				}
+			}
+			return false;
+		});
+
+		try
+		{
+			if (method == null)
+			{
+				return false;
+			}
+
+			method.Invoke(listValue, [element]);
+			return true;
+		}
+		catch { }
+		return false;
+	}
+	internal static bool TryInsertElementToList(object listValue, DependencyObject element, int insertIndex = 0)
+	{
+		var type = listValue.GetType();
+		var method = type.GetMethod("Insert");
+		method ??= type.GetMethods().FirstOrDefault(m =>
+		{
+			if (m.Name == nameof(IList<int>.Insert))
+			{
+				var parametersInfo = m.GetParameters();
+				if (parametersInfo is { Length: 2 })
+				{
+					return parametersInfo[0].ParameterType == typeof(int) && parametersInfo[1].ParameterType.IsInstanceOfType(element);
+				}
+			}
+			return false;
+		});
+
+		try
+		{
+			if (method == null)
+			{
+				return false;
+			}
+
+			method.Invoke(listValue, [insertIndex, element]);
+			return true;
+		}
+		catch { }
+		return false;
+	}
+	internal static bool TryGetIndexOfElementInList(object listValue, DependencyObject element, out int? index)
+	{
+		index = null;
+
+		// Proper list
+		if (listValue is IList list)
+		{
+			try
+			{
+				var value = list.IndexOf(element);
+				index = value;
+				return true;
+			}
+			catch { }
+
+			return false;
+		}
+
+		// foreign list implementation with an IndexOf method defined.
+		try
+		{
+			var type = listValue.GetType();
+			var method = type.GetMethods()
+				.Where(m => m.Name == nameof(IList<int>.IndexOf))
+			.FirstOrDefault(m =>
+			{
+				var parametersInfo = m.GetParameters();
+				return parametersInfo is { Length: 1 } && parametersInfo[0].ParameterType.IsInstanceOfType(element);
+			});
+
+			if (method == null)
+			{
+				return false;
+			}
+
+			var result = method.Invoke(listValue, new object?[] { element });
+			var exitIndex = result is int value ? value : default;
+			index = exitIndex;
+			return index.HasValue;
+		}
+		catch { }
+		return false;
+	}
+
+	internal static bool TryRemoveElementFromList(object listValue, DependencyObject element)
+	{
+		var type = listValue.GetType();
+		var method = type.GetMethod("Remove");
+
+		try
+		{
+			if (method == null)
+			{
+				return false;
+			}
+
+			method.Invoke(listValue, new object?[] { element });
+			return true;
+		}
+		catch { }
+
+		return false;
+	}
+
+	private async Task<(ChangeInfo info, ElementIdentifierWithPath memberPath, BaseRevertibleMessage revertMessage)> AddParent(AddParentToElementMessage message,
+		string revertIdentifier)
+	{
+		var result = (ChangeInfo.Canceled, message.ElementsWithMemberPath, revertMessage: (BaseRevertibleMessage)new AddParent(revertIdentifier) { ElementsWithMemberPath = new() });
+		var child = message.Child;
+		if (!(TryGetElements(message.ElementsWithMemberPath.Select(e => e.Element).ToArray(), out var targetElements) && targetElements.FirstOrDefault() is FrameworkElement targetElement))
+		{
+			return result;
+		}
+
+		await SetRoot(targetElement, message.ChangeOptions);
+
+		var memberPath = Array.Empty<(int index, string name)>();
+
+		var header = "";
+		var footer = "";
+		if (message.ElementsWithMemberPath.FirstOrDefault()?.MemberPath is { Length: > 0 } p)
+		{
+			if (message.ElementsWithMemberPath.Skip(1).FirstOrDefault() is { MemberPath: {Length: > 0} path })
+			{
+				header = "<Storyboard>";
+				footer = "</Storyboard>";
+				memberPath = path;
+			}
+			else
+			{
+				memberPath = p;
+			}
+		}
+
+		if (TryGetContainer(message.Container, targetElement, out var container))
+		{
+			if (memberPath.Length > 1)
+			{
+				header = "<Storyboard>";
+				footer = "</Storyboard>";
+			}
+			var (_, currentTree) = XamlMetadataHelper.GetOrImportTree(container);
+
+			if (message.Container is not StubContainerKind.Variant)
+			{
+				message.InsertIndex = await TryGetInsertIndex(targetElement, message.InsertIndex, container, source: "AddParent");
+
+				var res = await _xamlUpdateService.CreateObjectAndUpdateValuesFromXaml(container, head: $"{header}{XamlConstants.NativeToStub}", tail: $"{XamlConstants.StubToNative}{footer}", content: XamlTreeStore.FormatXaml((XamlTree)child), contentType: DependencyPropertyValuePool.ValueContentType.Xaml, useInlineValue: true, frameworkElementCollectionIndex: message.InsertIndex);
+
+				var (newElements, message1) = (PatchHandler.ToRevertChangeInfoAndElementIdentifierWithPaths(res, container.GetRootElement().GetId()!), false);
+
+				revertIdentifier = revertIdentifier ?? Guid.NewGuid().ToString();
+
+				result = (message1 ? ChangeInfo.Failed : ChangeInfo.Completed, newElements,
+					new AddParent(revertIdentifier)
+					{
+						ElementsWithMemberPath = new() { new ElementIdentifierWithPath(targetElement.ToElementIdentifier(), message.Container.Path!) }
+					});
+			}
+			else
+			{
+				var res = await _xamlUpdateService.CreateObjectAndUpdateValuesFromXaml(container, head: $"{header}{XamlConstants.NativeToStub}", tail: $"{XamlConstants.StubToNative}{footer}", content: XamlTreeStore.FormatXaml((XamlTree)child), contentType: DependencyPropertyValuePool.ValueContentType.Xaml, useInlineValue: true, "", frameworkElementCollectionIndex: message.InsertIndex);
+
+				var (newElements, message1) = (PatchHandler.ToRevertChangeInfoAndElementIdentifierWithPaths(res, container.GetRootElement().GetId()!), false);
+
+				revertIdentifier = revertIdentifier ?? Guid.NewGuid().ToString();
+
+				result = (message1 ? ChangeInfo.Failed : ChangeInfo.Completed, newElements,
+					new AddParent(revertIdentifier)
+					{
+						ElementsWithMemberPath = new() { new ElementIdentifierWithPath(targetElement.ToElementIdentifier(), message.Container.Path!) }
+					});
+			}
+			if (message.ExtraOperations.Count > 0)
+			{
+				if (result.Item1 is not ChangeInfo.Failed)
+				{
+					var operations = new List<BaseRevertibleMessage>();
+					operations.Add(result.Item3);
+					foreach (var extraOperation in message.ExtraOperations)
+					{
+						if (extraOperation is BaseRevertibleMessage revertible)
+						{
+							var singleResult = await PatchHandler.AddParent(this, revertible);
+							operations.Add(singleResult.revertMessage);
+						}
+					}
+
+					result.Item3 = new ComposedMessage(operations.ToArray());
+				}
+			}
+
+			return result;
+		}
+
+		return result;
+	}
+
+	public int GetDataContextMaxIndex(FrameworkElement element, PropertyName? templateName, PropertyName? propertyName)
+	{
+		if (propertyName != null && TryGetValueFromTemplatePropertyName(element, propertyName, out var op))
+		{
+			return GetDataIndex(op ?? element.DataContext);
+		}
+
+		if (templateName != null && TryGetValueFromTemplatePropertyName(element, templateName, out op))
+		{
+			return GetDataIndex(op ?? element.DataContext);
+		}
+
+		return GetDataIndex(element switch
+		{
+			ItemsControl itemsControl => itemsControl.ItemsSource ?? itemsControl.Items,
+			ItemsRepeater itemsRepeater => itemsRepeater.ItemsSource,
+			_ => element.DataContext
+		});
+	}
+
+	public object? GetDataContext(FrameworkElement element, PropertyName? templateName, PropertyName? propertyName, int dataIndex)
+	{
+		if (propertyName != null && TryGetValueFromTemplatePropertyName(element, propertyName, out var op))
+		{
+			return op ?? element.DataContext;
+		}
+
+		if (templateName != null && TryGetValueFromTemplatePropertyName(element, templateName, out op))
+		{
+			return op ?? element.DataContext;
+		}
+
+		return element switch
+		{
+			ItemsControl itemsControl => itemsControl.ItemsSource is IEnumerable enumerable1 && enumerable1.Any()
+				? enumerable1.OfType<object>().ElementAt(dataIndex)
+				: itemsControl.Items is IEnumerable enumerable2 && enumerable2.Any()
+					? enumerable2.OfType<object>().ElementAt(dataIndex)
+					: default,
+
+			ItemsRepeater itemsRepeater => itemsRepeater.ItemsSource is IEnumerable enumerable && enumerable.Any()
+				? enumerable.OfType<object>().ElementAt(dataIndex)
+				: default,
+
+			_ => element.DataContext
+		};
+	}
+
+	public void RefreshTools(bool updateToolbox = true, bool updateElements = true, bool updateProperties = true, bool updateStories = false)
+	{
+		if (updateToolbox)
+		{
+			_messageBrokerRegistration.SendMessage<ToolboxItemsRequestMessage>();
+		}
+
+		if (updateElements)
+		{
+			_messageBrokerRegistration.SendMessage(new HierarchyRequestMessage(withChildren: false, updateTree: true));
+		}
+
+		if (updateProperties)
+		{
+			_messageBrokerRegistration.SendMessage<SelectedElementsRequestMessage>();
+		}
+
+		if (updateStories)
+		{
+			_messageBrokerRegistration?.SendMessage<StoriesRequestMessage>();
+		}
+	}
+
+	public IXamlUpdateService XamlUpdateService => _xamlUpdateService;
+
+	public bool UpdateInProgress { get; private set; }
+
+	public async Task ProcessAllXamlUpdateMessagesAndUpdateRunningApp()
+	{
+		var operation = _pendingFileOperation ??
+						   FileUpdateOperation.Empty();
+
+		_pendingFileOperation = null;
+
+		await RunUpdateOperation(operation);
+	}
+
+	public async Task<ChangeInfo> ChangeXamlAndSendXamlUpdatedMessage(XamlChange change, string revertIdentifier)
+	{
+		return await ChangeXamlAndSendXamlUpdatedMessage(new XamlChange[] { change }, revertIdentifier);
+	}
+}

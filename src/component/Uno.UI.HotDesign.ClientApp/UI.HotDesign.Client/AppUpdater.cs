@@ -1,0 +1,560 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Frozen;
+using System.Collections.Immutable;
+using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Logging.Abstractions;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml;
+using Microsoft.UI;
+using Uno;
+using Uno.Extensions;
+using Uno.Logging;
+using Uno.UI.HotDesign;
+using Uno.UI.HotDesign.Client.Abstractions;
+using Uno.UI.HotDesign.Client.ChatBox;
+using Uno.UI.HotDesign.CommunityToolkit;
+using Uno.UI.HotDesign.Client.Core.XamlProvider;
+using Uno.UI.HotDesign.Client.Logic.AI;
+using Uno.UI.HotDesign.Client.Logic.Images;
+using Uno.UI.HotDesign.Client.Logic.Net;
+using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
+using Uno.UI.HotDesign.Client.Logic.Resources;
+using Uno.UI.HotDesign.Client.ApplicationMode;
+using Uno.UI.HotDesign.Logic.Abstractions;
+using Uno.UI.HotDesign.Client.Logic.Abstractions;
+using Uno.UI.HotDesign.Client.Logic.Analytics;
+using Uno.UI.HotDesign.Logic;
+using Uno.UI.HotDesign.Messages;
+using Uno.UI.HotDesign.Models;
+using Uno.UI.HotDesign.PropertyGrid;
+using Uno.UI.HotDesign.PropertyGrid.Availability;
+using Uno.UI.HotDesign.PropertyGrid.Filters;
+using Uno.UI.HotDesign.Schema.Standard;
+using Uno.UI.HotDesign.Hierarchy;
+using Uno.UI.HotDesign.Client.Hierarchy;
+using Uno.UI.HotDesign.Client.Stories;
+using Uno.UI.HotDesign.Stories;
+using Uno.UI.HotDesign.Client.Logic.Variables;
+using Uno.UI.HotDesign.Client.XamlUpdates;
+using Uno.UI.HotDesign.Xaml;
+using Uno.UI.HotDesign.Xaml.Values;
+using Uno.UI.HotDesign.Client.Logic.PropertyGrid;
+using Uno.UI.HotDesign.Client.Services;
+using Uno.UI.HotDesign.Utils;
+using CommunityToolkit.Mvvm.DependencyInjection;
+using Uno.UI.HotDesign.Client.Toolbox;
+using Uno.UI.HotDesign.Client.Logic.Issues;
+using Uno.UI.RemoteControl;
+using Uno.WinUI.FluentTheme.v2;
+using XAttribute = System.Xml.Linq.XAttribute;
+using XElement = System.Xml.Linq.XElement;
+using Uno.Toolkit;
+using Uno.Toolkit.UI;
+using Uno.UI.Lottie;
+using Uno.UI.Serialization.PropertyType;
+
+namespace Uno.UI.HotDesign.Client;
+
+using static AICommon;
+using CommunityToolkit.Mvvm.ComponentModel;
+using Uno.UI.HotDesign.Xaml.Models;
+using Uno.UI.HotDesign.Xaml.Models.Elements;
+using Uno.UI.HotDesign.Xaml.Dom;
+using Uno.UI.HotDesign.Xaml.Values.Colors;
+using Uno.UI.HotDesign.Xaml.Serialization;
+using Uno.UI.HotDesign.Xaml.XmlDom;
+using Uno.UI.HotDesign.Intellisense;
+using Uno.UI.HotDesign.Utils.Extensions;
+
+/// <summary>
+/// This class is responsible of updating the running application with the updated XAML.
+/// It's also responsible of updating the XAML file with the changes made in the application.
+/// </summary>
+sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
+{
+	private readonly IObjectDescriptor _objectDescriptor;
+	private readonly IHierarchyLogic _hierarchyLogic;
+	private readonly IStoriesLogic _storiesLogic;
+	private readonly INamedElementsProvider _namedElementsProvider;
+	private readonly IAppModeManager _appModeManager;
+
+	private IAppFeaturesProvider _appFeaturesProvider;
+	private readonly IDesignTimeValueService _designTimeService;
+	private readonly IDesignTimePropertiesService _designTimePropertiesService;
+	private readonly IAIService _aIService;
+
+	private readonly ShadowXamlDom _shadowDom;
+	private readonly ShadowIdsAnnotatedXamlProvider _xamlProviderWithAnnotatedFiles;
+	private readonly ITypeResolver _typeResolver;
+	private readonly IAnalyticsService _analyticsService;
+	private readonly IMessageBrokerRegistration _messageBrokerRegistration;
+	private readonly IXamlUpdateService _xamlUpdateService;
+	private ImmutableQueue<FileUpdateOperation> _messageQueue;
+	private TaskCompletionSource? _messageQueueEvent = new();
+
+	private readonly List<HistoryEntry> _innerRevertVirtualStack = new();
+	private readonly List<HistoryEntry> _innerRestoreVirtualStack = new();
+
+	private readonly Dictionary<string, Dictionary<string, string[]>> _fileHistories = new();
+	private FileUpdateOperation? _pendingFileOperation;
+
+	public string MessageIdentifierToTriggerHotReload
+	{
+		get; private set;
+	} = string.Empty;
+
+	private const string TemplateNameRegexGroupName = @"StartTemplateNamePattern";
+	private const string TemplateNameRegexPattern = @$"(?<{TemplateNameRegexGroupName}>.*)Template$";
+	private const string DefaultDataTemplateXaml = @"<DataTemplate><Grid /></DataTemplate>";
+
+	private void ReportGenerationProgress(string messageText, Guid generationRequestId) {
+		try {
+			var msg = new GenerateXamlProgressMessage(ChatMessageType.System, NotificationViewType.Inline, messageText, generationRequestId);
+			_messageBrokerRegistration.SendMessage(msg);
+		} catch (Exception ex) {
+			this.Log().LogTrace($"Progress Design Message fail with message '{ex.Message}'");
+		}
+	}
+
+	public async Task<GenerateXamlResponseMessage> GenerateXaml(XamlGenerationOptions options, Guid generationRequestId, CancellationToken ct) {
+		var messageBody = await _aIService.GenerateXaml(ReportGenerationProgress, options, generationRequestId, ct);
+
+		return messageBody;
+	}
+
+	public Task<double> RetrieveCreditsUsed(CancellationToken ct)
+	{
+		return _aIService.RetrieveCreditsUsed(ct);
+	}
+
+	public AppUpdater(
+		IAppFeaturesProvider appFeaturesProvider,
+		ITypeResolver typeResolver,
+		IAnalyticsService analyticsService,
+		IXamlUpdateService xamlUpdate,
+		IMessageBrokerRegistration messageBrokerRegistration,
+		IObjectDescriptor objectDescriptor,
+		IHierarchyLogic hierarchyLogic,
+		IStoriesLogic storiesLogic,
+		IAppModeManager appModeManager,
+		INamedElementsProvider namedElementsProvider,
+		IDesignTimeValueService designTimeService,
+		IDesignTimePropertiesService designTimePropertiesService,
+		ILoggerFactory loggerFactory
+		)
+	{
+		_appFeaturesProvider = appFeaturesProvider;
+		_typeResolver = typeResolver;
+		_analyticsService = analyticsService;
+		_xamlUpdateService = xamlUpdate;
+		_messageBrokerRegistration = messageBrokerRegistration;
+		_objectDescriptor = objectDescriptor;
+		_hierarchyLogic = hierarchyLogic;
+		_storiesLogic = storiesLogic;
+		_appModeManager = appModeManager;
+		_namedElementsProvider = namedElementsProvider;
+		_designTimeService = designTimeService;
+		_designTimePropertiesService = designTimePropertiesService;
+		_aIService = new AIService(_appFeaturesProvider, loggerFactory, analyticsService);
+
+		var xamlProvider = XamlProviderFactory.CreateFromEmbeddedSources();
+		_xamlProviderWithAnnotatedFiles = new ShadowIdsAnnotatedXamlProvider(xamlProvider);
+		_xamlFileActions = new InMemoryXamlActions(_xamlProviderWithAnnotatedFiles);
+		_shadowDom = new ShadowXamlDom(_xamlFileActions);
+
+		_designTimeService = designTimeService;
+
+		_ = Task.Run(ProcessUpdateMessages);
+	}
+
+	public FrameworkElement RootElement => _appModeManager.GetRootElement();
+
+	private async Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> AddElement(AddElementMessage message, string revertIdentifier)
+	{
+		var changed = ChangeInfo.None;
+		if (InternalAddElement(message, revertIdentifier))
+		{
+			changed |= ChangeInfo.All;
+			changed |= ChangeInfo.UpdateHistory;
+		}
+
+		return (changed, default, default);
+	}
+
+	private async Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> AddPropertyElement(AddPropertyElementMessage message, string revertIdentifier)
+	{
+		var changed = ChangeInfo.None;
+
+		if (InternalAddPropertyElement(message, revertIdentifier))
+		{
+			changed |= ChangeInfo.All;
+			changed |= ChangeInfo.UpdateHistory;
+		}
+		else
+		{
+			this.Log().LogError($"Unable to add XAML for new element to Shadow XD. Message: {message}");
+		}
+
+		return (changed, default, default);
+	}
+
+	private Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> MoveElementInXaml(MoveElementInXamlMessage message, string revertIdentifier)
+	{
+		var changed = ChangeInfo.None;
+
+		if (InternalMoveElementInXaml(message, revertIdentifier))
+		{
+			changed |= ChangeInfo.UpdateSelection | ChangeInfo.UpdateHierarchy | ChangeInfo.UpdateHistory;
+		}
+
+		return Task.FromResult<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)>((changed, default, default));
+	}
+
+	public Type? GetDataTemplateDataType(ElementIdentifier elementIdentifier)
+	{
+		var properties = GetXamlPropertiesFromElement(elementIdentifier);
+		var dataTypeProperty = properties.FirstOrDefault(x => x.Key.Name == "DataType");
+
+		if (dataTypeProperty.Value is null || dataTypeProperty.Key is null)
+		{
+			return null;
+		}
+
+		var namespaceName = dataTypeProperty.Value.Namespaces?.FirstOrDefault().Value ?? string.Empty;
+
+		var i = NamespaceHelper.ResolveTypeFromTypeAndNamespace(namespaceName, dataTypeProperty.Value.ToString()!);
+		return i;
+	}
+
+	private bool InternalMoveElementInXaml(MoveElementInXamlMessage message, string revertIdentifier)
+	{
+		if (InternalPrepareMoveElementInXaml(_shadowDom, message, revertIdentifier) is { } operation)
+		{
+			EnqueueUpdateOperation(operation);
+			return true;
+		}
+
+		return false;
+	}
+
+	internal static FileUpdateOperation? InternalPrepareMoveElementInXaml(ShadowXamlDom shadowXamlDom, MoveElementInXamlMessage message, string revertIdentifier, bool sendMessages = false)
+	{
+		var xamlModifier = shadowXamlDom.CreateXamlModifier();
+		// Have to do DeleteElement first we want the namespaces defined where element to move is
+		// since thats the first place we look for xmlns
+		var fileName = message.ElementToMove.GetFileLocationIdentifier();
+
+		IReadOnlyDictionary<string, string> elementToMoveXamlNamespaces = shadowXamlDom.CreateQuerier().FindRequiredNamespaces(fileName);
+
+		// Delete XAML from old location
+		if (xamlModifier.TryDeleteElement(fileName, out var deleteFailureReason, out var deleteResultXaml))
+		{
+			if (string.IsNullOrWhiteSpace(deleteResultXaml))
+			{
+				if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Error))
+				{
+					typeof(AppUpdater).Log().LogError($"Failed to delete XAML from Shadow XD for element '{message.ElementToMove}'. Error: {deleteFailureReason}");
+				}
+				return null;
+			}
+
+			// Remove Grid Row and Column Attached Properties from DeleteResult XML
+			var shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			if (deleteResultXaml.Contains("Grid.Row=\""))
+			{
+				deleteResultXaml = shadowXamlModifier.RemoveInlineAttributeProperty("Grid.Row", autoFormat: false);
+				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			}
+
+			if (deleteResultXaml.Contains("Grid.Column=\""))
+			{
+				deleteResultXaml = shadowXamlModifier.RemoveInlineAttributeProperty("Grid.Column", autoFormat: false);
+				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			}
+
+			// When moving into Grid place - set Row/Column attached properties
+			if (message.NewPlacement.GridRow > 0)
+			{
+				deleteResultXaml = shadowXamlModifier.SetPropertyValue("Grid.Row", message.NewPlacement.GridRow.ToString(CultureInfo.InvariantCulture));
+				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			}
+
+			if (message.NewPlacement.GridColumn > 0)
+			{
+				deleteResultXaml = shadowXamlModifier.SetPropertyValue("Grid.Column", message.NewPlacement.GridColumn.ToString(CultureInfo.InvariantCulture));
+				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			}
+
+			// When moving into Canvas place - set Canvas Left/Top attached properties
+			if (message.NewPlacement.CanvasLeft > 0)
+			{
+				deleteResultXaml = shadowXamlModifier.SetPropertyValue("Canvas.Left", message.NewPlacement.CanvasLeft.ToString(CultureInfo.InvariantCulture));
+				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			}
+
+			if (message.NewPlacement.CanvasTop > 0)
+			{
+				deleteResultXaml = shadowXamlModifier.SetPropertyValue("Canvas.Top", message.NewPlacement.CanvasTop.ToString(CultureInfo.InvariantCulture));
+				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			}
+
+			// Add XAML back - in the new location
+			if (xamlModifier.TryAddXaml(message.NewPlacement.Container.GetFileLocationIdentifier(), deleteResultXaml, message.NewPlacement.Index, elementToMoveXamlNamespaces, message.NewPlacement.PropertyName?.Name ?? string.Empty, message.IsContentProperty, out deleteFailureReason))
+			{
+				var updatedFilesLines = shadowXamlDom.GetFileContents(fileName);
+
+				var op = FileUpdateOperation.Create([FileUpdateOperationItem.Create(message.NewPlacement.Container.FileName ?? string.Empty, updatedFilesLines)], revertIdentifier,sendMessages);
+
+				return op;
+			}
+			else
+			{
+				if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Error))
+				{
+					typeof(AppUpdater).Log().LogError($"Failed to Move (re-add) XAML to Shadow XD for element '{message.ElementToMove}'. Error: {deleteFailureReason}");
+				}
+			}
+		}
+		else
+		{
+			if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Error))
+			{
+				typeof(AppUpdater).Log().LogError($"Failed to delete XAML from Shadow XD for element '{message.ElementToMove}'. Error: {deleteFailureReason}");
+			}
+		}
+
+		if (!string.IsNullOrEmpty(deleteFailureReason))
+		{
+			if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Error))
+			{
+				typeof(AppUpdater).Log().LogError(deleteFailureReason);
+			}
+		}
+
+		return null;
+	}
+
+	private async Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> MoveElements(MoveElementsMessage message, string revertIdentifier)
+	{
+		var changed = ChangeInfo.None;
+		DependencyObject? targetElement;
+
+		TryGetObjectFromPath(message.TargetPlacement, out targetElement);
+		
+		if(targetElement==null)
+		{
+			if(!TryGetLastModalElement(message.TargetPlacement, out var modal))
+			{
+				return (changed, null, null);
+			}
+			else
+			{
+				if(modal.Element.FindTreeVisualParent<Popup>() is not null)
+				{
+					message.TargetPlacement = message.TargetPlacement.WithAbsoluteRoot();
+					TryGetObjectFromPath(message.TargetPlacement, out targetElement);
+				}
+				else
+				{
+					return (changed, null, null);
+				}
+			}
+		}
+
+		var ps = _objectDescriptor.GetPropertiesForObject(targetElement, false);
+
+		FrameworkElement oldContainer = message.PreviousParentPlacement.GetAbsoluteRoot().GetElementFromIdentifierWithPath(_xamlUpdateService, _shadowDom);
+		var changesToPerform = message.ElementToMove
+			.Select(sid => sid.GetAbsoluteRoot().GetElementFromIdentifierWithPath(_xamlUpdateService, _shadowDom))
+			.Where(element => element.GetXamlElementModel() is not null)
+			.Select(element =>
+			{
+				var success = _xamlUpdateService.GetElementPositionInParent(element, out var parent, out var elementIndexInfo, sourceRootElement: oldContainer);
+				return (success, element, parent, originalProperty: elementIndexInfo?.Property, currentSourceIdentification: element.GetElementIdentifier(false));
+			})
+			.Where(x => x.success)
+			.ToArray();
+
+		if (changesToPerform.Length == 0)
+		{
+			return (changed, null, null);
+		}
+
+		foreach (var change in changesToPerform)
+		{
+			changed |= await HandleMoveElement(change.element, targetElement, message.TargetPlacement.PropertyName != null ? ps?.FirstOrDefault(x => x.ProprietaryProperty.Name == message.TargetPlacement.PropertyName.Name) : null, message.TargetPlacement.Index, change.parent, change.currentSourceIdentification, change.originalProperty, revertIdentifier);
+		}
+
+		return new(changed, default, default);
+	}
+
+	private async Task<ChangeInfo> HandleMoveElement(
+			DependencyObject objectToMove,
+			DependencyObject targetParentElement,
+			IProperty? targetProperty,
+			int targetInsertIndex,
+			DependencyObject originalParentToMoveFrom,
+			ElementIdentifier originalIndexSelectionIdentifier,
+			IProperty? originalProperty,
+			string revertIdentifier)
+	{
+		var changed = ChangeInfo.None;
+
+		if(objectToMove is FrameworkElement o && ((targetParentElement as FrameworkElement ?? objectToMove).Find<NotationModal>() is {} notation1 && targetParentElement.FindTreeVisualParent<NotationModal>() is {} notation2))
+		{
+			await notation1.ReplaceWith(notation2.Element);
+		}
+
+		if (MoveElementToIndex(targetParentElement, objectToMove, targetInsertIndex, targetProperty, revertIdentifier))
+		{
+			changed |= ChangeInfo.UpdateHierarchy | ChangeInfo.UpdateSelection | ChangeInfo.UpdateHistory;
+
+			await RemoveElement();
+		}
+
+		async Task RemoveElement()
+		{
+
+			if(originalParentToMoveFrom is IndicatorView)
+			{
+				if (FindIndicatorItemIndex(originalParentToMoveFrom, out var indexX, out var indexY) is {} itemType)
+				{
+					switch (itemType)
+					{
+						case IndicatorItemType.Tabbar:
+							await ObjectPropertyHelpers.UpdatePropertyIntoLocation((UIElement)objectToMove, nameof(TabBar.SelectedIndex), XamlPropertyValue.From(-1), handleStyleResource: false);
+							break;
+					}
+				}
+			}
+
+			//Also, put back the AddElementPlaceHolder
+			var isSuccess = _xamlUpdateService.GetElementPositionInParent(objectToMove, out var parent, out var originalIndex, sourceRootElement: originalParentToMoveFrom);
+
+			if (isSuccess && parent is not null && originalIndexSelectionIdentifier is {} identifier)
+			{
+				var addElementPlaceHolder = new DefaultAddElementPlaceholder();
+				addElementPlaceHolder.AncestorType = objectToMove.GetType();
+				addElementPlaceHolder.AncestorLevel = 0;
+				addElementPlaceHolder.Visibility = Visibility.Visible;
+				addElementPlaceHolder.AllowMultipleItems = true;
+
+				if (originalProperty is {} p)
+				{
+					addElementPlaceHolder.PropertyName = p.ProprietaryProperty.Name;
+				}
+
+				await AddChildAtParentAndUpdateDiskModel<AddElementMessage>(parent, identifier with { Path = identifier.Path + new PathChildIndexSegment(originalIndex.ValueAsInt) }, addElementPlaceHolder, originalIndex.ValueAsInt);
+
+			}
+		}
+
+		return changed;
+	}
+
+	private bool MoveElementToIndex(DependencyObject targetElement, DependencyObject elementToDelete, int insertIndex, IProperty? property, string revertIdentifier)
+	{
+		var placementIdentifier = new PlacementIdentifier
+		{
+			Container = targetElement.ToElementIdentifier(),
+			Index = insertIndex,
+			PropertyName = property is { } p ? p.Metadata.Name : default,
+		};
+
+		var message = new MoveElementInXamlMessage(elementToDelete.ToElementIdentifier(), placementIdentifier, property is { } p2 ? p2.Metadata.IsXamlContent : default);
+		return InternalMoveElementInXaml(message, revertIdentifier);
+	}
+
+	public Task RemoveAnyPreviewElements()
+	{
+		_xamlFileActions.SetPreviewElement();
+		return Task.CompletedTask;
+	}
+
+	private async Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> DeleteElement(DeleteElementMessage message, string revertIdentifier)
+	{
+		var changed = ChangeInfo.None;
+		var reselectParent = false;
+		if (TryGetObject(message.RootIdentifier, message.ElementId, out var targetOutput))
+		{
+			var element = targetOutput.GenericValue.DependencyValue as FrameworkElement;
+			if(element.FindTreeVisualParent<SelectionView>() is {} selection)
+			{
+				await selection.RemoveFromParentAsync();
+			}
+
+			var controlModel = element!.GetXamlElementModel();
+
+			if (targetOutput.GenericValue.ParentIdentifier is not null)
+			{
+				var initialSelectedElement = _appModeManager.Selection.Dependency.Value;
+				reselectParent = initialSelectedElement is FrameworkElement fe && fe.GetXamlElementModel() == controlModel;
+			}
+
+			changed |= ChangeInfo.UpdateSelection;
+
+			changed |= ChangeInfo.UpdateHistory;
+		}
+
+		if (InternalDeleteElement(message, revertIdentifier))
+		{
+			changed |= ChangeInfo.ReloadProject;
+		}
+		else if (reselectParent)
+		{
+			changed |= ChangeInfo.UpdateSelection;
+		}
+
+		using var dispo2 =  _storiesLogic.DisableAutoClean();
+		await _storiesLogic.SwitchStory(ActionSource.Undo);
+
+		return (changed, default, default);
+	}
+
+	public bool TryGetObjectFromPath(ElementIdentifierWithPath identifier, [NotNullWhen(true)] out DependencyObject? element)
+	{
+		element = default;
+		if (TryGetElement(identifier.Id, out var rootElement))
+		{
+			if (identifier.IsEmptyPath)
+			{
+				element = rootElement;
+				return true;
+			}
+			else if(_objectDescriptor.TryGetObjectAtPath(rootElement, identifier.Path, this, out var foundElement))
+			{
+				if(foundElement is DependencyObject d)
+				{
+					element = d;
+					return true;
+				}
+			}
+		}
+		
+		return false;
+	}
+
+	public bool TryGetElement(ElementIdentifier identifier, [NotNullWhen(true)] out FrameworkElement? element, FrameworkElement? alternativeRootElement = null)
+	{
+		if (TryGetElements([identifier], out var elements, alternativeRootElement))
+		{
+			if (elements.Length > 0)
+			{
+				return (element = elements[0]) is not null;
+			}
+		}
+
+		element = default;
+		return false;
+	}
+}

@@ -14,8 +14,6 @@ namespace Uno.UI.HotDesign.Client.__Resources
 	using global::Microsoft.UI.Xaml.Automation;
 	using global::System.Runtime.CompilerServices;
 
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 	internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 	{ 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -16,10 +16,8 @@ using Uno.UI.HotDesign.Xaml;
 
 namespace Uno.UI.HotDesign.Client.ToolboxItemProviders;
 
-internal sealed class UnoToolboxItemsProvider : IToolboxItemsProvider
+internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 {
-	internal const string DefaultControlName = "Default";
-
 	private static IReadOnlyCollection<ToolboxItem> CollectionItems(IAppFeatures appFeatures) =>
 	[
 		ToolboxItem.FromType<GridView>(ToolboxCategory.Collections),

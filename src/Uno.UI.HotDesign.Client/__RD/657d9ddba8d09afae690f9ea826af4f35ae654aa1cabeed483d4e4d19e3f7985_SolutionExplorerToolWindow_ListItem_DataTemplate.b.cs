@@ -2,14 +2,10 @@ namespace Uno.UI.HotDesign.Client.__Resources
 {
     using System;
 #nullable enable
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ23_DatTem
 		{
 			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();

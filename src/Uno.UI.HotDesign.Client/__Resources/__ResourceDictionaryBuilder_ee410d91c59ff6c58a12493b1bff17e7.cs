@@ -7,14 +7,10 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 	#pragma warning disable 105, 108, 114
 
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem
 		{
 			private static object GetDictionaryParseContext()

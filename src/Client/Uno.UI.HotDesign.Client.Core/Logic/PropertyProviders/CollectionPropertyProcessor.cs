@@ -9,7 +9,7 @@ using Uno.UI.HotDesign.Models;
 
 namespace Uno.UI.HotDesign.Client.Logic.PropertyProviders;
 
-internal sealed class CollectionPropertiesBuilder
+internal sealed partial class CollectionPropertiesBuilder
 {
     [DebuggerDisplay("{Metadata.Name}-CollectionItemProperty")]
     private sealed class CollectionItemProperty : IProperty

@@ -12,8 +12,6 @@ using Microsoft.UI.Xaml.Shapes;
 
 namespace Uno.UI.HotDesign.Client.__Resources
 {
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 	{
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

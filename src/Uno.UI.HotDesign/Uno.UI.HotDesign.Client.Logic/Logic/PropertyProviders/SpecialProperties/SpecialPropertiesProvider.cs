@@ -75,7 +75,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 	#region Specialized PropertyDescriptor
 	//For each class with a single(and weird) way to get/set the properties.
 
-	private static class FrameworkElementDescriptor
+	private static partial class FrameworkElementDescriptor
 	{
 		#region ActualHeightProperty
 
@@ -106,7 +106,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 		#endregion
 	}
 
-	private static class GridDescriptor
+	private static partial class GridDescriptor
 	{
 		#region RowDefinitionProperty
 
@@ -181,7 +181,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 		#endregion
 	}
 
-	private static class ItemsControlDescriptor
+	private static partial class ItemsControlDescriptor
 	{
 		#region ItemsProperty
 
@@ -218,7 +218,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 		#endregion
 	}
 
-	private static class MediaPlayerElementDescriptor
+	private static partial class MediaPlayerElementDescriptor
 	{
 		#region TransportControlsProperty
 
@@ -253,7 +253,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 		#endregion
 	}
 
-	private static class PanelDescriptor
+	private static partial class PanelDescriptor
 	{
 		#region ChildrenProperty
 
@@ -314,7 +314,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 		#endregion
 	}
 
-	private static class ViewboxDescriptor
+	private static partial class ViewboxDescriptor
 	{
 		#region ChildProperty
 
@@ -353,7 +353,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 		#endregion
 	}
 
-	private static class WebView2Descriptor
+	private static partial class WebView2Descriptor
 	{
 		#region SourceProperty
 
@@ -390,7 +390,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 		#endregion
 	}
 
-	private static class XUidDescriptor
+	private static partial class XUidDescriptor
 	{
 		#region XUidProperty
 

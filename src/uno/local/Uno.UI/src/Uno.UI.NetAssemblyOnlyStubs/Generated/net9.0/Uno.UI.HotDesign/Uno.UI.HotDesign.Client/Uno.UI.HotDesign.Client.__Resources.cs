@@ -1,15 +1,11 @@
 namespace Uno.UI.HotDesign.Client.__Resources
 {
 	[global::System.CodeDom.Compiler.GeneratedCode("XamlFileGenerator", "1.0.0.0")]
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 		[global::System.CodeDom.Compiler.GeneratedCode("XamlFileGenerator", "1.0.0.0")]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem
 		{
 			global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_82 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_82_Holder.Instance; set => _component_82_Holder.Instance = value; }

@@ -1,0 +1,8 @@
+namespace Uno.UI.HotDesign.Client.Controls;
+
+internal enum StoryInteractionMode
+{
+	Disabled,
+	DisplayEditComponent,
+	DisplayBackToStory,
+}

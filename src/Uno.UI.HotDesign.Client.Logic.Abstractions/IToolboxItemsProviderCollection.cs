@@ -1,0 +1,6 @@
+namespace Uno.UI.HotDesign.Client.Logic.Abstractions;
+
+internal interface IToolboxItemsProviderCollection : IEnumerable<IToolboxItemsProvider>
+{
+	void Add(IToolboxItemsProvider provider);
+}

@@ -1,0 +1,8 @@
+using System.Reflection;
+
+namespace Uno.UI.HotDesign.Logic.Abstractions;
+
+internal interface IAssemblyProvider
+{
+	IReadOnlyCollection<Assembly> GetAssemblies();
+}

@@ -1,0 +1,7 @@
+namespace Uno.UI.HotDesign.Messages;
+
+internal enum ChatMessageType
+{
+	System,
+	Error,
+}

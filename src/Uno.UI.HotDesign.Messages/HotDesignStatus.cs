@@ -1,0 +1,18 @@
+namespace Uno.UI.HotDesign.Messages;
+
+/// <summary>Licence and project status of Hot Design, as answered by the dev server.</summary>
+internal enum HotDesignStatus
+{
+	Initializing,
+	Ready,
+	TrialPeriod,
+	TrialExpired,
+	Unlicensed,
+	Registered,
+	NugetIsMissing,
+	NugetNotSupported,
+	Active,
+	Viewing,
+	Editing,
+	Stale,
+}

@@ -1,0 +1,10 @@
+namespace Uno.UI.HotDesign.Messages;
+
+internal enum NotificationViewType
+{
+	Information,
+	Inline,
+	Success,
+	CriticalMessage,
+	GenerationFailed,
+}

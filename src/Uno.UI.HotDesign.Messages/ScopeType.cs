@@ -1,0 +1,10 @@
+namespace Uno.UI.HotDesign.Messages;
+
+internal enum ScopeType
+{
+	Invalid,
+	Element,
+	DataTemplate,
+	Template,
+	UserControl,
+}

@@ -1,0 +1,11 @@
+namespace Uno.UI.HotDesign.Messages;
+
+internal enum Tools
+{
+	Toolbox,
+	HierarchyEditor,
+	PropertyGrid,
+	StoryEditor,
+	ContextPanelController,
+	ShellToolbarMenu,
+}

@@ -39,11 +39,11 @@ namespace Uno.UI.HotDesign.Client.Logic.ElementNames
 			CurrentRootElement = previous.root;
 		}
 
-		public IReadOnlyList<(string key, FrameworkElement value)> GetNamedElements()
+		public IReadOnlyList<NamedElement> GetNamedElements()
 		{
 			if (CurrentRootElement is null)
 			{
-				return Array.Empty<(string key, FrameworkElement value)>();
+				return Array.Empty<NamedElement>();
 			}
 
 			var namedElements =
@@ -51,12 +51,12 @@ namespace Uno.UI.HotDesign.Client.Logic.ElementNames
 				.Concat(CurrentRootElement.GetNamedDescendents(_objectDescriptor, _rootElements.Count > 0))
 				.OrderBy(e => e.key);
 
-			return [.. namedElements];
+			return [.. namedElements.Select(e => new NamedElement(e.key, e.value))];
 		}
 
 		public FrameworkElement GetElementByName(string elementName)
 			=> GetNamedElements()
-				.FirstOrDefault(element => element.key == elementName)
-				.value;
+				.FirstOrDefault(element => element.Name == elementName)
+				?.Target;
 	}
 }

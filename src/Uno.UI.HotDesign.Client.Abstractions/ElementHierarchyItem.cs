@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
+using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 using Windows.Foundation;
 

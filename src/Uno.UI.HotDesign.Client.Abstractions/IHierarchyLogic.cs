@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using Uno.UI.HotDesign.Messages;
+using Uno.UI.HotDesign.Models;
 
 namespace Uno.UI.HotDesign.Client.Abstractions;
 

@@ -1,4 +1,5 @@
 using Microsoft.UI.Xaml;
+using Uno.UI.HotDesign.Messages;
 
 namespace Uno.UI.HotDesign.Client.Logic.Abstractions;
 

@@ -1,3 +1,5 @@
+using Uno.UI.HotDesign.Models;
+
 namespace Uno.UI.HotDesign.Messages;
 
 internal sealed record EditTemplateMessage(ElementIdentifierWithPath TemplateIdentifierWithPath) : HotDesignMessage;

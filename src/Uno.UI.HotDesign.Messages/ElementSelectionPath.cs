@@ -1,3 +1,5 @@
+using Uno.UI.HotDesign.Models;
+
 namespace Uno.UI.HotDesign.Messages;
 
 /// <summary>One step from an element down to a sub-object: a property of it and/or an index in a collection.</summary>

@@ -1,3 +1,5 @@
+using Uno.UI.HotDesign.Messages;
+
 namespace Uno.UI.HotDesign.Models;
 
 internal enum HierarchyItemType

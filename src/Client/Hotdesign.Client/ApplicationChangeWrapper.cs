@@ -86,8 +86,8 @@ internal sealed class ApplicationChangeWrapper : IApplicationChanges
 			// notifying about changes
 			await Task.Yield();
 
-			wrapper.AddChange(result.ChangeInfo);
-			switch (result.ChangeInfo)
+			wrapper.AddChange(result.Change);
+			switch (result.Change)
 			{
 				case ChangeInfo.None:
 					break;

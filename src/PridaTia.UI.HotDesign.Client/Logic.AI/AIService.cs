@@ -57,7 +57,7 @@ internal class AIService : Client.Logic.Abstractions.IAIService
 			var completion = new TaskCompletionSource<GenerateXamlResponseMessage>();
 			if (ct.IsCancellationRequested)
 			{
-				return new GenerateXamlResponseMessage(generationRequestId, default, default, default, default, default, default, default, default, Canceled: true);
+				return new GenerateXamlResponseMessage(generationRequestId, Canceled: true);
 			}
 			dispatcherQueue.TryEnqueue(async () =>
 			{

@@ -32,7 +32,7 @@ internal interface IObjectDetailsLogic
     IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForBindingAndNamedElement(
         NestedPropertiesRequestMessage rnprm,
         FrameworkElement fe,
-        IReadOnlyList<(string name, FrameworkElement element)> namedElements);
+        IReadOnlyList<NamedElement> namedElements);
     IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForElementType(NestedPropertiesRequestMessage rnprm, FrameworkElement fe);
     IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForXBind(
         NestedPropertiesRequestMessage rnprm,

@@ -693,7 +693,7 @@ namespace Uno.UI.HotDesign.Client
 			if (templateEditor != null
 				&& templateEditor.TemplatePropertyName is PropertyName templatePropertyName)
 			{
-				BrokerRegistration!.Send(new DataContextIndexResponseMessage(
+				BrokerRegistration!.SendMessage(new DataContextIndexResponseMessage(
 					templateEditor.TemplateIdentifierWithPath?.Id,
 					templatePropertyName,
 					templateEditor.DataPropertyName,
@@ -825,7 +825,7 @@ namespace Uno.UI.HotDesign.Client
 				var foundAnyElement = false;
 				foreach (var item in _designTimeService.AllDesignValues())
 				{
-					if (AppUpdater.TryGetElement(item.ElementId, out var element))
+					if (AppUpdater.TryGetElement(item.objectId, out var element))
 					{
 						foundAnyElement = true;
 						break;
@@ -1662,15 +1662,15 @@ namespace Uno.UI.HotDesign.Client
 		{
 			if (!ViewModel.HotDesignActive)
 			{
-				return ToolingOption.none;
+				return ToolingOption.None;
 			}
 
 			if (!ViewModel.ShowsToolsInApp)
 			{
-				return ToolingOption.external;
+				return ToolingOption.External;
 			}
 
-			return ToolingOption.inapp;
+			return ToolingOption.InApp;
 		}
 
 		XamlRoot IXamlRootProvider.XamlRoot => base.XamlRoot;

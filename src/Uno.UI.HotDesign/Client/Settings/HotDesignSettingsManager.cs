@@ -180,6 +180,6 @@ internal sealed class HotDesignSettingsManager : IHotDesignSettingsManager
 	private void BroadcastChange(HotDesignSettings settings)
 	{
 		var message = new HotDesignSettingsChangedMessage(settings);
-		_broker.Value.Send(message);
+		_broker.Value.SendMessage(message);
 	}
 }

@@ -319,6 +319,6 @@ internal sealed class AppFeaturesManager : IAppFeaturesManager
 		FeaturesChanged?.Invoke(this, EventArgs.Empty);
 
 		// Send remotely
-		_broker.Value.Send(message);
+		_broker.Value.SendMessage(message);
 	}
 }

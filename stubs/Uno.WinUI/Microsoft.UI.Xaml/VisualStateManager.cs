@@ -1,0 +1,191 @@
+// Stand-in for Uno Platform's visual states (VisualStateManager, VisualStateGroup, VisualState, state triggers), written from the calls in src/.
+// Going to a state applies its setters and the end values of its storyboard at once (there is no animation); each group records its current state.
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media.Animation;
+
+namespace Microsoft.UI.Xaml;
+
+public class VisualStateManager : DependencyObject
+{
+	public static DependencyProperty VisualStateGroupsProperty { get; } = DependencyProperty.RegisterAttached("VisualStateGroups", typeof(IList<VisualStateGroup>), typeof(VisualStateManager), new PropertyMetadata(null, OnGroupsChanged));
+
+	public static IList<VisualStateGroup> GetVisualStateGroups(FrameworkElement obj)
+	{
+		if (obj.GetValue(VisualStateGroupsProperty) is not IList<VisualStateGroup> groups)
+		{
+			groups = new List<VisualStateGroup>();
+			obj.SetValue(VisualStateGroupsProperty, groups);
+		}
+		return groups;
+	}
+
+	public static void SetVisualStateGroups(DependencyObject obj, IList<VisualStateGroup> value) => obj.SetValue(VisualStateGroupsProperty, value);
+
+	private static void OnGroupsChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+	{
+		if (d is FrameworkElement owner && e.NewValue is IList<VisualStateGroup> groups)
+		{
+			foreach (var group in groups)
+			{
+				group.Attach(owner);
+			}
+		}
+	}
+
+	/// <summary>Moves <paramref name="control"/> to the state named <paramref name="stateName"/> of its template's groups.</summary>
+	public static bool GoToState(Control control, string stateName, bool useTransitions)
+	{
+		foreach (var root in StateRoots(control))
+		{
+			if (root.GetValue(VisualStateGroupsProperty) is IList<VisualStateGroup> groups
+				&& groups.FirstOrDefault(g => g.States.Any(s => s.Name == stateName)) is { } group)
+			{
+				group.GoTo(group.States.First(s => s.Name == stateName), useTransitions);
+				return true;
+			}
+		}
+		return false;
+	}
+
+	private static IEnumerable<FrameworkElement> StateRoots(Control control)
+	{
+		if (control.TemplateRoot is FrameworkElement templateRoot)
+		{
+			yield return templateRoot;
+		}
+		yield return control;
+		if (control is UserControl { Content: FrameworkElement content })
+		{
+			yield return content;
+		}
+	}
+}
+
+public sealed class VisualStateGroup : DependencyObject
+{
+	private FrameworkElement? _owner;
+
+	public string Name { get; set; } = "";
+	public IList<VisualState> States { get; } = new List<VisualState>();
+	public IList<VisualTransition> Transitions { get; } = new List<VisualTransition>();
+	public VisualState? CurrentState { get; private set; }
+
+	public event VisualStateChangedEventHandler? CurrentStateChanging;
+	public event VisualStateChangedEventHandler? CurrentStateChanged;
+
+	internal void Attach(FrameworkElement owner)
+	{
+		_owner = owner;
+		foreach (var state in States)
+		{
+			foreach (var trigger in state.StateTriggers)
+			{
+				trigger.Owner = this;
+				owner.AddBindingDependent(trigger);
+			}
+		}
+		EvaluateTriggers();
+	}
+
+	internal void EvaluateTriggers()
+	{
+		if (_owner is not null && States.FirstOrDefault(s => s.StateTriggers.Any(t => t.IsTriggerActive)) is { } active && active != CurrentState)
+		{
+			GoTo(active, false);
+		}
+	}
+
+	internal void GoTo(VisualState state, bool useTransitions)
+	{
+		var previous = CurrentState;
+		if (previous == state)
+		{
+			return;
+		}
+		CurrentStateChanging?.Invoke(this, new VisualStateChangedEventArgs(previous, state));
+		if (previous is not null)
+		{
+			previous.Unapply(_owner);
+		}
+		CurrentState = state;
+		state.Apply(_owner);
+		CurrentStateChanged?.Invoke(this, new VisualStateChangedEventArgs(previous, state));
+	}
+}
+
+public sealed class VisualStateChangedEventArgs : RoutedEventArgs
+{
+	internal VisualStateChangedEventArgs(VisualState? oldState, VisualState newState) => (OldState, NewState) = (oldState, newState);
+	public VisualState? OldState { get; }
+	public VisualState NewState { get; }
+}
+
+public delegate void VisualStateChangedEventHandler(object sender, VisualStateChangedEventArgs e);
+
+public sealed class VisualState : DependencyObject
+{
+	private readonly List<(DependencyObject target, DependencyProperty property)> _applied = new();
+
+	public string Name { get; set; } = "";
+	public SetterBaseCollection Setters { get; } = new();
+	public IList<StateTriggerBase> StateTriggers { get; } = new List<StateTriggerBase>();
+	public Storyboard? Storyboard { get; set; }
+
+	internal void Apply(FrameworkElement? scope)
+	{
+		foreach (var setter in Setters.OfType<Setter>())
+		{
+			if (setter.Target?.Resolve(scope) is var (target, property))
+			{
+				target.SetAnimatedValue(property, setter.Value);
+				_applied.Add((target, property));
+			}
+		}
+		Storyboard?.Begin(scope);
+	}
+
+	internal void Unapply(FrameworkElement? scope)
+	{
+		foreach (var (target, property) in _applied)
+		{
+			target.SetAnimatedValue(property, DependencyProperty.UnsetValue);
+		}
+		_applied.Clear();
+		Storyboard?.Stop();
+	}
+}
+
+public sealed class VisualTransition : DependencyObject
+{
+	public string From { get; set; } = "";
+	public string To { get; set; } = "";
+	public Duration GeneratedDuration { get; set; }
+	public Storyboard? Storyboard { get; set; }
+}
+
+public class StateTriggerBase : DependencyObject
+{
+	private bool _active;
+
+	internal VisualStateGroup? Owner { get; set; }
+	internal bool IsTriggerActive => _active;
+
+	protected void SetActive(bool isActive)
+	{
+		_active = isActive;
+		Owner?.EvaluateTriggers();
+	}
+}
+
+public class StateTrigger : StateTriggerBase
+{
+	public static DependencyProperty IsActiveProperty { get; } = DependencyProperty.Register(nameof(IsActive), typeof(bool), typeof(StateTrigger), new PropertyMetadata(false, (d, e) => ((StateTrigger)d).SetActive((bool)e.NewValue!)));
+
+	public bool IsActive { get => (bool)GetValue(IsActiveProperty)!; set => SetValue(IsActiveProperty, value); }
+}
+
+public class AdaptiveTrigger : StateTriggerBase
+{
+	public double MinWindowWidth { get; set; }
+	public double MinWindowHeight { get; set; }
+}

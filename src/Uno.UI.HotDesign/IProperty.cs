@@ -9,6 +9,9 @@ internal interface IProperty
 
 	object? GetValue(object target);
 
+	/// <summary>The value as the object holds it (<see cref="GetValue"/> may give a form of it made for the property grid).</summary>
+	object? GetRawValue(object target) => GetValue(target);
+
 	bool TrySetValue(object target, object? value);
 
 	bool TryClearValue(object target);

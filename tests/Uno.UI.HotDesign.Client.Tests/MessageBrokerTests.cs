@@ -1,4 +1,5 @@
 using Uno.UI.HotDesign.Messages;
+using Xunit;
 
 namespace Uno.UI.HotDesign.Client.Tests;
 

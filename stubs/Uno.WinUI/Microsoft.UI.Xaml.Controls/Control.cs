@@ -15,7 +15,7 @@ public class ControlTemplate : FrameworkTemplate
 	public Type? TargetType { get; set; }
 }
 
-public class Control : FrameworkElement
+public partial class Control : FrameworkElement
 {
 	private bool _templateApplied;
 
@@ -32,7 +32,6 @@ public class Control : FrameworkElement
 	public static DependencyProperty FontWeightProperty { get; } = DependencyProperty.RegisterInherited(nameof(FontWeight), typeof(FontWeight), typeof(Control), new PropertyMetadata(FontWeights.Normal));
 	public static DependencyProperty HorizontalContentAlignmentProperty { get; } = DependencyProperty.Register(nameof(HorizontalContentAlignment), typeof(HorizontalAlignment), typeof(Control), new PropertyMetadata(HorizontalAlignment.Left));
 	public static DependencyProperty VerticalContentAlignmentProperty { get; } = DependencyProperty.Register(nameof(VerticalContentAlignment), typeof(VerticalAlignment), typeof(Control), new PropertyMetadata(VerticalAlignment.Top));
-	public static DependencyProperty IsTabStopProperty { get; } = DependencyProperty.Register(nameof(IsTabStop), typeof(bool), typeof(Control), new PropertyMetadata(true));
 
 	public ControlTemplate? Template { get => (ControlTemplate?)GetValue(TemplateProperty); set => SetValue(TemplateProperty, value); }
 	public bool IsEnabled { get => (bool)GetValue(IsEnabledProperty)!; set => SetValue(IsEnabledProperty, value); }
@@ -47,7 +46,6 @@ public class Control : FrameworkElement
 	public FontWeight FontWeight { get => (FontWeight)GetValue(FontWeightProperty)!; set => SetValue(FontWeightProperty, value); }
 	public HorizontalAlignment HorizontalContentAlignment { get => (HorizontalAlignment)GetValue(HorizontalContentAlignmentProperty)!; set => SetValue(HorizontalContentAlignmentProperty, value); }
 	public VerticalAlignment VerticalContentAlignment { get => (VerticalAlignment)GetValue(VerticalContentAlignmentProperty)!; set => SetValue(VerticalContentAlignmentProperty, value); }
-	public bool IsTabStop { get => (bool)GetValue(IsTabStopProperty)!; set => SetValue(IsTabStopProperty, value); }
 
 	public event DependencyPropertyChangedEventHandler? IsEnabledChanged;
 

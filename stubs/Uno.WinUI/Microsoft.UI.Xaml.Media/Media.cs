@@ -144,6 +144,8 @@ public sealed class ScaleTransform : Transform
 public class Geometry : DependencyObject
 {
 	public Rect Bounds => (this as RectangleGeometry)?.Rect ?? default;
+
+	public static implicit operator Geometry(string data) => new PathGeometry { Figures = data };
 }
 
 public sealed class RectangleGeometry : Geometry

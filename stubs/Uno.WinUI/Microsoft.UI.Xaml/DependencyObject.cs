@@ -73,6 +73,13 @@ public sealed class DependencyProperty
 	public static DependencyProperty RegisterAttached(string name, Type propertyType, Type ownerType, PropertyMetadata? defaultMetadata)
 		=> new(name, propertyType, ownerType, defaultMetadata, attached: true);
 
+	/// <summary>Shorthand for the stand-in's own registrations.</summary>
+	internal static DependencyProperty Reg<TOwner, TValue>(string name, TValue defaultValue = default!, PropertyChangedCallback? changed = null)
+		=> Register(name, typeof(TValue), typeof(TOwner), new PropertyMetadata(defaultValue, changed));
+
+	internal static DependencyProperty RegAttached<TOwner, TValue>(string name, TValue defaultValue = default!, PropertyChangedCallback? changed = null)
+		=> RegisterAttached(name, typeof(TValue), typeof(TOwner), new PropertyMetadata(defaultValue, changed));
+
 	internal static DependencyProperty RegisterInherited(string name, Type propertyType, Type ownerType, PropertyMetadata? metadata)
 		=> new(name, propertyType, ownerType, metadata, attached: false) { Inherits = true };
 

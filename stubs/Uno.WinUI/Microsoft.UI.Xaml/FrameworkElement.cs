@@ -5,7 +5,7 @@ using Windows.Foundation;
 
 namespace Microsoft.UI.Xaml;
 
-public class FrameworkElement : UIElement
+public partial class FrameworkElement : UIElement
 {
 	private ResourceDictionary? _resources;
 	private bool _styleApplied;
@@ -23,7 +23,6 @@ public class FrameworkElement : UIElement
 	public static DependencyProperty VerticalAlignmentProperty { get; } = RegisterLayout(nameof(VerticalAlignment), typeof(VerticalAlignment), VerticalAlignment.Stretch);
 	public static DependencyProperty NameProperty { get; } = DependencyProperty.Register(nameof(Name), typeof(string), typeof(FrameworkElement), new PropertyMetadata(""));
 	public static DependencyProperty TagProperty { get; } = DependencyProperty.Register(nameof(Tag), typeof(object), typeof(FrameworkElement), new PropertyMetadata(null));
-	public static DependencyProperty DataContextProperty { get; } = DependencyProperty.RegisterInherited(nameof(DataContext), typeof(object), typeof(FrameworkElement), new PropertyMetadata(null));
 	public static DependencyProperty StyleProperty { get; } = DependencyProperty.Register(nameof(Style), typeof(Style), typeof(FrameworkElement), new PropertyMetadata(null, (d, _) => ((FrameworkElement)d).ApplyStyles()));
 	public static DependencyProperty FlowDirectionProperty { get; } = DependencyProperty.Register(nameof(FlowDirection), typeof(FlowDirection), typeof(FrameworkElement), new PropertyMetadata(FlowDirection.LeftToRight));
 	public static DependencyProperty RequestedThemeProperty { get; } = DependencyProperty.Register(nameof(RequestedTheme), typeof(ElementTheme), typeof(FrameworkElement), new PropertyMetadata(ElementTheme.Default, (d, _) => ((FrameworkElement)d).OnActualThemeChanged()));
@@ -133,7 +132,7 @@ public class FrameworkElement : UIElement
 		{
 			if (element is FrameworkElement fe && fe.Name == name)
 			{
-				return fe;
+				return fe is ElementStub stub ? stub.Materialize() as FrameworkElement ?? stub : fe;
 			}
 			foreach (var child in element.VisualChildren)
 			{

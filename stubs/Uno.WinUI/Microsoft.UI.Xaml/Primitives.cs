@@ -125,6 +125,7 @@ public class RoutedEventArgs : EventArgs
 	public RoutedEventArgs() { }
 	internal RoutedEventArgs(object? originalSource) => OriginalSource = originalSource;
 	public object? OriginalSource { get; internal set; }
+	internal bool IsHandled { get; set; }
 }
 
 public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);

@@ -9,7 +9,7 @@ public class SetterBase : DependencyObject
 	public bool IsSealed { get; internal set; }
 }
 
-public sealed class SetterBaseCollection : List<SetterBase>
+public sealed class SetterBaseCollection : DependencyObjectCollection<SetterBase>
 {
 	public bool IsSealed { get; internal set; }
 }
@@ -68,6 +68,9 @@ public sealed class Setter : SetterBase
 	public DependencyProperty? Property { get; set; }
 	public TargetPropertyPath? Target { get; set; }
 	public object? Value { get => GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
+
+	/// <summary>The theme resource the value comes from (set by generated code).</summary>
+	internal string? ThemeResourceKey { get; set; }
 }
 
 public class Style : DependencyObject
@@ -93,8 +96,31 @@ public class Style : DependencyObject
 		}
 	}
 
+	private static readonly HashSet<System.Reflection.Assembly> _initializedAssemblies = new();
+
+	/// <summary>Runs what an app's generated code runs for the libraries it references: the GlobalStaticResources classes of <paramref name="assembly"/>.</summary>
+	private static void InitializeResources(System.Reflection.Assembly assembly)
+	{
+		lock (_initializedAssemblies)
+		{
+			if (!_initializedAssemblies.Add(assembly))
+			{
+				return;
+			}
+		}
+		var flags = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+		foreach (var resources in assembly.GetTypes().Where(t => t.Name == "GlobalStaticResources" && !t.IsNested))
+		{
+			foreach (var step in new[] { "Initialize", "RegisterDefaultStyles", "RegisterResourceDictionariesBySource" })
+			{
+				resources.GetMethod(step, flags, Type.EmptyTypes)?.Invoke(null, null);
+			}
+		}
+	}
+
 	internal static Style? GetDefaultStyleForType(Type type)
 	{
+		InitializeResources(type.Assembly);
 		(Uno.UI.IXamlResourceDictionaryProvider provider, bool) entry;
 		lock (_defaultStyles)
 		{

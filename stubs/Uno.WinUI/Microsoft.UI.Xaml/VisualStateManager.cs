@@ -37,8 +37,15 @@ public class VisualStateManager : DependencyObject
 	{
 		foreach (var root in StateRoots(control))
 		{
-			if (root.GetValue(VisualStateGroupsProperty) is IList<VisualStateGroup> groups
-				&& groups.FirstOrDefault(g => g.States.Any(s => s.Name == stateName)) is { } group)
+			if (root.GetValue(VisualStateGroupsProperty) is not IList<VisualStateGroup> groups)
+			{
+				continue;
+			}
+			foreach (var g in groups.Where(g => g.Owner != root))
+			{
+				g.Attach(root);
+			}
+			if (groups.FirstOrDefault(g => g.States.Any(s => s.Name == stateName)) is { } group)
 			{
 				group.GoTo(group.States.First(s => s.Name == stateName), useTransitions);
 				return true;
@@ -73,11 +80,14 @@ public sealed class VisualStateGroup : DependencyObject
 	public event VisualStateChangedEventHandler? CurrentStateChanging;
 	public event VisualStateChangedEventHandler? CurrentStateChanged;
 
+	internal FrameworkElement? Owner => _owner;
+
 	internal void Attach(FrameworkElement owner)
 	{
 		_owner = owner;
 		foreach (var state in States)
 		{
+			state.Materialize();
 			foreach (var trigger in state.StateTriggers)
 			{
 				trigger.Owner = this;
@@ -131,6 +141,18 @@ public sealed class VisualState : DependencyObject
 	public IList<StateTriggerBase> StateTriggers { get; } = new List<StateTriggerBase>();
 	public Storyboard? Storyboard { get; set; }
 
+	/// <summary>The generated code that fills the state, run the first time the state is needed.</summary>
+	internal Action? LazyBuilder { get; set; }
+
+	internal void Materialize()
+	{
+		if (LazyBuilder is { } builder)
+		{
+			LazyBuilder = null;
+			builder();
+		}
+	}
+
 	internal void Apply(FrameworkElement? scope)
 	{
 		foreach (var setter in Setters.OfType<Setter>())
@@ -161,6 +183,7 @@ public sealed class VisualTransition : DependencyObject
 	public string To { get; set; } = "";
 	public Duration GeneratedDuration { get; set; }
 	public Storyboard? Storyboard { get; set; }
+	internal Action? LazyBuilder { get; set; }
 }
 
 public class StateTriggerBase : DependencyObject

@@ -58,9 +58,35 @@ namespace Uno.UI
 		}
 	}
 
-	internal static class ResourceResolver
+	public static class ResourceResolver
 	{
 		private static readonly List<ResourceDictionary> _systemDictionaries = new();
+		private static readonly Dictionary<string, Func<ResourceDictionary>> _bySource = new();
+
+		/// <summary>Registers the dictionary of a XAML file (generated code calls this); it becomes the dictionary its parse context looks in.</summary>
+		public static void RegisterResourceDictionaryBySource(string uri, Xaml.XamlParseContext? context, Func<ResourceDictionary> dictionary)
+		{
+			lock (_bySource)
+			{
+				_bySource[uri] = dictionary;
+			}
+			if (context is not null)
+			{
+				context.DictionaryFactory ??= dictionary;
+			}
+		}
+
+		/// <summary>The dictionary registered for <paramref name="source"/>, relative to <paramref name="baseUri"/> or by the end of its path.</summary>
+		public static ResourceDictionary RetrieveDictionaryForSource(string baseUri, string source)
+		{
+			lock (_bySource)
+			{
+				var absolute = new Uri(new Uri(baseUri), source).ToString();
+				var factory = _bySource.GetValueOrDefault(absolute)
+					?? _bySource.FirstOrDefault(e => e.Key.EndsWith("/" + source.TrimStart('/'), StringComparison.OrdinalIgnoreCase)).Value;
+				return factory?.Invoke() ?? new ResourceDictionary();
+			}
+		}
 
 		/// <summary>Registers a dictionary searched after the application's (the generated themes of the loaded libraries).</summary>
 		internal static void RegisterSystemDictionary(ResourceDictionary dictionary)
@@ -115,8 +141,11 @@ namespace Uno.UI.Xaml
 	/// <summary>Where generated XAML code comes from: the assembly, and the dictionary its resource references look in first.</summary>
 	public sealed class XamlParseContext
 	{
+		private ResourceDictionary? _dictionary;
+
 		public string? AssemblyName { get; set; }
-		internal ResourceDictionary? Dictionary { get; set; }
+		internal Func<ResourceDictionary>? DictionaryFactory { get; set; }
+		internal ResourceDictionary? Dictionary { get => _dictionary ??= DictionaryFactory?.Invoke(); set => _dictionary = value; }
 	}
 
 	/// <summary>A resource that the generated code creates the first time it is looked up.</summary>

@@ -158,6 +158,7 @@ namespace Uno.UI.HotDesign.Client
 			public ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7()
 			{
 				__ParseContext_ = global::Uno.UI.HotDesign.Client.GlobalStaticResources.__ParseContext_;
+				Generic_ee410d91c59ff6c58a12493b1bff17e7_ResourceDictionary = _Generic_ee410d91c59ff6c58a12493b1bff17e7_ResourceDictionary = CreateResourceDictionary_Generic_ee410d91c59ff6c58a12493b1bff17e7();
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]

@@ -1,0 +1,11 @@
+// Generated-code support for Themes/Generic.xaml: the parse context of the generated resources as namespace __Resources names it.
+namespace Uno.UI.HotDesign.Client.__Resources;
+
+internal static class GlobalStaticResources
+{
+	internal static class ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7
+	{
+		internal static Uno.UI.Xaml.XamlParseContext GetParseContext()
+			=> Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext();
+	}
+}

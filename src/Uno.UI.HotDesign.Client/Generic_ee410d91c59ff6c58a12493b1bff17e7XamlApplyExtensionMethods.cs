@@ -1,0 +1,11 @@
+// Generated-code support for Themes/Generic.xaml: Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply called as an extension method.
+namespace Uno.UI.HotDesign.Client;
+
+internal static class Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensionMethods
+{
+	public static T Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply<T>(this T instance, Action<T> handler)
+		=> Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyHandlers.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(instance, handler);
+
+	public static T Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply<T>(this T instance, Delegate handler)
+		=> Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyHandlers.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(instance, handler);
+}

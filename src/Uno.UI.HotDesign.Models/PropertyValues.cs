@@ -1,4 +1,5 @@
 using System.Globalization;
+using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
 
 namespace Uno.UI.HotDesign.Models;
@@ -12,7 +13,7 @@ internal record SinglePropertyValue(object? UntypedValue) : PropertyValueBase
 {
 	public virtual Type? ValueType => UntypedValue?.GetType();
 
-	public XamlValue ToXamlValue() => Convert.ToString(UntypedValue, CultureInfo.InvariantCulture);
+	public XamlValue ToXamlValue() => Convert.ToString(UntypedValue, CultureInfo.InvariantCulture) is { } text ? new(text) : XamlValue.NullValue;
 }
 
 internal sealed record SinglePropertyValue<T>(T Value) : SinglePropertyValue(Value)
@@ -37,7 +38,7 @@ internal sealed record NullPropertyValue : PropertyValueBase;
 /// <summary>A reference to a resource, as {StaticResource Key} or {ThemeResource Key}.</summary>
 internal sealed record ResourcePropertyValue(string ResourceName, bool IsThemeResource = false) : PropertyValueBase
 {
-	public XamlValue ToXamlValue() => $"{{{(IsThemeResource ? "ThemeResource" : "StaticResource")} {ResourceName}}}";
+	public XamlValue ToXamlValue() => new($"{{{(IsThemeResource ? "ThemeResource" : "StaticResource")} {ResourceName}}}");
 }
 
 /// <summary>One value per window width, set through the Uno Toolkit Responsive markup extension.</summary>
@@ -56,6 +57,7 @@ internal sealed record ResponsivePropertyValues(
 
 	public bool IsUniqueValueSet => Values.Distinct().Count() == 1;
 
+	/// <summary>{utu:Responsive Narrowest=..., ...} with the values that are set.</summary>
 	public XamlValue ToXamlValue()
 	{
 		var names = new[] { nameof(Narrowest), nameof(Narrow), nameof(Normal), nameof(Wide), nameof(Widest) };
@@ -63,12 +65,13 @@ internal sealed record ResponsivePropertyValues(
 			.Zip(Values, (name, value) => (name, text: value switch
 			{
 				SinglePropertyValue single => Convert.ToString(single.UntypedValue, CultureInfo.InvariantCulture),
-				ResourcePropertyValue resource => resource.ToXamlValue().ToString(),
+				ResourcePropertyValue resource => resource.ToXamlValue().Value,
 				_ => null,
 			}))
 			.Where(v => v.text is not null)
 			.Select(v => $"{v.name}={v.text}");
+		var (prefix, uri) = NamespaceHelper.UnoToolkitNamespace;
 
-		return $"{{utu:Responsive {string.Join(", ", values)}}}";
+		return new($"{{{prefix}:Responsive {string.Join(", ", values)}}}", new Dictionary<string, string> { [prefix] = uri });
 	}
 }

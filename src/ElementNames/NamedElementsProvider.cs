@@ -49,9 +49,9 @@ namespace Uno.UI.HotDesign.Client.Logic.ElementNames
 			var namedElements =
 				_rootElements.SelectMany(root => root.Item2)
 				.Concat(CurrentRootElement.GetNamedDescendents(_objectDescriptor, _rootElements.Count > 0))
-				.OrderBy(e => e.key);
+				.OrderBy(e => e.Item1);
 
-			return [.. namedElements.Select(e => new NamedElement(e.key, e.value))];
+			return [.. namedElements.Select(e => new NamedElement(e.Item1, e.Item2))];
 		}
 
 		public FrameworkElement GetElementByName(string elementName)

@@ -40,6 +40,9 @@ internal interface IPropertyMetadata
 	/// <summary>Whether the property holds children shown in the elements tree.</summary>
 	bool IsTreeProperty { get; }
 
+	/// <summary>Whether the property holds a collection of children shown in the elements tree.</summary>
+	bool IsTreeCollection { get; }
+
 	bool IsXamlContent { get; }
 
 	/// <summary>Whether changing the property needs the app to be reloaded (it can't be set on the running element).</summary>

@@ -12,7 +12,8 @@ internal sealed record GenerateXamlResponseMessage(
 	string? ProposedXamlContent = null,
 	string? Error = null,
 	string? StackTrace = null,
-	bool Canceled = false) : HotDesignMessage;
+	bool Canceled = false,
+	double CreditUsed = 0) : HotDesignMessage;
 
 internal sealed record GenerateXamlProgressMessage(ChatMessageType MessageType, NotificationViewType NotificationViewType, string Text, Guid GenerationRequestId) : HotDesignMessage;
 

@@ -11,7 +11,7 @@ using Uno.UI.HotDesign.Logic.Abstractions;
 
 namespace Uno.UI.HotDesign.Client.XamlUpdates;
 
-internal sealed class ShadowXamlModifier : IXamlFileActions
+internal sealed partial class ShadowXamlModifier : IXamlFileActions
 {
 	private readonly string _originalXaml;
 	private readonly IReadOnlyDictionary<string, string>? _namespaces;

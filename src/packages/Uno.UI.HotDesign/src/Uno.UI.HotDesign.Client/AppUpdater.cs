@@ -13,14 +13,11 @@ using Uno.UI.HotDesign.Messaging;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
-using BetweenGroup = Uno.UI.HotDesign.Xaml.Values.BetweenGroup;
 using Color = Windows.UI.Color;
 using Font = Windows.UI.Text.Font;
 using Thickness = Microsoft.UI.Xaml.Thickness;
-using BetweenDefinition = Uno.UI.HotDesign.Xaml.Values.BetweenDefinition;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders;
 using Uno.UI.HotDesign.Logic.PropertyInfos;
-using AssetItemWrapper = Uno.UI.HotDesign.Xaml.Values.AssetItemWrapper;
 using XmlException = System.Xml.XmlException;
 using Uno.UI.HotDesign.Hierarchy;
 

@@ -237,10 +237,10 @@ internal sealed partial class KnownAttachedPropertiesDescriptorBuilder
 			}
 
 			Name = new(
-				name: name,
-				NSPrefix: nsPrefix,
-				qualifiedName: $"{ownerType.Name}.{name}", // ex. Grid.Row
-				NSUri: nsUri
+				Name: name,
+				XamlPrefix: nsPrefix,
+				XamlName: $"{ownerType.Name}.{name}", // ex. Grid.Row
+				XamlNamespace: nsUri
 			);
 
 			IsNullable = property.GetIsTypeNullable();

@@ -39,6 +39,7 @@ internal static partial class XamlCleaner
 		}
 	}
 
-	private static bool IsDesignTime(XamlNode node, string prefix)
+	/// <summary>Whether <paramref name="prefix"/> stands for the design-time namespace at <paramref name="node"/> ("d" when undeclared).</summary>
+	internal static bool IsDesignTime(XamlNode node, string prefix)
 		=> prefix.Length > 0 && (node.Namespaces.TryGetValue(prefix, out var uri) ? uri == NamespaceHelper.DesignNamespace : prefix == "d");
 }

@@ -41,7 +41,7 @@ internal sealed class XamlTree : FrameworkTemplate
 		Templates = templates;
 		Children = (node.IsPropertyElement ? node.Elements : node.ContentElements).Select(e => new XamlTree(e)).ToArray();
 		DesignTimeProperties = node.Attributes
-			.Where(a => !a.IsNamespaceDeclaration && IsDesignTime(a.Prefix))
+			.Where(a => !a.IsNamespaceDeclaration && XamlCleaner.IsDesignTime(node, a.Prefix))
 			.ToDictionary(a => XamlPropertyName.Parse(a.Name, NamespaceHelper.DesignNamespace), a => (XamlValue?)new XamlValue(a.Value, node.Namespaces));
 	}
 
@@ -68,9 +68,6 @@ internal sealed class XamlTree : FrameworkTemplate
 
 	/// <summary>The text of the element with its namespaces declared, so that it can be loaded alone.</summary>
 	public string GetCompleteXaml() => XamlParser.EnrichWithNamespaces(ElementXaml, Namespaces);
-
-	private bool IsDesignTime(string prefix)
-		=> prefix.Length > 0 && (_node.Namespaces.TryGetValue(prefix, out var uri) ? uri == NamespaceHelper.DesignNamespace : prefix == "d");
 
 	private static bool IsTemplate(XamlNode propertyElement)
 		=> propertyElement.IsPropertyElement

@@ -128,6 +128,10 @@ public abstract class FlyoutBase : DependencyObject
 		Target = target;
 		Opening?.Invoke(this, null);
 		Presenter = CreatePresenter();
+		if (target is not null && Presenter.ReadLocalValue(FrameworkElement.DataContextProperty) == DependencyProperty.UnsetValue)
+		{
+			Presenter.DataContext = target.DataContext;
+		}
 		var position = default(Point);
 		if (target is not null && target.IsInLiveTree)
 		{

@@ -153,6 +153,13 @@ public static class ToolTipService
 public enum TeachingTipPlacementMode { Auto, Top, Bottom, Left, Right, TopRight, TopLeft, BottomRight, BottomLeft, LeftTop, LeftBottom, RightTop, RightBottom, Center }
 public enum TeachingTipCloseReason { CloseButton, LightDismiss, Programmatic }
 
+public sealed class TeachingTipClosingEventArgs : EventArgs
+{
+	internal TeachingTipClosingEventArgs(TeachingTipCloseReason reason) => Reason = reason;
+	public TeachingTipCloseReason Reason { get; }
+	public bool Cancel { get; set; }
+}
+
 public sealed class TeachingTipClosedEventArgs : EventArgs
 {
 	internal TeachingTipClosedEventArgs(TeachingTipCloseReason reason) => Reason = reason;
@@ -188,6 +195,7 @@ public class TeachingTip : ContentControl
 
 	public event Windows.Foundation.TypedEventHandler<TeachingTip, object>? ActionButtonClick;
 	public event Windows.Foundation.TypedEventHandler<TeachingTip, object>? CloseButtonClick;
+	public event Windows.Foundation.TypedEventHandler<TeachingTip, TeachingTipClosingEventArgs>? Closing;
 	public event Windows.Foundation.TypedEventHandler<TeachingTip, TeachingTipClosedEventArgs>? Closed;
 
 	/// <summary>The panel shown in the popup layer while the tip is open.</summary>
@@ -226,6 +234,7 @@ public class TeachingTip : ContentControl
 		}
 		else if (_popup is { } popup)
 		{
+			Closing?.Invoke(this, new TeachingTipClosingEventArgs(TeachingTipCloseReason.Programmatic));
 			_popup = null;
 			popup.IsOpen = false;
 			popup.Child = null;
@@ -237,6 +246,7 @@ public class TeachingTip : ContentControl
 	{
 		if (_popup is { } popup)
 		{
+			Closing?.Invoke(this, new TeachingTipClosingEventArgs(reason));
 			_popup = null;
 			popup.IsOpen = false;
 			popup.Child = null;

@@ -10,8 +10,16 @@ public class DependencyObjectCollection<T> : DependencyObject, IList<T> where T 
 	public T this[int index] { get => _items[index]; set => _items[index] = value; }
 	public int Count => _items.Count;
 	public bool IsReadOnly => false;
-	public void Add(T item) => _items.Add(item);
-	public void Insert(int index, T item) => _items.Insert(index, item);
+	public void Add(T item) => Insert(_items.Count, item);
+
+	public void Insert(int index, T item)
+	{
+		_items.Insert(index, item);
+		if (ContextElement is { } context && item is not UIElement)
+		{
+			context.AddBindingDependent(item);
+		}
+	}
 	public bool Remove(T item) => _items.Remove(item);
 	public void RemoveAt(int index) => _items.RemoveAt(index);
 	public void Clear() => _items.Clear();

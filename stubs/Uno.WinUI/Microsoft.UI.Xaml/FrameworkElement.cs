@@ -250,6 +250,10 @@ public partial class FrameworkElement : UIElement
 	internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
 	{
 		base.OnPropertyChanged(args);
+		if (args.Property != DataContextProperty && args.NewValue is DependencyObject value and not UIElement and not Style and not FrameworkTemplate and not ResourceDictionary and not Brush)
+		{
+			AddBindingDependent(value);
+		}
 		if (args.Property == DataContextProperty)
 		{
 			DataContextChanged?.Invoke(this, new DataContextChangedEventArgs(args.NewValue));
@@ -265,11 +269,21 @@ public partial class FrameworkElement : UIElement
 	/// <summary>Makes the bindings of <paramref name="dependent"/> (a trigger, a setter...) take this element's data context.</summary>
 	internal void AddBindingDependent(DependencyObject dependent)
 	{
+		if (ReferenceEquals(dependent.ContextElement, this))
+		{
+			return;
+		}
 		dependent.ContextElement = this;
 		(_bindingDependents ??= new()).Add(dependent);
 		foreach (var binding in dependent.Bindings)
 		{
 			binding.Refresh();
+		}
+		// What the dependent holds (a collection's items, the values of its properties) takes the same context.
+		var held = (dependent as System.Collections.IEnumerable)?.OfType<DependencyObject>() ?? [];
+		foreach (var child in held.Concat(dependent.LocallySetProperties.Select(dependent.GetValue).OfType<DependencyObject>()).Where(d => d is not UIElement).ToArray())
+		{
+			AddBindingDependent(child);
 		}
 	}
 

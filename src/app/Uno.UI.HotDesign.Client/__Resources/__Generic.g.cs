@@ -6,8 +6,8 @@ namespace Uno.UI.HotDesign.Client.__Resources
 		{
 			internal sealed partial class sa
 			{
-				internal void ehk(Uno.UI.HotDesign.Client.ViewModel.HotDesignViewModel.ChangeStateBehavior __p1) => __p1.SetBinding(global::Uno.UI.HotDesign.Client.ViewModel.HotDesignViewModel.ChangeStateBehavior.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"TreeOnlyVisible"});
-				internal void ehl(Uno.UI.HotDesign.Client.ViewModel.HotDesignViewModel.ChangeStateBehavior __p1) => __p1.SetBinding(global::Uno.UI.HotDesign.Client.ViewModel.HotDesignViewModel.ChangeStateBehavior.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"BothLeftSideVisible"});
+				internal void ehk(Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) => __p1.SetBinding(global::Uno.UI.HotDesign.Client.ChangeStateBehavior.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"TreeOnlyVisible"});
+				internal void ehl(Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) => __p1.SetBinding(global::Uno.UI.HotDesign.Client.ChangeStateBehavior.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"BothLeftSideVisible"});
 				internal void ehm(global::Microsoft.UI.Xaml.StateTrigger __p1) => __p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"IsAdornersLayerVisible"});
 				internal void ehn(global::Microsoft.UI.Xaml.StateTrigger __p1) => __p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"HotDesignNotActive"});
 				internal void eho(global::Microsoft.UI.Xaml.StateTrigger __p1) => __p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"HotDesignActiveInAppTooling"});

@@ -250,7 +250,7 @@ public partial class FrameworkElement : UIElement
 	internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
 	{
 		base.OnPropertyChanged(args);
-		if (args.Property != DataContextProperty && args.NewValue is DependencyObject value and not UIElement and not Style and not FrameworkTemplate and not ResourceDictionary and not Brush)
+		if (args.Property != DataContextProperty && args.NewValue is DependencyObject value and not UIElement and not Microsoft.UI.Xaml.Style and not FrameworkTemplate and not ResourceDictionary and not Brush)
 		{
 			AddBindingDependent(value);
 		}

@@ -67,6 +67,10 @@ public partial class ToggleButton : ButtonBase
 		=> (value switch { true => Checked, false => Unchecked, null => Indeterminate })?.Invoke(this, new RoutedEventArgs(this));
 }
 
+public class RepeatButton : ButtonBase
+{
+}
+
 public class RangeBase : Control
 {
 	public static DependencyProperty MinimumProperty { get; } = DependencyProperty.Reg<RangeBase, double>(nameof(Minimum));

@@ -18,10 +18,6 @@ public class HyperlinkButton : ButtonBase
 	public Uri? NavigateUri { get => (Uri?)GetValue(NavigateUriProperty); set => SetValue(NavigateUriProperty, value); }
 }
 
-public class RepeatButton : ButtonBase
-{
-}
-
 public class CheckBox : ToggleButton
 {
 }

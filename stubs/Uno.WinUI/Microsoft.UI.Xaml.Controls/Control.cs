@@ -140,7 +140,7 @@ public partial class Control : FrameworkElement
 
 public delegate void DependencyPropertyChangedEventHandler(object sender, DependencyPropertyChangedEventArgs e);
 
-public class ContentControl : Control
+public partial class ContentControl : Control
 {
 	public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register(nameof(Content), typeof(object), typeof(ContentControl), new PropertyMetadata(null, (d, e) => ((ContentControl)d).OnContentChanged(e.OldValue, e.NewValue)));
 	public static DependencyProperty ContentTemplateProperty { get; } = DependencyProperty.Register(nameof(ContentTemplate), typeof(DataTemplate), typeof(ContentControl), new PropertyMetadata(null));
@@ -171,7 +171,7 @@ public class ContentControl : Control
 	}
 }
 
-public class ContentPresenter : FrameworkElement
+public partial class ContentPresenter : FrameworkElement
 {
 	public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register(nameof(Content), typeof(object), typeof(ContentPresenter), new PropertyMetadata(null, (d, _) => ((ContentPresenter)d).UpdateChild()));
 	public static DependencyProperty ContentTemplateProperty { get; } = DependencyProperty.Register(nameof(ContentTemplate), typeof(DataTemplate), typeof(ContentPresenter), new PropertyMetadata(null, (d, _) => ((ContentPresenter)d).UpdateChild()));

@@ -68,7 +68,7 @@ public sealed class UIElementCollection : IList<UIElement>
 	IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 }
 
-public class Panel : FrameworkElement
+public partial class Panel : FrameworkElement
 {
 	public static new DependencyProperty BackgroundProperty { get; } = DependencyProperty.Register(nameof(Background), typeof(Brush), typeof(Panel), new PropertyMetadata(null));
 
@@ -104,7 +104,7 @@ public sealed class ColumnDefinitionCollection : List<ColumnDefinition>
 {
 }
 
-public class Grid : Panel
+public partial class Grid : Panel
 {
 	public static DependencyProperty RowProperty { get; } = RegisterCell("Row");
 	public static DependencyProperty ColumnProperty { get; } = RegisterCell("Column");
@@ -241,7 +241,7 @@ public class Grid : Panel
 
 public enum Orientation { Vertical, Horizontal }
 
-public class StackPanel : Panel
+public partial class StackPanel : Panel
 {
 	public static DependencyProperty OrientationProperty { get; } = DependencyProperty.Register(nameof(Orientation), typeof(Orientation), typeof(StackPanel), new PropertyMetadata(Orientation.Vertical, (d, _) => ((UIElement)d).InvalidateMeasure()));
 	public static DependencyProperty SpacingProperty { get; } = DependencyProperty.Register(nameof(Spacing), typeof(double), typeof(StackPanel), new PropertyMetadata(0.0, (d, _) => ((UIElement)d).InvalidateMeasure()));
@@ -344,7 +344,7 @@ public class Canvas : Panel
 	}
 }
 
-public class Border : FrameworkElement
+public partial class Border : FrameworkElement
 {
 	public static DependencyProperty ChildProperty { get; } = DependencyProperty.Register(nameof(Child), typeof(UIElement), typeof(Border), new PropertyMetadata(null, (d, e) => ((Border)d).OnChildChanged((UIElement?)e.OldValue, (UIElement?)e.NewValue)));
 	public static new DependencyProperty BackgroundProperty { get; } = DependencyProperty.Register(nameof(Background), typeof(Brush), typeof(Border), new PropertyMetadata(null));

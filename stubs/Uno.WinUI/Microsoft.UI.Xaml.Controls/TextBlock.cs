@@ -5,7 +5,7 @@ using Windows.Foundation;
 
 namespace Microsoft.UI.Xaml.Controls;
 
-public class TextBlock : FrameworkElement
+public partial class TextBlock : FrameworkElement
 {
 	public static DependencyProperty TextProperty { get; } = DependencyProperty.Register(nameof(Text), typeof(string), typeof(TextBlock), new PropertyMetadata("", (d, _) => ((UIElement)d).InvalidateMeasure()));
 	public static DependencyProperty FontSizeProperty { get; } = DependencyProperty.Register(nameof(FontSize), typeof(double), typeof(TextBlock), new PropertyMetadata(14.0, (d, _) => ((UIElement)d).InvalidateMeasure()));

@@ -129,3 +129,11 @@ public sealed class ObjectAnimationUsingKeyFrames : Timeline
 	internal override object? EndValue
 		=> KeyFrames.OrderBy(k => k.KeyTime.TimeSpan).LastOrDefault() is { } last ? last.Value : DependencyProperty.UnsetValue;
 }
+
+public class Transition : DependencyObject
+{
+}
+
+public sealed class TransitionCollection : List<Transition>
+{
+}

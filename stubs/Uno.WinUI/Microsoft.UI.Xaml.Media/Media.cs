@@ -117,7 +117,8 @@ public class Transform : GeneralTransform
 
 public sealed class MatrixTransform : Transform
 {
-	public Matrix Matrix { get; set; } = Matrix.Identity;
+	public static DependencyProperty MatrixProperty { get; } = DependencyProperty.Reg<MatrixTransform, Matrix>(nameof(Matrix), Matrix.Identity);
+	public Matrix Matrix { get => (Matrix)GetValue(MatrixProperty)!; set => SetValue(MatrixProperty, value); }
 	internal override Matrix Value => Matrix;
 }
 
@@ -136,8 +137,10 @@ public sealed class ScaleTransform : Transform
 	public static DependencyProperty ScaleYProperty { get; } = DependencyProperty.Register(nameof(ScaleY), typeof(double), typeof(ScaleTransform), new PropertyMetadata(1.0));
 	public double ScaleX { get => (double)GetValue(ScaleXProperty)!; set => SetValue(ScaleXProperty, value); }
 	public double ScaleY { get => (double)GetValue(ScaleYProperty)!; set => SetValue(ScaleYProperty, value); }
-	public double CenterX { get; set; }
-	public double CenterY { get; set; }
+	public static DependencyProperty CenterXProperty { get; } = DependencyProperty.Reg<ScaleTransform, double>(nameof(CenterX));
+	public static DependencyProperty CenterYProperty { get; } = DependencyProperty.Reg<ScaleTransform, double>(nameof(CenterY));
+	public double CenterX { get => (double)GetValue(CenterXProperty)!; set => SetValue(CenterXProperty, value); }
+	public double CenterY { get => (double)GetValue(CenterYProperty)!; set => SetValue(CenterYProperty, value); }
 	internal override Matrix Value => Matrix.Multiply(Matrix.Multiply(Matrix.Translation(-CenterX, -CenterY), new Matrix(ScaleX, 0, 0, ScaleY, 0, 0)), Matrix.Translation(CenterX, CenterY));
 }
 

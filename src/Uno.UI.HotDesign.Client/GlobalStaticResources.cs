@@ -16,11 +16,9 @@ using Windows.Foundation;
 using Windows.UI;
 using Windows.System;
 using Windows.ApplicationModel.DataTransfer;
-using Microsoft.UI.Xaml.Resources;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI;
 using Uno;
-using Uno.UI.Extensions;
 using Uno.UI.Helpers.Xaml;
 using Uno.Disposables;
 #pragma warning restore 105

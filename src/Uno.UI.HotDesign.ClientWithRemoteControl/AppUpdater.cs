@@ -16,7 +16,6 @@ using Uno.Extensions;
 using Uno.Extensions.Specialized;
 using Uno.Logging;
 using Uno.UI;
-using Uno.UI.Dispatching;
 using Uno.UI.HotDesign;
 using Uno.UI.HotDesign.Client.Abstractions;
 using Uno.UI.HotDesign.Client.ApplicationMode;

@@ -19,13 +19,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 	using Uno.UI.HotDesign.Chat.Controls;
 	using Uno.UI.HotDesign.Chat.ViewModels;
 	using Uno.UI.HotDesign.AI.Ai.ImageExtension;
-	using Microsoft.UI.Xaml.Interactivity;
-	using Microsoft.UI.Xaml.Interactions;
 	using Uno.UI.HotDesign.Client.Behaviors;
 	using Uno.UI.HotDesign.Client.Controls;
 	using Uno.UI.HotDesign.Client;
-	using Microsoft.UI.Xaml.Interactivity;
-	using Microsoft.UI.Xaml.Interactions;
 	using Microsoft.UI.Xaml.Shapes;
 	using Uno.UI.HotDesign.Client.Controls;
 	using Uno.UI.HotDesign.Client;

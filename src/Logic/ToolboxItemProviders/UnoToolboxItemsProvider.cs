@@ -4,7 +4,6 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Shapes;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
-using Uno.UI.Toolkit;
 
 namespace Uno.UI.HotDesign.Client.ToolboxItemProviders;
 

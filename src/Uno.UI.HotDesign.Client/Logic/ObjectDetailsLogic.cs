@@ -17,7 +17,6 @@ using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml.Values;
 using Uno.UI.RemoteControl;
-using Windows.Foundation.Metadata;
 
 namespace Uno.UI.HotDesign.Client.Logic;
 

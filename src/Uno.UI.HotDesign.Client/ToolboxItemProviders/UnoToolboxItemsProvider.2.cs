@@ -11,12 +11,9 @@ using Uno.Extensions;
 using Uno.UI.HotDesign.Abstractions;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.RemoteControl.Messaging.Messages;
-using Uno.Xaml;
-using XamlNodeSpan = Uno.UI.Xaml.XamlNodeSpan;
 using LocalizableAttribute = System.ComponentModel.LocalizableAttribute;
 using DefaultValueAttribute = System.ComponentModel.DefaultValueAttribute;
 using TypeConverterAttribute = System.ComponentModel.TypeConverterAttribute;
-using AttachedPropertyBrowsableAttribute = Microsoft.UI.Xaml.AttachedPropertyBrowsableAttribute;
 
 namespace Uno.UI.HotDesign.Client.ToolboxItemProviders;
 

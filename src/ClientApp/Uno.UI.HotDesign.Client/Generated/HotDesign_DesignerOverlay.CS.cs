@@ -27,7 +27,6 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Markup;
 using Uno.Toolkit.UI;
 using Windows.ApplicationModel.Activation;
-using Windows.UI.Core;
 using Microsoft.UI.Xaml.Media.Imaging;
 
 namespace Uno.UI.HotDesign.Client.__Resources

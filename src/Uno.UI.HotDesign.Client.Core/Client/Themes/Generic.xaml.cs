@@ -2,7 +2,6 @@
 using global::Android.Content;
 #endif
 #if __SKIA__
-using Uno.UI.Dispatching;
 #endif
 using System.Runtime.CompilerServices;
 using global::Microsoft.UI.Xaml;

@@ -8,27 +8,20 @@ namespace Uno.UI.HotDesign.Client.__Resources
     using Microsoft.UI.Xaml;
     using Microsoft.UI.Xaml.Automation;
     using Microsoft.UI.Xaml.Automation.Peers;
-    using Microsoft.UI.Xaml.Automation.Provider;
-    using Microsoft.UI.Xaml.Automation.Text;
     using Microsoft.UI.Xaml.Controls;
     using Microsoft.UI.Xaml.Controls.Primitives;
     using Microsoft.UI.Xaml.Data;
     using Microsoft.UI.Xaml.Documents;
     using Microsoft.UI.Xaml.Input;
-    using Microsoft.UI.Xaml.Interop;
     using Microsoft.UI.Xaml.Markup;
     using Microsoft.UI.Xaml.Media;
     using Microsoft.UI.Xaml.Media.Animation;
     using Microsoft.UI.Xaml.Navigation;
-    using Microsoft.UI.Xaml.Printing;
-    using Microsoft.UI.Xaml.Resources;
     using Microsoft.UI.Xaml.Shapes;
     using Uno;
     using Uno.Foundation;
     using Uno.Toolkit.UI;
     using Uno.UI;
-    using Uno.UI.DataBinding;
-    using Uno.UI.Extensions;
     using Uno.UI.HotDesign;
     using Uno.UI.Xaml;
     #nullable restore

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Windows.UI.ViewManagement;
 using Windows.ApplicationModel;
 using Windows.Foundation;
 using Windows.Storage.Streams;
@@ -10,7 +9,6 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Xaml.Shapes;
-using Microsoft.UI.Xaml.Resources;
 using Microsoft.UI.Xaml.Automation;
 using Microsoft.UI.Text;
 using Microsoft.UI.Xaml;

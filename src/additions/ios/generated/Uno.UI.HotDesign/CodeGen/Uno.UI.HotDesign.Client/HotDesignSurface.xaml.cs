@@ -8,8 +8,6 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Documents;
 using Uno.Extensions.Specialized;
 using Uno.UI;
-using Uno.UI.Extensions;
-using Uno.UI.Helpers.WinUI;
 using Uno.UI.RemoteControl.HotDesign;
 using Uno.UI.RemoteControl.HotDesign.AppModel;
 using Uno.UI.RemoteControl.Messaging.HotDesign;

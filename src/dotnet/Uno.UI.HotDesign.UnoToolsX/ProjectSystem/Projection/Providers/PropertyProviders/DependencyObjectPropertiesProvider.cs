@@ -12,7 +12,6 @@ using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
-using Uno.UI.HotReload.Client;
 using Uno.Extensions;
 
 namespace Uno.UI.HotDesign.Client.Logic.PropertyProviders;

@@ -1,4 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
+using Microsoft.UI.Xaml.Data;
 using Uno.UI.HotDesign.Client.Adorners;
 using Uno.UI.HotDesign.Client.Core.Controls;
 using Windows.Foundation;

@@ -1,4 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
+using Microsoft.UI.Xaml.Data;
 using Uno.UI.HotDesign.Client.Core.Controls;
 
 namespace Uno.UI.HotDesign.Client.Controls;

@@ -42,6 +42,7 @@ using Uno.UI.HotDesign.Xaml;
 using Uno.UI.RemoteControl;
 using Uno.UI.HotDesign.Client.Controls;
 using Windows.System;
+using ZoomContentControl = Uno.Toolkit.UI.ZoomContentControl;
 
 namespace Uno.UI.HotDesign.Client
 {

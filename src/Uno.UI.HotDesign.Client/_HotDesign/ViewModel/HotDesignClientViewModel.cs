@@ -26,7 +26,7 @@ using Windows.Foundation;
 
 namespace Uno.UI.HotDesign.Client;
 
-[Bindable]
+[Microsoft.UI.Xaml.Data.Bindable]
 internal sealed partial class HotDesignClientViewModel : ObservableObject, IDisposable, ITemplateUpdater
 {
 	private const double DefaultLeftSideColumnWidth = 240d;

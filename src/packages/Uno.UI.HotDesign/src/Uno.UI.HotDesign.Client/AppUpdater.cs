@@ -15,7 +15,6 @@ using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
 using BetweenGroup = Uno.UI.HotDesign.Xaml.Values.BetweenGroup;
 using Color = Windows.UI.Color;
-using Font = Windows.UI.Text.Font;
 using Thickness = Microsoft.UI.Xaml.Thickness;
 using BetweenDefinition = Uno.UI.HotDesign.Xaml.Values.BetweenDefinition;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders;

@@ -17,7 +17,6 @@ using Uno.UI.HotDesign.Client.Logic.DevServer;
 using Uno.UI.HotDesign.Client.Abstractions;
 using Uno.UI.HotDesign.Client.Core.Controls;
 using Uno.UI.HotDesign.Client.Controls;
-using Windows.UI.Core;
 using Uno.UI.Xaml;
 using System.Numerics;
 using Uno.UI.HotDesign.Client.ApplicationMode;
@@ -27,7 +26,7 @@ using Windows.Foundation;
 
 namespace Uno.UI.HotDesign.Client;
 
-[Bindable]
+[Microsoft.UI.Xaml.Data.Bindable]
 internal sealed partial class HotDesignClientViewModel : ObservableObject, IDisposable, ITemplateUpdater
 {
 	private const double DefaultLeftSideColumnWidth = 240d;

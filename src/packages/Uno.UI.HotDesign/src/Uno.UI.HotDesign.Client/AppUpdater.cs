@@ -14,7 +14,6 @@ using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
 using Color = Windows.UI.Color;
-using Font = Windows.UI.Text.Font;
 using Thickness = Microsoft.UI.Xaml.Thickness;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders;
 using Uno.UI.HotDesign.Logic.PropertyInfos;

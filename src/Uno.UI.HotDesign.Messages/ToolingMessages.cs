@@ -81,7 +81,8 @@ internal sealed record AppFeaturesChangedMessage(ApplicationFeatures Features) :
 /// <summary>Asks the dev server for the licence status.</summary>
 internal sealed record LicenseRequestMessage : HotDesignMessage;
 
-internal sealed record LicenseResponseMessage(HotDesignStatus Status, int TrialDaysLeft) : HotDesignMessage;
+/// <summary>The licence status, from the dev server (with the licence token when there is a licence).</summary>
+internal sealed record LicenseResponseMessage(HotDesignStatus Status, int TrialDaysLeft, string? LicenseToken) : HotDesignMessage;
 
 /// <summary>A notification for the user.</summary>
 internal sealed record UserInformationMessage(string Message, MessageInformationLevel Level) : HotDesignMessage

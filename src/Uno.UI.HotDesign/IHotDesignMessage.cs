@@ -2,7 +2,7 @@ using Uno.UI.RemoteControl;
 
 namespace Uno.UI.HotDesign;
 
-/// <summary>A message exchanged through the <see cref="MessageBroker"/>; it is routed on the name of its type.</summary>
+/// <summary>A message exchanged through the <see cref="MessageBroker"/>, which routes it on its <see cref="IMessage.Name"/>.</summary>
 internal interface IHotDesignMessage : IMessage
 {
 	/// <summary>Id of the broker registration that sent the message.</summary>

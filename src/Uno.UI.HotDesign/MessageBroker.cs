@@ -36,20 +36,19 @@ internal static class MessageBroker
 		}
 
 		hotDesignMessage.SenderId = sender.Id;
-		var name = message.GetType().Name;
 
 		foreach (var registration in _registrations)
 		{
 			if (registration != sender
 				&& registration.Handler is { } handler
-				&& handler.SupportedMessageNames.Contains(name))
+				&& handler.SupportedMessageNames.Contains(message.Name))
 			{
-				_ = Deliver(handler, hotDesignMessage);
+				_ = Deliver(handler, hotDesignMessage, sender);
 			}
 		}
 	}
 
-	private static async Task Deliver(IHotDesignMessageHandler handler, IHotDesignMessage message)
+	private static async Task Deliver(IHotDesignMessageHandler handler, IHotDesignMessage message, Registration sender)
 	{
 		try
 		{
@@ -59,7 +58,7 @@ internal static class MessageBroker
 		{
 			if (typeof(MessageBroker).Log().IsEnabled(LogLevel.Error))
 			{
-				typeof(MessageBroker).Log().LogError(e, $"{handler.HotDesignHandlerName} failed to process {message.GetType().Name}.");
+				typeof(MessageBroker).Log().LogError(e, $"{handler.HotDesignHandlerName} failed to process {message.Name} sent by {sender.Name}.");
 			}
 		}
 	}

@@ -11,7 +11,6 @@ using Uno.UI.HotDesign.Client.Logic.PropertyProviders;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Uno.UI.HotDesign.Client.ToolboxItemProviders;
-using Uno.UI.HotDesign.Messaging.Models;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;

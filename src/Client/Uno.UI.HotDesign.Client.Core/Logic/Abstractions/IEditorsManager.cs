@@ -36,5 +36,9 @@ internal interface IEditorsManager : IEnumerable<IEditorItem>
 
     bool VisibleOverlayRequired();
 
+    int IndexOf(IEditorItem editor);
+
+    IReadOnlyList<TemplateEditorBreadcrumbItem> GetBreadcrumbItems();
+
     Task UpdateEditors();
 }

@@ -84,8 +84,13 @@ internal record XamlValue(string Value, IReadOnlyDictionary<string, string>? Nam
 	}
 
 	/// <summary>A value written as XAML elements (e.g. the content of a property element).</summary>
-	internal sealed record RawXamlValue(string Xaml, IReadOnlyDictionary<string, string>? XamlNamespaces) : XamlValue(Xaml, XamlNamespaces)
+	internal sealed record RawXamlValue : XamlValue
 	{
+		public RawXamlValue(string xaml, IReadOnlyDictionary<string, string>? namespaces)
+			: base(xaml, namespaces)
+		{
+		}
+
 		/// <summary>The elements with their namespaces declared, so that they can be loaded alone.</summary>
 		public override string ToXamlString() => XamlParser.EnrichWithNamespaces(Value, Namespaces);
 	}

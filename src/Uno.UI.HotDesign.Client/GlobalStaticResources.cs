@@ -15,12 +15,10 @@ using Microsoft.UI.Text;
 using Windows.Foundation;
 using Windows.UI;
 using Windows.System;
-using Windows.ApplicationModel.DataTransfer;
 using Microsoft.UI.Xaml.Resources;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI;
 using Uno;
-using Uno.UI.Extensions;
 using Uno.UI.Helpers.Xaml;
 using Uno.Disposables;
 #pragma warning restore 105

@@ -6,7 +6,6 @@ using Uno.AI.XamlGeneration.Contracts.Helpers.Resources;
 using Uno.AI.XamlGeneration.Extensions;
 using Uno.AI.XamlGeneration.Models;
 using Uno.AI.XamlGeneration.Services;
-using Uno.Foundation;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Microsoft.Extensions.Logging;
 using System.Threading.Tasks;

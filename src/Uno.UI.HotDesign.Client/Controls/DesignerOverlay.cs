@@ -17,8 +17,6 @@ using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
-using Uno.UI.Toolkit.Hotdesign;
-using Uno.UI.Xaml.HotDesign;
 using Windows.Foundation;
 
 namespace Uno.UI.HotDesign.Client.Controls;

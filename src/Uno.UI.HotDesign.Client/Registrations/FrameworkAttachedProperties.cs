@@ -10,7 +10,6 @@ using Uno.UI.HotDesign.Client.ViewModels;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.PropertyGrid.ViewModels;
 #if __WASM__
-using Uno.UI.RemoteControl.Messaging.IdeChannel;
 #endif
 
 namespace Uno.UI.HotDesign.Client.Registrations;

@@ -9,10 +9,8 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Interop;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
-using Windows.UI.Core;
 using Uno.Disposables;
 using Uno.UI.Xaml;
-using Uno.UI.Extensions;
 using Uno.UI;
 
 namespace Uno.UI.HotDesign.Client.__Resources

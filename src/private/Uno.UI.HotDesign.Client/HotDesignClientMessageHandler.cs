@@ -17,8 +17,6 @@ using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.RemoteControl;
 using Uno.UI.Toolkit.Extensions;
-using Uno.UI.Toolkit.Helpers;
-using Uno.UI.Toolkit.Logic.Services;
 
 namespace Uno.UI.HotDesign.Client;
 

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.Extensions.Logging;
-using Windows.UI.Core;
 using Microsoft.UI.Xaml;
 using Uno.Disposables;
 using Uno;

@@ -1,5 +1,5 @@
 // Stand-in for Uno Platform's logging entry point (Uno.Extensions.LogExtensionPoint), written from the calls in src/.
-// `x.Log()` gives a Microsoft.Extensions.Logging logger named after x's type (or after x itself when it is a Type).
+// `x.Log()` gives a Microsoft.Extensions.Logging logger named after x's type (or after x itself when it is a Type); `logger.LogLevel()` its level.
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Abstractions;
 
@@ -12,4 +12,8 @@ public static class LogExtensionPoint
 
 	public static ILogger Log(this object instance)
 		=> AmbientLoggerFactory.CreateLogger(instance as Type ?? instance.GetType());
+
+	/// <summary>The lowest level <paramref name="logger"/> writes (None when it writes nothing).</summary>
+	public static LogLevel LogLevel(this ILogger logger)
+		=> Enum.GetValues<LogLevel>().FirstOrDefault(level => level != Microsoft.Extensions.Logging.LogLevel.None && logger.IsEnabled(level), Microsoft.Extensions.Logging.LogLevel.None);
 }

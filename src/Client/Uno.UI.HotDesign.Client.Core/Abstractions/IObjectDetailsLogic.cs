@@ -6,7 +6,6 @@ using Uno.Extensions;
 using Microsoft.Extensions.Logging;
 using Uno.UI.RemoteControl;
 using Uno.UI.HotDesign.ComponentModel;
-using Uno.UI.XamlHost;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
 using Microsoft.UI.Xaml;

@@ -7,7 +7,6 @@ using Microsoft.UI.Xaml.Media;
 using Uno.Extensions;
 using Uno.UI.HotDesign.Client.HotReload;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
-using Uno.Foundation.Extensibility;
 
 namespace Uno.UI.HotDesign.Client.Logic.Abstractions;
 

@@ -9,7 +9,6 @@ using System.Collections.Immutable;
 using Uno;
 using Microsoft.Extensions.Logging;
 using Uno.Extensions;
-using Uno.Foundation.Logging;
 using Uno.UI;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml;
@@ -26,8 +25,6 @@ using Microsoft.UI.Xaml.Media.Animation;
 
 using Microsoft.UI.Xaml.Markup;
 using Uno.Toolkit.UI;
-using Windows.ApplicationModel.Activation;
-using Windows.UI.Core;
 using Microsoft.UI.Xaml.Media.Imaging;
 
 namespace Uno.UI.HotDesign.Client.__Resources

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using Uno.UI.Dispatching;
 using Uno.UI.HotDesign;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Logic.Analytics;

@@ -17,7 +17,6 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Shapes;
-using Windows.UI.Input;
 
 namespace Uno.UI.HotDesign.Client.Registrations;
 

@@ -17,7 +17,6 @@ using Uno.UI.HotDesign.Client.Logic.DevServer;
 using Uno.UI.HotDesign.Client.Abstractions;
 using Uno.UI.HotDesign.Client.Core.Controls;
 using Uno.UI.HotDesign.Client.Controls;
-using Windows.UI.Core;
 using Uno.UI.Xaml;
 using System.Numerics;
 using Uno.UI.HotDesign.Client.ApplicationMode;

@@ -3,8 +3,6 @@ using global::System.Collections;
 using global::System.Collections.Generic;
 using global::System.Linq;
 using global::Uno;
-using global::Uno.Foundation;
-using global::Uno.Foundation.Logging;
 using global::Uno.UI;
 using global::Uno.UI.Xaml;
 using global::Microsoft.UI.Xaml;

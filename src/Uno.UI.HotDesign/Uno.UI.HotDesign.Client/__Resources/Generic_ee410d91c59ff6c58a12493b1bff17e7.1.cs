@@ -24,11 +24,8 @@ namespace Uno.UI.HotDesign.Client.__Resources
     using Microsoft.UI.Xaml.Resources;
     using Microsoft.UI.Xaml.Shapes;
     using Uno;
-    using Uno.Foundation;
     using Uno.Toolkit.UI;
     using Uno.UI;
-    using Uno.UI.DataBinding;
-    using Uno.UI.Extensions;
     using Uno.UI.HotDesign;
     using Uno.UI.Xaml;
     #nullable restore

@@ -1,8 +1,5 @@
 using System.ComponentModel;
-using Windows.UI.ViewManagement;
-using Windows.ApplicationModel;
 using Windows.Foundation;
-using Windows.Storage.Streams;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;

@@ -55,13 +55,11 @@ using CommunityToolkit.Mvvm.DependencyInjection;
 using Uno.UI.HotDesign.Client.Toolbox;
 using Uno.UI.HotDesign.Client.Logic.Issues;
 using Uno.UI.RemoteControl;
-using Uno.WinUI.FluentTheme.v2;
 using XAttribute = System.Xml.Linq.XAttribute;
 using XElement = System.Xml.Linq.XElement;
 using Uno.Toolkit;
 using Uno.Toolkit.UI;
 using Uno.UI.Lottie;
-using Uno.UI.Serialization.PropertyType;
 
 namespace Uno.UI.HotDesign.Client;
 

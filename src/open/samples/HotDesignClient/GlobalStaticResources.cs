@@ -8,14 +8,12 @@ using System.Runtime.CompilerServices;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media.Animation;
 using Windows.UI.Text;
-using Windows.UI.Core;
 using Windows.Foundation;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Shapes;
 using Microsoft.UI.Xaml.Markup;
 using Uno.UI;
 using Uno.UI.Xaml;
-using Uno.UI.DataBinding;
 
 #pragma warning disable CS0105
 

@@ -1,7 +1,6 @@
 using System;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media.Animation;
-using Uno.UI.DataBinding;
 using Uno.UI.Helpers;
 
 namespace Uno.UI.HotDesign.Client.Resources;

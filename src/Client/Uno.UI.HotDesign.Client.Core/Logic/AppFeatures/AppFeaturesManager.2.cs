@@ -1,6 +1,5 @@
 using System;
 using Uno.Extensions;
-using Uno.Extensions.Legacy;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Logic.Abstractions;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using Microsoft.Extensions.Logging;
-using Uno.Extensions.Specialized;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
 

@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Uno.UI.RemoteControl;
 using Uno.UI.RemoteControl.HotReload.Messages;
+using Frame = Uno.UI.RemoteControl.HotReload.Messages.Frame;
 
 namespace Uno.UI.HotDesign.Client.Logic.Abstractions;
 

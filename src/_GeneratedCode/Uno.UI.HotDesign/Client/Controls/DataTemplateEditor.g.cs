@@ -7,7 +7,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Uno.Extensions;
-using Uno.Extensions.Specialized;
 using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
 using Uno.UI.HotDesign.CommunityToolkit;
 using Uno.UI.HotDesign.Logic.Abstractions;

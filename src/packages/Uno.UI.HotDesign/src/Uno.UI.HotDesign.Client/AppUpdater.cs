@@ -1,6 +1,7 @@
 using Uno.UI.HotDesign.Client.Extensions;
 using Uno.UI.HotDesign.Client.Helpers;
-using Uno.UI.HotDesign.Client.Logging;
+using Microsoft.Extensions.Logging;
+using Uno.Extensions;
 using Uno.UI.HotDesign.Client.Logic;
 using Uno.UI.HotDesign.Client.Logic.Handlers.Abstractions;
 using Uno.UI.HotDesign.Client.Navigation;
@@ -15,7 +16,6 @@ using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
 using BetweenGroup = Uno.UI.HotDesign.Xaml.Values.BetweenGroup;
 using Color = Windows.UI.Color;
-using Font = Windows.UI.Text.Font;
 using Thickness = Microsoft.UI.Xaml.Thickness;
 using BetweenDefinition = Uno.UI.HotDesign.Xaml.Values.BetweenDefinition;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders;

@@ -3,7 +3,6 @@ using Microsoft.UI.Xaml;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders.KnownAttachedProperties;
 using Uno.UI.HotDesign.Models;
-using Uno.UI.Extensions;
 
 namespace Uno.UI.HotDesign.Client.Logic.PropertyProviders.KnownAttachedProperties;
 

@@ -7,7 +7,6 @@ using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Shapes;
 using Uno.Extensions;
-using Uno.UI.Extensions;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders.KnownAttachedProperties;
 using Uno.UI.HotDesign.Logic.Abstractions;

@@ -1,5 +1,4 @@
 using System;
-using Uno.UI.Extensions;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders.KnownAttachedProperties;
 using Uno.UI.HotDesign.Models;

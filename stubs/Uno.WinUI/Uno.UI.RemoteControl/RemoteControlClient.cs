@@ -6,11 +6,12 @@ using Uno.UI.RemoteControl.HotReload.Messages;
 
 namespace Uno.UI.RemoteControl;
 
-/// <summary>A message sent to the dev server: it travels as a frame named <see cref="Name"/> in <see cref="Scope"/>, its content the message as JSON.</summary>
+/// <summary>A message sent to the dev server: it travels as a frame named <see cref="Name"/> in <see cref="Scope"/>, its content the message as JSON.
+/// Unless the message says otherwise, its name is its type's name and its scope its type's namespace.</summary>
 public interface IMessage
 {
-	string Scope { get; }
-	string Name { get; }
+	string Scope => GetType().Namespace ?? "";
+	string Name => GetType().Name;
 }
 
 public sealed record RemoteControlStatus(RemoteControlStatus.ConnectionState State)

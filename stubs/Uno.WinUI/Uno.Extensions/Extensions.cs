@@ -21,3 +21,9 @@ public static class DoubleExtensions
 	public static bool IsCloseTo(this double value, double other)
 		=> value == other || (double.IsNaN(value) && double.IsNaN(other)) || Math.Abs(value - other) < 1e-9;
 }
+
+public static class TypeExtensions
+{
+	/// <summary>True when the type can hold null (a reference type or a Nullable&lt;T&gt;).</summary>
+	public static bool IsNullable(this Type type) => !type.IsValueType || Nullable.GetUnderlyingType(type) is not null;
+}

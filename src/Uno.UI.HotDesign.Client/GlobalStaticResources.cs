@@ -15,7 +15,6 @@ using Microsoft.UI.Text;
 using Windows.Foundation;
 using Windows.UI;
 using Windows.System;
-using Microsoft.UI.Xaml.Resources;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI;
 using Uno;

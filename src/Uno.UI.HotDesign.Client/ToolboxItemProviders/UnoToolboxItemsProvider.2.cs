@@ -12,7 +12,6 @@ using Uno.UI.HotDesign.Xaml;
 using LocalizableAttribute = System.ComponentModel.LocalizableAttribute;
 using DefaultValueAttribute = System.ComponentModel.DefaultValueAttribute;
 using TypeConverterAttribute = System.ComponentModel.TypeConverterAttribute;
-using AttachedPropertyBrowsableAttribute = Microsoft.UI.Xaml.AttachedPropertyBrowsableAttribute;
 
 namespace Uno.UI.HotDesign.Client.ToolboxItemProviders;
 

@@ -22,7 +22,6 @@ using global::Windows.UI;
 using global::Microsoft.UI.Xaml.Documents;
 using global::Windows.Foundation;
 using global::Windows.System;
-using global::Uno.UI.Toolkit;
 using global::Uno;
 using global::Uno.UI.HotDesign.Client.Controls;
 using global::Uno.UI.HotDesign.Client.Adorners;

@@ -1,6 +1,7 @@
 using Uno.UI.HotDesign.Client.Extensions;
 using Uno.UI.HotDesign.Client.Helpers;
-using Uno.UI.HotDesign.Client.Logging;
+using Microsoft.Extensions.Logging;
+using Uno.Extensions;
 using Uno.UI.HotDesign.Client.Logic;
 using Uno.UI.HotDesign.Client.Logic.Handlers.Abstractions;
 using Uno.UI.HotDesign.Client.Navigation;

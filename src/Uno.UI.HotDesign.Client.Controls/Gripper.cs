@@ -4,4 +4,6 @@ namespace Uno.UI.HotDesign.Client.Controls;
 public partial class Gripper : Control
 {
 	public Gripper() => DefaultStyleKey = typeof(Gripper);
+
+	internal void Initialize(GripperViewModel viewModel) => DataContext = viewModel;
 }

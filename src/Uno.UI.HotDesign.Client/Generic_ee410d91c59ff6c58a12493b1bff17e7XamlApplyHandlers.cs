@@ -1,7 +1,7 @@
 // Generated-code support for Themes/Generic.xaml: the apply handlers that the XAML generator's code passes to
 // Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply, shared by every class of that name (global, Client, __Resources).
 using Microsoft.UI.Xaml.Media.Animation;
-using Microsoft.UI.Xaml.Shapes;
+using Rectangle = Microsoft.UI.Xaml.Shapes.Rectangle;
 using Uno.UI.HotDesign.Client.Controls;
 using Uno.UI.HotDesign.Client.Core.Controls;
 using Uno.UI.HotDesign.CommunityToolkit.Controls;
@@ -17,7 +17,7 @@ internal abstract class Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyHandler
 	public delegate void XamlApplyHandler6(Grid instance);
 	public delegate void XamlApplyHandler7(VisualState instance);
 	public delegate void XamlApplyHandler8(VisualStateGroup instance);
-	public delegate void XamlApplyHandler9(Path instance);
+	public delegate void XamlApplyHandler9(Microsoft.UI.Xaml.Shapes.Path instance);
 	public delegate void XamlApplyHandler11(ContentControl instance);
 	public delegate void XamlApplyHandler12(TextBlock instance);
 	public delegate void XamlApplyHandler13(DependencyObject instance);

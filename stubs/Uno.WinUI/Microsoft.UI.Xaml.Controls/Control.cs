@@ -187,6 +187,7 @@ public partial class ContentPresenter : FrameworkElement
 
 	private UIElement? _child;
 
+	public BrushTransition? BackgroundTransition { get; set; }
 	public object? Content { get => GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
 	public DataTemplate? ContentTemplate { get => (DataTemplate?)GetValue(ContentTemplateProperty); set => SetValue(ContentTemplateProperty, value); }
 	public DataTemplateSelector? ContentTemplateSelector { get => (DataTemplateSelector?)GetValue(ContentTemplateSelectorProperty); set => SetValue(ContentTemplateSelectorProperty, value); }

@@ -16,7 +16,8 @@ public sealed class ComponentHolder
 {
 	public ComponentHolder() { }
 	public ComponentHolder(bool isWeak) { }
-	public ComponentHolder(bool InitializeImmediately, bool isWeak = false) { }
+	public ComponentHolder(bool InitializeImmediately = false, bool isWeak = false, bool isRoot = false, bool canBeReused = false, bool isStaticResource = false,
+		bool isApplicationScoped = false, bool isStronglyReferenced = false, bool supportsUpdate = false) { }
 
 	public object? Instance { get; set; }
 }

@@ -277,6 +277,10 @@ public class DependencyObject
 		expression.Refresh();
 	}
 
+	/// <summary>Binds the dependency property named <paramref name="propertyName"/> of this object.</summary>
+	public void SetBinding(string propertyName, BindingBase binding)
+		=> SetBinding(Markup.XamlReader.FindProperty(GetType(), propertyName) ?? throw new ArgumentException($"{GetType().Name} has no property {propertyName}.", nameof(propertyName)), binding);
+
 	internal BindingExpression? GetBindingExpression(DependencyProperty dp) => _bindings.GetValueOrDefault(dp);
 
 	internal IEnumerable<BindingExpression> Bindings => _bindings.Values.ToArray();

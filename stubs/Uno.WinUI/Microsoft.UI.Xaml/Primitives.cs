@@ -19,6 +19,7 @@ public enum GridUnitType { Auto, Pixel, Star }
 public struct Thickness : IEquatable<Thickness>
 {
 	public Thickness(double uniformLength) : this(uniformLength, uniformLength, uniformLength, uniformLength) { }
+	public Thickness(double leftRight, double topBottom) : this(leftRight, topBottom, leftRight, topBottom) { }
 	public Thickness(double left, double top, double right, double bottom) => (Left, Top, Right, Bottom) = (left, top, right, bottom);
 
 	public double Left { get; set; }
@@ -38,6 +39,7 @@ public static class ThicknessHelper
 {
 	public static Thickness FromLengths(double left, double top, double right, double bottom) => new(left, top, right, bottom);
 	public static Thickness FromUniformLength(double uniformLength) => new(uniformLength);
+	public static Thickness FromUniformLengths(double leftRight, double topBottom) => new(leftRight, topBottom);
 }
 
 public struct CornerRadius : IEquatable<CornerRadius>

@@ -18,6 +18,13 @@ namespace Uno.UI
 			}
 		}
 
+		/// <summary>Runs <paramref name="apply"/> on <paramref name="instance"/> (generated code names and binds elements this way).</summary>
+		public static T Apply<T>(this T instance, Action<T> apply) where T : DependencyObject
+		{
+			apply(instance);
+			return instance;
+		}
+
 		/// <summary>Keeps <paramref name="reference"/> (the generated builder holding the element's named parts) alive as long as <paramref name="target"/>.</summary>
 		public static void AddObjectReference(this DependencyObject? target, object reference)
 		{
@@ -39,6 +46,8 @@ namespace Uno.UI.Xaml
 	public static class BindingHelper
 	{
 		/// <summary>Looks up again the theme resources of <paramref name="target"/>.</summary>
+		public static void UpdateResourceBindings(DependencyObject? target, DependencyObject? resourceOwner) => UpdateResourceBindings(target);
+
 		public static void UpdateResourceBindings(DependencyObject? target)
 		{
 			if (target is not null)
@@ -77,7 +86,8 @@ namespace Uno.UI.Helpers.Xaml
 	public static class SetterExtensions
 	{
 		/// <summary>Marks <paramref name="setter"/> as holding the theme resource <paramref name="themeResourceKey"/>.</summary>
-		public static Setter ApplyThemeResourceUpdateValues(this Setter setter, string themeResourceKey, Uno.UI.Xaml.XamlParseContext? context, bool isStandaloneInstance, bool overrideAdjusting)
+		public static Setter ApplyThemeResourceUpdateValues(this Setter setter, string themeResourceKey, Uno.UI.Xaml.XamlParseContext? context = null, bool isStandaloneInstance = true,
+			bool overrideAdjusting = false, bool allowChildOverWrite = false, bool allowThemeOverWrite = false, bool isThemeResourceExtension = true)
 		{
 			setter.ThemeResourceKey = themeResourceKey;
 			return setter;

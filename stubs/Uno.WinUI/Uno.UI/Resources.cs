@@ -20,7 +20,10 @@ namespace Uno.UI
 		internal sealed record ResourceReference(DependencyProperty Property, object Key, bool IsTheme, Xaml.XamlParseContext? Context);
 
 		/// <summary>Sets <paramref name="property"/> of <paramref name="owner"/> to the resource <paramref name="resourceKey"/>; a theme resource is kept up to date.</summary>
-		public void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, bool isHotReloadSupported, object? context = null)
+		public void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, bool isDelayedStyle, Xaml.XamlParseContext? context)
+			=> ApplyResource(owner, property, resourceKey, isThemeResourceExtension, isHotReloadSupported: false, (object?)context);
+
+		public void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension = false, bool isHotReloadSupported = false, object? context = null)
 		{
 			var reference = new ResourceReference(property, resourceKey, isThemeResourceExtension, context as Xaml.XamlParseContext);
 			if (owner.GetValue(ResourceReferencesProperty) is not List<ResourceReference> references)

@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 namespace Uno.UI.HotDesign.Client
 {
 		public sealed partial class GlobalStaticResources

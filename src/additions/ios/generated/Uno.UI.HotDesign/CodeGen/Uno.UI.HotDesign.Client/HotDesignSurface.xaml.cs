@@ -6,24 +6,13 @@ using Microsoft.Extensions.Logging;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Documents;
-using Uno.Extensions.Specialized;
 using Uno.UI;
-using Uno.UI.RemoteControl.HotDesign;
-using Uno.UI.RemoteControl.HotDesign.AppModel;
-using Uno.UI.RemoteControl.Messaging.HotDesign;
-using Uno.UI.RemoteControl.Messaging.IdeChannel;
 #if !USING_TOOLKIT
-using Border = Uno.UI.HotDesign.EmptyBorder;
 #endif
 using Microsoft.UI.Xaml.Markup;
 using Uno;
-using Uno.UI.HotDesign.Client.ViewModels;
-using Uno.UI.RemoteControl.Host.Extensibility;
 using IPoint = System.Drawing.Point;
 using Microsoft.UI.Xaml.Data;
-using Uno.UI.HotDesign.AttachedProperties;
-using Uno.UI.HotDesign.Client.DataModel;
-using Uno.UI.HotDesign.Client.Helpers;
 using Uno.Toolkit.UI;
 #pragma warning restore 105
 

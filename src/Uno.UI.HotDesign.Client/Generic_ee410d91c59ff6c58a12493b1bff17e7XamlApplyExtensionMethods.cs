@@ -4,8 +4,8 @@ namespace Uno.UI.HotDesign.Client;
 internal static class Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensionMethods
 {
 	public static T Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply<T>(this T instance, Action<T> handler)
-		=> Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyHandlers.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(instance, handler);
+		=> __Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(instance, handler);
 
 	public static T Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply<T>(this T instance, Delegate handler)
-		=> Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyHandlers.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(instance, handler);
+		=> __Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(instance, handler);
 }

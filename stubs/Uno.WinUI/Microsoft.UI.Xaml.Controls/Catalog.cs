@@ -592,3 +592,8 @@ public class DatePickerFlyout : FlyoutBase
 {
 	protected override Control CreatePresenter() => new FlyoutPresenter();
 }
+
+/// <summary>The Fluent theme resources of the controls (the stand-in's controls have no theme of their own, so it is empty).</summary>
+public class XamlControlsResourcesV2 : ResourceDictionary
+{
+}

@@ -79,14 +79,16 @@ namespace Uno.UI
 			}
 		}
 
-		/// <summary>The dictionary registered for <paramref name="source"/>, relative to <paramref name="baseUri"/> or by the end of its path.</summary>
+		/// <summary>The dictionary registered for <paramref name="source"/>, relative to <paramref name="baseUri"/> or by the end of its path in the same library.</summary>
 		public static ResourceDictionary RetrieveDictionaryForSource(string baseUri, string source)
 		{
 			lock (_bySource)
 			{
 				var absolute = new Uri(new Uri(baseUri), source).ToString();
+				var library = new Uri(baseUri).Host + new Uri(baseUri).Segments.ElementAtOrDefault(1);
 				var factory = _bySource.GetValueOrDefault(absolute)
-					?? _bySource.FirstOrDefault(e => e.Key.EndsWith("/" + source.TrimStart('/'), StringComparison.OrdinalIgnoreCase)).Value;
+					?? _bySource.FirstOrDefault(e => e.Key.EndsWith("/" + source.TrimStart('/'), StringComparison.OrdinalIgnoreCase)
+						&& new Uri(e.Key).Host + new Uri(e.Key).Segments.ElementAtOrDefault(1) == library).Value;
 				return factory?.Invoke() ?? new ResourceDictionary();
 			}
 		}

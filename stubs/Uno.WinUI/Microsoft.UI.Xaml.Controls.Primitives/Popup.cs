@@ -92,9 +92,12 @@ public sealed class FlyoutBaseClosingEventArgs : EventArgs
 public abstract class FlyoutBase : DependencyObject
 {
 	public static DependencyProperty AttachedFlyoutProperty { get; } = DependencyProperty.RegAttached<FlyoutBase, FlyoutBase?>("AttachedFlyout");
+	public static DependencyProperty DataContextProperty { get; } = DependencyProperty.Reg<FlyoutBase, object?>(nameof(DataContext));
 
 	private Popup? _popup;
 
+	/// <summary>The data context of the flyout's content (Uno gives flyouts one; by default its target's).</summary>
+	public object? DataContext { get => GetValue(DataContextProperty); set => SetValue(DataContextProperty, value); }
 	public FlyoutPlacementMode Placement { get; set; } = FlyoutPlacementMode.Top;
 	public FlyoutShowMode ShowMode { get; set; }
 	public LightDismissOverlayMode LightDismissOverlayMode { get; set; }
@@ -128,9 +131,9 @@ public abstract class FlyoutBase : DependencyObject
 		Target = target;
 		Opening?.Invoke(this, null);
 		Presenter = CreatePresenter();
-		if (target is not null && Presenter.ReadLocalValue(FrameworkElement.DataContextProperty) == DependencyProperty.UnsetValue)
+		if (Presenter.ReadLocalValue(FrameworkElement.DataContextProperty) == DependencyProperty.UnsetValue && (DataContext ?? target?.DataContext) is { } context)
 		{
-			Presenter.DataContext = target.DataContext;
+			Presenter.DataContext = context;
 		}
 		var position = default(Point);
 		if (target is not null && target.IsInLiveTree)

@@ -175,6 +175,11 @@ public static class XamlReader
 		{
 			return FindFrameworkType(text) ?? FindTypeByName(text.Split(':').Last());
 		}
+		if (type == typeof(TargetPropertyPath))
+		{
+			var dot = text.IndexOf('.');
+			return dot < 0 ? new TargetPropertyPath { Path = new PropertyPath(text) } : new TargetPropertyPath(text[..dot], text[(dot + 1)..]);
+		}
 		if (type == typeof(PropertyPath))
 		{
 			return new PropertyPath(text);
@@ -346,7 +351,7 @@ public static class XamlReader
 		{
 			if (value is string text && text.StartsWith('{') && !text.StartsWith("{}", StringComparison.Ordinal))
 			{
-				value = ProvideMarkupValue(instance, type, name, text[1..^1].Trim());
+				value = ProvideMarkupValue(instance, type, name, text[1..^1].Trim(), context);
 				if (value == DependencyProperty.UnsetValue)
 				{
 					return;
@@ -381,7 +386,7 @@ public static class XamlReader
 			throw new InvalidOperationException($"{type.Name} has no property {name}.");
 		}
 
-		private object? ProvideMarkupValue(object instance, Type type, string name, string markup)
+		private object? ProvideMarkupValue(object instance, Type type, string name, string markup, XElement? context)
 		{
 			var space = markup.IndexOf(' ');
 			var extension = StripPrefix(space < 0 ? markup : markup[..space]);
@@ -403,8 +408,30 @@ public static class XamlReader
 				case "TemplateBinding":
 					return CreateBinding(extension, argument);
 				default:
-					throw new InvalidOperationException($"Unknown markup extension {{{markup}}}.");
+					return ProvideExtensionValue(markup, space < 0 ? markup : markup[..space], argument, context);
 			}
+		}
+
+		/// <summary>Creates the markup extension <paramref name="name"/> (prefix:Name, of type NameExtension), sets its arguments and returns its value.</summary>
+		private static object? ProvideExtensionValue(string markup, string name, string argument, XElement? context)
+		{
+			var colon = name.IndexOf(':');
+			var ns = colon < 0 ? XNamespace.Get(PresentationNamespace) : context?.GetNamespaceOfPrefix(name[..colon]);
+			var typeName = name[(colon + 1)..];
+			var type = ns is null ? null : ResolveType(ns + (typeName + "Extension")) ?? ResolveType(ns + typeName);
+			if (type is null || Activator.CreateInstance(type) is not IMarkupExtensionOverrides extension)
+			{
+				throw new InvalidOperationException($"Unknown markup extension {{{markup}}}.");
+			}
+			foreach (var part in SplitArguments(argument))
+			{
+				var equals = part.IndexOf('=');
+				if (equals > 0 && type.GetProperty(part[..equals].Trim()) is { CanWrite: true } property)
+				{
+					property.SetValue(extension, ConvertFromString(property.PropertyType, part[(equals + 1)..].Trim()));
+				}
+			}
+			return extension.ProvideValue();
 		}
 
 		private object? LookupResource(string key)
@@ -416,7 +443,8 @@ public static class XamlReader
 					return value;
 				}
 			}
-			return Uno.UI.ResourceResolver.TryFind(null, key, out var found) ? found : throw new InvalidOperationException($"Resource '{key}' not found.");
+			// Like Uno, a resource that cannot be found leaves the property unset (the themes of absent libraries are not here).
+			return Uno.UI.ResourceResolver.TryFind(null, key, out var found) ? found : DependencyProperty.UnsetValue;
 		}
 
 		private Binding CreateBinding(string extension, string argument)
@@ -444,7 +472,7 @@ public static class XamlReader
 					case "ConverterParameter": binding.ConverterParameter = value; break;
 					case "FallbackValue": binding.FallbackValue = value; break;
 					case "TargetNullValue": binding.TargetNullValue = value; break;
-					case "Converter": binding.Converter = (IValueConverter?)LookupResource(value.Trim('{', '}').Split(' ', 2)[1]); break;
+					case "Converter": binding.Converter = LookupResource(value.Trim('{', '}').Split(' ', 2)[1]) as IValueConverter; break;
 					case "RelativeSource":
 						binding.RelativeSource = new RelativeSource(value.Contains("TemplatedParent") ? RelativeSourceMode.TemplatedParent : RelativeSourceMode.Self);
 						break;

@@ -153,7 +153,21 @@ public class ResourceDictionary : DependencyObject, IDictionary<object, object?>
 	private IList<ResourceDictionary>? _merged;
 	private IDictionary<object, object?>? _themes;
 
-	public Uri? Source { get; set; }
+	private Uri? _source;
+
+	/// <summary>The XAML file of the dictionary: the dictionary registered for it (by generated code) is merged into this one.</summary>
+	public Uri? Source
+	{
+		get => _source;
+		set
+		{
+			_source = value;
+			if (value is not null && Uno.UI.ResourceResolver.TryRetrieveDictionaryForSource(value.ToString()) is { } registered)
+			{
+				MergedDictionaries.Add(registered);
+			}
+		}
+	}
 
 	public IList<ResourceDictionary> MergedDictionaries => _merged ??= new List<ResourceDictionary>();
 

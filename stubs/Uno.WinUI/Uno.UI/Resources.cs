@@ -79,6 +79,14 @@ namespace Uno.UI
 			}
 		}
 
+		internal static ResourceDictionary? TryRetrieveDictionaryForSource(string uri)
+		{
+			lock (_bySource)
+			{
+				return _bySource.GetValueOrDefault(uri)?.Invoke();
+			}
+		}
+
 		/// <summary>The dictionary registered for <paramref name="source"/>, relative to <paramref name="baseUri"/> or by the end of its path in the same library.</summary>
 		public static ResourceDictionary RetrieveDictionaryForSource(string baseUri, string source)
 		{

@@ -1,0 +1,87 @@
+using Microsoft.UI.Dispatching;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Markup;
+using Uno.UI.HotDesign.Client.Adorners;
+using Uno.UI.HotDesign.Client.Controls;
+using Uno.UI.HotDesign.Controls;
+
+namespace Uno.UI.HotDesign.Client.Tests;
+
+public sealed class ThemeTests
+{
+	[Fact]
+	public void XamlReaderGivesTheTreeWithItsValues()
+	{
+		var root = (Grid)XamlReader.Load("""
+			<Grid xmlns="http://schemas.microsoft.com/winfx/2006/xaml/presentation"
+				  xmlns:x="http://schemas.microsoft.com/winfx/2006/xaml"
+				  xmlns:hd="using:Uno.UI.HotDesign.Controls">
+				<Grid.RowDefinitions>
+					<RowDefinition Height="Auto" />
+					<RowDefinition />
+				</Grid.RowDefinitions>
+				<hd:ShadowControl x:Name="Shadow" Grid.Row="1" BlurRadius="16" Padding="8">
+					<TextBlock Text="Hello" Margin="4,2" />
+				</hd:ShadowControl>
+			</Grid>
+			""");
+
+		Assert.Equal(GridLength.Auto, root.RowDefinitions[0].Height);
+		var shadow = Assert.IsType<ShadowControl>(root.FindName("Shadow"));
+		Assert.Same(shadow, Assert.Single(root.Children));
+		Assert.Equal(1, Grid.GetRow(shadow));
+		Assert.Equal(16, shadow.BlurRadius);
+		Assert.Equal(new Thickness(8), shadow.Padding);
+		var text = Assert.IsType<TextBlock>(shadow.Content);
+		Assert.Equal("Hello", text.Text);
+		Assert.Equal(new Thickness(4, 2, 4, 2), text.Margin);
+	}
+
+	[Fact]
+	public void InitializeComponentLoadsTheEmbeddedXaml()
+	{
+		var intro = new StoryIntro();
+
+		var shadow = Assert.IsType<ShadowControl>(intro.Content);
+		Assert.Equal(new CornerRadius(12), shadow.CornerRadius);
+		var panel = Assert.IsType<StackPanel>(shadow.Content);
+		Assert.Equal(436, panel.Width);
+		var texts = Assert.IsType<StackPanel>(panel.Children[1]).Children.OfType<TextBlock>();
+		Assert.Equal("Introducing Stories", texts.First().Text);
+	}
+
+	[Fact]
+	public async Task ControlWithDefaultStyleFromTheThemeAppliesItsTemplate()
+	{
+		var (template, adorners, designer, editor) = await OnUiThread(() =>
+		{
+			var overlays = new ApplicationOverlays();
+			var window = new Window { Content = overlays };
+			window.Activate();
+			return (overlays.Template, overlays.AdornersLayer, overlays.DesignerOverlay, overlays.InPlaceEditor);
+		});
+
+		Assert.NotNull(template);
+		Assert.IsType<AdornersLayer>(adorners);
+		Assert.IsType<DesignerOverlay>(designer);
+		Assert.IsType<InPlaceEditor>(editor);
+	}
+
+	private static Task<T> OnUiThread<T>(Func<T> work)
+	{
+		var completion = new TaskCompletionSource<T>();
+		DispatcherQueue.GetForCurrentThread().TryEnqueue(() =>
+		{
+			try
+			{
+				completion.SetResult(work());
+			}
+			catch (Exception e)
+			{
+				completion.SetException(e);
+			}
+		});
+		return completion.Task;
+	}
+}

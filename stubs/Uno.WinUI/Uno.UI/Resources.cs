@@ -20,7 +20,10 @@ namespace Uno.UI
 		internal sealed record ResourceReference(DependencyProperty Property, object Key, bool IsTheme, Xaml.XamlParseContext? Context);
 
 		/// <summary>Sets <paramref name="property"/> of <paramref name="owner"/> to the resource <paramref name="resourceKey"/>; a theme resource is kept up to date.</summary>
-		public void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, bool isHotReloadSupported, object? context = null)
+		public void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, bool isDelayedStyle, Xaml.XamlParseContext? context)
+			=> ApplyResource(owner, property, resourceKey, isThemeResourceExtension, isHotReloadSupported: false, (object?)context);
+
+		public void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension = false, bool isHotReloadSupported = false, object? context = null)
 		{
 			var reference = new ResourceReference(property, resourceKey, isThemeResourceExtension, context as Xaml.XamlParseContext);
 			if (owner.GetValue(ResourceReferencesProperty) is not List<ResourceReference> references)
@@ -76,14 +79,24 @@ namespace Uno.UI
 			}
 		}
 
-		/// <summary>The dictionary registered for <paramref name="source"/>, relative to <paramref name="baseUri"/> or by the end of its path.</summary>
+		internal static ResourceDictionary? TryRetrieveDictionaryForSource(string uri)
+		{
+			lock (_bySource)
+			{
+				return _bySource.GetValueOrDefault(uri)?.Invoke();
+			}
+		}
+
+		/// <summary>The dictionary registered for <paramref name="source"/>, relative to <paramref name="baseUri"/> or by the end of its path in the same library.</summary>
 		public static ResourceDictionary RetrieveDictionaryForSource(string baseUri, string source)
 		{
 			lock (_bySource)
 			{
 				var absolute = new Uri(new Uri(baseUri), source).ToString();
+				var library = new Uri(baseUri).Host + new Uri(baseUri).Segments.ElementAtOrDefault(1);
 				var factory = _bySource.GetValueOrDefault(absolute)
-					?? _bySource.FirstOrDefault(e => e.Key.EndsWith("/" + source.TrimStart('/'), StringComparison.OrdinalIgnoreCase)).Value;
+					?? _bySource.FirstOrDefault(e => e.Key.EndsWith("/" + source.TrimStart('/'), StringComparison.OrdinalIgnoreCase)
+						&& new Uri(e.Key).Host + new Uri(e.Key).Segments.ElementAtOrDefault(1) == library).Value;
 				return factory?.Invoke() ?? new ResourceDictionary();
 			}
 		}

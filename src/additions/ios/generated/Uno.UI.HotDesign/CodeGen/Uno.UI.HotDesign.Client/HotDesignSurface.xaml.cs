@@ -8,16 +8,11 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Documents;
 using Uno.UI;
 #if !USING_TOOLKIT
-using Border = Uno.UI.HotDesign.EmptyBorder;
 #endif
 using Microsoft.UI.Xaml.Markup;
 using Uno;
-using Uno.UI.HotDesign.Client.ViewModels;
 using IPoint = System.Drawing.Point;
 using Microsoft.UI.Xaml.Data;
-using Uno.UI.HotDesign.AttachedProperties;
-using Uno.UI.HotDesign.Client.DataModel;
-using Uno.UI.HotDesign.Client.Helpers;
 using Uno.Toolkit.UI;
 #pragma warning restore 105
 

@@ -8,6 +8,10 @@ internal enum PropertyDetailFlags
 	None = 0,
 	IsContent = 1 << 0,
 	AllowsDesignTime = 1 << 1,
+	/// <summary>The value is set on the element itself (a local value, from the XAML or by code).</summary>
+	SetLocally = 1 << 2,
+	SetByStyle = 1 << 3,
+	SetByBinding = 1 << 4,
 }
 
 /// <summary>A property of the selected element as shown in the property grid: its value in the running app and in the XAML.</summary>

@@ -7,7 +7,6 @@ using Microsoft.UI.Xaml.Controls;
 using Uno.Extensions;
 using Uno.UI.HotDesign;
 using Uno.UI.HotDesign.Client.Abstractions;
-using Uno.UI.HotDesign.Client.Extensions;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Client.Logic.Helpers;
 using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
@@ -15,8 +14,10 @@ using Uno.UI.HotDesign.Client.Logic.PropertyProviders;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
+using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
 using Uno.UI.RemoteControl;
+using Windows.Foundation.Metadata;
 
 namespace Uno.UI.HotDesign.Client.Logic;
 
@@ -676,6 +677,60 @@ internal sealed class ObjectDetailsLogic : IObjectDetailsLogic
 						IsReadOnly: false)
 			;
 
+	}
+
+	public NestedPropertiesResponseMessage RequestNestedProperties(NestedPropertiesRequestMessage rnprm, IReadOnlyList<ElementSelection> selection, INamedElementsProvider namedElementsProvider, IAppUpdater appUpdater)
+	{
+		if (GetTargetElement(selection) is not { } element)
+		{
+			return new NestedPropertiesResponseMessage(Array.Empty<PropertyDataHierarchy>());
+		}
+
+		if (rnprm.ElementType is not null)
+		{
+			return new NestedPropertiesResponseMessage(GetDataHierarchyForElementType(rnprm, element));
+		}
+
+		var hierarchies = new List<PropertyDataHierarchy>(GetDataHierarchyForBindingAndNamedElement(rnprm, element, namedElementsProvider.GetNamedElements()));
+		if (string.IsNullOrEmpty(rnprm.ElementName) && GetXBindRoot(element, appUpdater) is { } root)
+		{
+			hierarchies.AddRange(GetDataHierarchyForXBind(rnprm, root.Element, root.TemplateDataType!, root.TemplateDataType is not null));
+		}
+
+		return new NestedPropertiesResponseMessage(hierarchies);
+	}
+
+	public IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForXBind(NestedPropertiesRequestMessage rnprm, FrameworkElement element, Type templateDataType, bool isValidTemplateHost)
+		=> GetPropertyDataHierarchyForXBind(element, element, rnprm.Path, isValidTemplateHost, templateDataType) is { } hierarchy
+			? new[] { hierarchy }
+			: Array.Empty<PropertyDataHierarchy>();
+
+	/// <summary>
+	/// What x:Bind expressions of <paramref name="element"/> bind to: its page or user control, or the content control hosting the
+	/// template being edited that it is in (with the x:DataType of that template).
+	/// </summary>
+	private static (FrameworkElement Element, Type? TemplateDataType)? GetXBindRoot(FrameworkElement element, IAppUpdater appUpdater)
+	{
+		FrameworkElement? top = null;
+		for (DependencyObject? current = element; current is not null; current = Microsoft.UI.Xaml.Media.VisualTreeHelper.GetParent(current))
+		{
+			if (current is Page or UserControl)
+			{
+				return ((FrameworkElement)current, null);
+			}
+
+			if (current is ContentControl host
+				&& host.GetShadowDetails() is { Length: > 0 }
+				&& appUpdater.GetXamlPropertiesFromElement(host.ToElementIdentifier()).FirstOrDefault(p => p.Key.Name == "DataType").Value is { } dataType
+				&& NamespaceHelper.ResolveTypeFromTypeAndNamespace(dataType.Namespaces?.GetValueOrDefault(dataType.Value.Contains(':') ? dataType.Value[..dataType.Value.IndexOf(':')] : string.Empty) ?? string.Empty, dataType.Value) is { } templateDataType)
+			{
+				return (host, templateDataType);
+			}
+
+			top = current as FrameworkElement ?? top;
+		}
+
+		return top is null ? null : (top, null);
 	}
 
 	public ElementNamesResponseMessage? RequestElementNames(INamedElementsProvider namedElementsProvider)

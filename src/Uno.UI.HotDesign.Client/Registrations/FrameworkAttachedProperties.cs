@@ -6,9 +6,7 @@ using Uno.UI.HotDesign.Client;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders.KnownAttachedProperties;
 using Uno.UI.HotDesign.Client.Services;
-using Uno.UI.HotDesign.Client.ViewModels;
 using Uno.UI.HotDesign.Models;
-using Uno.UI.HotDesign.PropertyGrid.ViewModels;
 #if __WASM__
 using Uno.UI.RemoteControl.Messaging.IdeChannel;
 #endif

@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml.Markup;
 using Uno.UI.HotDesign.Models;
+using Uno.UI.Markup;
 
 namespace Uno.UI.HotDesign.Client.Registrations;
 

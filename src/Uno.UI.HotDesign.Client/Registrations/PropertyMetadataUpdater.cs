@@ -1,7 +1,7 @@
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders;
-using Uno.UI.HotDesign.Client.Logic.PropertyProviders.DependencyObjectPropertiesProvider.Property;
+using PropertyMetadata = Uno.UI.HotDesign.Client.Logic.PropertyProviders.DependencyObjectPropertiesProvider.Property.PropertyMetadata;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders.KnownAttachedProperties;
 
 

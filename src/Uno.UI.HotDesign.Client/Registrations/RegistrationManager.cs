@@ -1,5 +1,4 @@
 using System.Threading;
-using Uno.UI.HotDesign.Client.Logic.MarkupSource.MarkupExtensions;
 using Uno.UI.HotDesign.Models;
 
 namespace Uno.UI.HotDesign.Client.Registrations;

@@ -14,7 +14,7 @@ internal static class UnoExtensionsAttachedProperties
 {
 	private const string UnoExtensionsNavigationAssemblyName = ", Uno.Extensions.Navigation.UI";
 
-	public static KnownAttachedPropertiesRegistry RegisterAllUnoExtensionsProperties(this KnownAttachedPropertiesRegistry registry)
+	public static KnownAttachedPropertiesRegistry RegisterAllUnoExtensionsProperties(this KnownAttachedPropertiesRegistry registry, IAppFeatures features)
 	{
 		return registry.RegisterUnoExtensionsNavigationExtensions();
 	}

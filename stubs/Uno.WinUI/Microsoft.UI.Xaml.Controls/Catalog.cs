@@ -81,7 +81,7 @@ public partial class CalendarView : Control
 	public static DependencyProperty DayItemFontFamilyProperty { get; } = DependencyProperty.Reg<CalendarView, FontFamily?>("DayItemFontFamily");
 	public static DependencyProperty DayItemFontSizeProperty { get; } = DependencyProperty.Reg<CalendarView, double>("DayItemFontSize");
 	public static DependencyProperty DayItemFontStyleProperty { get; } = DependencyProperty.Reg<CalendarView, Style?>("DayItemFontStyle");
-	public static DependencyProperty DayItemFontWeightProperty { get; } = DependencyProperty.Reg<CalendarView, Microsoft.UI.Text.FontWeight>("DayItemFontWeight");
+	public static DependencyProperty DayItemFontWeightProperty { get; } = DependencyProperty.Reg<CalendarView, Windows.UI.Text.FontWeight>("DayItemFontWeight");
 	public static DependencyProperty DayItemMarginProperty { get; } = DependencyProperty.Reg<CalendarView, Thickness>("DayItemMargin");
 	public static DependencyProperty DayOfWeekFormatProperty { get; } = DependencyProperty.Reg<CalendarView, string>("DayOfWeekFormat");
 	public static DependencyProperty DisabledForegroundProperty { get; } = DependencyProperty.Reg<CalendarView, Brush?>("DisabledForeground");
@@ -90,12 +90,12 @@ public partial class CalendarView : Control
 	public static DependencyProperty FirstOfMonthLabelFontFamilyProperty { get; } = DependencyProperty.Reg<CalendarView, FontFamily?>("FirstOfMonthLabelFontFamily");
 	public static DependencyProperty FirstOfMonthLabelFontSizeProperty { get; } = DependencyProperty.Reg<CalendarView, double>("FirstOfMonthLabelFontSize");
 	public static DependencyProperty FirstOfMonthLabelFontStyleProperty { get; } = DependencyProperty.Reg<CalendarView, Style?>("FirstOfMonthLabelFontStyle");
-	public static DependencyProperty FirstOfMonthLabelFontWeightProperty { get; } = DependencyProperty.Reg<CalendarView, Microsoft.UI.Text.FontWeight>("FirstOfMonthLabelFontWeight");
+	public static DependencyProperty FirstOfMonthLabelFontWeightProperty { get; } = DependencyProperty.Reg<CalendarView, Windows.UI.Text.FontWeight>("FirstOfMonthLabelFontWeight");
 	public static DependencyProperty FirstOfMonthLabelMarginProperty { get; } = DependencyProperty.Reg<CalendarView, Thickness>("FirstOfMonthLabelMargin");
 	public static DependencyProperty FirstOfYearDecadeLabelFontFamilyProperty { get; } = DependencyProperty.Reg<CalendarView, FontFamily?>("FirstOfYearDecadeLabelFontFamily");
 	public static DependencyProperty FirstOfYearDecadeLabelFontSizeProperty { get; } = DependencyProperty.Reg<CalendarView, double>("FirstOfYearDecadeLabelFontSize");
 	public static DependencyProperty FirstOfYearDecadeLabelFontStyleProperty { get; } = DependencyProperty.Reg<CalendarView, Style?>("FirstOfYearDecadeLabelFontStyle");
-	public static DependencyProperty FirstOfYearDecadeLabelFontWeightProperty { get; } = DependencyProperty.Reg<CalendarView, Microsoft.UI.Text.FontWeight>("FirstOfYearDecadeLabelFontWeight");
+	public static DependencyProperty FirstOfYearDecadeLabelFontWeightProperty { get; } = DependencyProperty.Reg<CalendarView, Windows.UI.Text.FontWeight>("FirstOfYearDecadeLabelFontWeight");
 	public static DependencyProperty FirstOfYearDecadeLabelMarginProperty { get; } = DependencyProperty.Reg<CalendarView, Thickness>("FirstOfYearDecadeLabelMargin");
 	public static DependencyProperty FocusBorderBrushProperty { get; } = DependencyProperty.Reg<CalendarView, Brush?>("FocusBorderBrush");
 	public static DependencyProperty HorizontalDayItemAlignmentProperty { get; } = DependencyProperty.Reg<CalendarView, HorizontalAlignment>("HorizontalDayItemAlignment");
@@ -109,7 +109,7 @@ public partial class CalendarView : Control
 	public static DependencyProperty MonthYearItemFontFamilyProperty { get; } = DependencyProperty.Reg<CalendarView, FontFamily?>("MonthYearItemFontFamily");
 	public static DependencyProperty MonthYearItemFontSizeProperty { get; } = DependencyProperty.Reg<CalendarView, double>("MonthYearItemFontSize");
 	public static DependencyProperty MonthYearItemFontStyleProperty { get; } = DependencyProperty.Reg<CalendarView, Style?>("MonthYearItemFontStyle");
-	public static DependencyProperty MonthYearItemFontWeightProperty { get; } = DependencyProperty.Reg<CalendarView, Microsoft.UI.Text.FontWeight>("MonthYearItemFontWeight");
+	public static DependencyProperty MonthYearItemFontWeightProperty { get; } = DependencyProperty.Reg<CalendarView, Windows.UI.Text.FontWeight>("MonthYearItemFontWeight");
 	public static DependencyProperty MonthYearItemMarginProperty { get; } = DependencyProperty.Reg<CalendarView, Thickness>("MonthYearItemMargin");
 	public static DependencyProperty NumberOfWeeksInViewProperty { get; } = DependencyProperty.Reg<CalendarView, int>("NumberOfWeeksInView");
 	public static DependencyProperty OutOfScopeBackgroundProperty { get; } = DependencyProperty.Reg<CalendarView, Brush?>("OutOfScopeBackground");
@@ -134,7 +134,7 @@ public partial class CalendarView : Control
 	public static DependencyProperty TodayBlackoutBackgroundProperty { get; } = DependencyProperty.Reg<CalendarView, Brush?>("TodayBlackoutBackground");
 	public static DependencyProperty TodayBlackoutForegroundProperty { get; } = DependencyProperty.Reg<CalendarView, Brush?>("TodayBlackoutForeground");
 	public static DependencyProperty TodayDisabledBackgroundProperty { get; } = DependencyProperty.Reg<CalendarView, Brush?>("TodayDisabledBackground");
-	public static DependencyProperty TodayFontWeightProperty { get; } = DependencyProperty.Reg<CalendarView, Microsoft.UI.Text.FontWeight>("TodayFontWeight");
+	public static DependencyProperty TodayFontWeightProperty { get; } = DependencyProperty.Reg<CalendarView, Windows.UI.Text.FontWeight>("TodayFontWeight");
 	public static DependencyProperty TodayForegroundProperty { get; } = DependencyProperty.Reg<CalendarView, Brush?>("TodayForeground");
 	public static DependencyProperty TodayHoverBackgroundProperty { get; } = DependencyProperty.Reg<CalendarView, Brush?>("TodayHoverBackground");
 	public static DependencyProperty TodayPressedBackgroundProperty { get; } = DependencyProperty.Reg<CalendarView, Brush?>("TodayPressedBackground");
@@ -541,7 +541,9 @@ public partial class WebView : FrameworkElement
 
 public partial class WebView2 : FrameworkElement
 {
-	public static DependencyProperty SourceProperty { get; } = DependencyProperty.Reg<WebView2, object?>("Source");
+	public static DependencyProperty SourceProperty { get; } = DependencyProperty.Reg<WebView2, Uri?>("Source");
+
+	public Uri? Source { get => (Uri?)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
 }
 public class TimePicker : Control
 {
@@ -577,6 +579,7 @@ public class SelectorBarItem : ContentControl
 
 public class MediaPlayerElement : Control
 {
+	public MediaTransportControls? TransportControls { get; set; }
 }
 
 public class MediaTransportControls : Control

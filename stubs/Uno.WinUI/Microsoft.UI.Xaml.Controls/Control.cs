@@ -1,6 +1,7 @@
 // Stand-in for Uno Platform's templated controls (Control, ControlTemplate, ContentControl, ContentPresenter, UserControl, Page), written from the calls in src/.
 // A control takes its default style from the styles the generated themes register, and applies its template when it loads (or on ApplyTemplate).
 using Microsoft.UI.Text;
+using Windows.UI.Text;
 using Microsoft.UI.Xaml.Media;
 using Windows.Foundation;
 

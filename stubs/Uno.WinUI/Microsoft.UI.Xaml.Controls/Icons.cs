@@ -1,5 +1,6 @@
 // Stand-in for Uno Platform's icons and images (IconElement, PathIcon, FontIcon, SymbolIcon, BitmapIcon, AnimatedIcon, icon sources, Image), written from the calls in src/.
 using Microsoft.UI.Text;
+using Windows.UI.Text;
 using Microsoft.UI.Xaml.Media;
 
 namespace Microsoft.UI.Xaml.Controls;

@@ -1,5 +1,6 @@
 // Stand-in for Uno Platform's Microsoft.UI.Xaml.Controls.TextBlock, written from the calls in src/. Text is measured at a fixed width per character.
 using Microsoft.UI.Text;
+using Windows.UI.Text;
 using Microsoft.UI.Xaml.Media;
 using Windows.Foundation;
 
@@ -18,6 +19,7 @@ public partial class TextBlock : FrameworkElement
 	public static DependencyProperty PaddingProperty { get; } = DependencyProperty.Register(nameof(Padding), typeof(Thickness), typeof(TextBlock), new PropertyMetadata(default(Thickness), (d, _) => ((UIElement)d).InvalidateMeasure()));
 	public static DependencyProperty MaxLinesProperty { get; } = DependencyProperty.Register(nameof(MaxLines), typeof(int), typeof(TextBlock), new PropertyMetadata(0));
 
+	public Documents.InlineCollection Inlines { get; } = new();
 	public string Text { get => (string)GetValue(TextProperty)!; set => SetValue(TextProperty, value); }
 	public double FontSize { get => (double)GetValue(FontSizeProperty)!; set => SetValue(FontSizeProperty, value); }
 	public FontFamily? FontFamily { get => (FontFamily?)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }

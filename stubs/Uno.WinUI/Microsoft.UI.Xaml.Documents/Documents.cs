@@ -1,5 +1,6 @@
 // Stand-in for Uno Platform's text elements (Microsoft.UI.Xaml.Documents), written from the calls in src/.
 using Microsoft.UI.Text;
+using Windows.UI.Text;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 

@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Reflection;
 using System.Xml.Linq;
 using Microsoft.UI.Text;
+using Windows.UI.Text;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;

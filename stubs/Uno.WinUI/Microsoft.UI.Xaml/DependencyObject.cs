@@ -264,6 +264,8 @@ public class DependencyObject
 
 	internal bool HasLocalValue(DependencyProperty dp) => _local.ContainsKey(dp) || _bindings.ContainsKey(dp);
 
+	internal bool HasStyleValue(DependencyProperty dp) => _styled.ContainsKey(dp);
+
 	internal IEnumerable<DependencyProperty> LocallySetProperties => _local.Keys.Concat(_bindings.Keys).Distinct().ToArray();
 
 	public void SetBinding(DependencyProperty dp, BindingBase binding)

@@ -63,6 +63,9 @@ namespace Uno.UI
 		private static readonly List<ResourceDictionary> _systemDictionaries = new();
 		private static readonly Dictionary<string, Func<ResourceDictionary>> _bySource = new();
 
+		public static T? ResolveResourceStatic<T>(object key, object? context = null) where T : class
+			=> ResourceResolverSingleton.Instance.ResolveResourceStatic(key, typeof(T), context) as T;
+
 		/// <summary>Registers the dictionary of a XAML file (generated code calls this); it becomes the dictionary its parse context looks in.</summary>
 		public static void RegisterResourceDictionaryBySource(string uri, Xaml.XamlParseContext? context, Func<ResourceDictionary> dictionary)
 		{

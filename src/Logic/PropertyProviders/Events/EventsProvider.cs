@@ -6,15 +6,11 @@ using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using Uno.Extensions;
-using Uno.UI.HotDesign.Client.Hierarchy;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
-using Uno.UI.HotDesign.Extensions;
 using Uno.UI.HotDesign.Hierarchy;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
-using Uno.UI.HotDesign.Persistence;
-using Uno.UI.HotDesign.Views;
 namespace Uno.UI.HotDesign.Client.Logic.PropertyProviders.Events;
 
 internal sealed partial class EventsProvider : IPropertiesProvider

@@ -312,7 +312,7 @@ interface IObjectDescriptor
 		return subject.Properties;
 	}
 
-	private class Subject : IPropertiesDescriptorSubject
+	private class Subject : IPropertiesDescriptorSubject, IPropertiesSubject
 	{
 		private readonly DisplayPriority _minimalPriority;
 		private readonly IPropertyClassifier _classifier;

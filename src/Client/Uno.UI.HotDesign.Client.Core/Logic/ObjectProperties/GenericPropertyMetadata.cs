@@ -2,7 +2,6 @@ using System;
 using System.CodeDom;
 using Microsoft.UI.Xaml.Media;
 using Uno.Diagnostics.UI;
-using Uno.UI.HotDesign.ComponentModel;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Logic.Abstractions;

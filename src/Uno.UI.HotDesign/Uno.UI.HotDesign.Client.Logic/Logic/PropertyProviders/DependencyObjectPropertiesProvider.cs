@@ -139,7 +139,7 @@ internal sealed partial class DependencyObjectPropertiesProvider : IPropertiesPr
 			}
 
 			var type = Metadata.Type;
-			if (owner is { } ownerInstance)
+			if (owner is DependencyObject ownerInstance)
 			{
 				if (newValue == null && type.IsValueType)
 				{

@@ -8,7 +8,6 @@ using Microsoft.UI.Xaml.Data;
 using Uno.Extensions;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
-using Uno.UI.HotDesign.Client.Logic.PropertyProviders.AttachedProperties;
 using Windows.UI;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Microsoft.Extensions.Logging;

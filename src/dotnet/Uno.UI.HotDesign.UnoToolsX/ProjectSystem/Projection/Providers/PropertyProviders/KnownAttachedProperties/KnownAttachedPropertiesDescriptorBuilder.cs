@@ -9,6 +9,7 @@ using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
+using Uno.UI.Xaml;
 
 namespace Uno.UI.HotDesign.Client.Logic.PropertyProviders.KnownAttachedProperties;
 
@@ -132,7 +133,7 @@ internal sealed partial class KnownAttachedPropertiesDescriptorBuilder
 		in string? category = null,
 		in DisplayPriority priority = DisplayPriority.None,
 		bool isReadOnly = false,
-		bool isChildren = false,
+		bool isContent = false,
 		bool throwIfNotFound = false)
 	{
 		Type? ownerType = Type.GetType(typeFullName);

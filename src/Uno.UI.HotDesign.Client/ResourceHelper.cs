@@ -1,0 +1,36 @@
+using Microsoft.UI.Xaml;
+using Uno.UI.HotDesign.Models;
+
+namespace Uno.UI.HotDesign.Client;
+
+/// <summary>The resources the property editors offer: those of the application, and those in reach of the selected elements.</summary>
+internal static class ResourceHelper
+{
+	/// <summary>The resources of the application, its merged dictionaries and its theme dictionary for the current theme.</summary>
+	public static IReadOnlyList<ResourceDetails> AppResourceDetails
+		=> Application.Current?.Resources is { } resources ? [.. GetDetails(resources, Application.Current.RequestedTheme.ToString())] : [];
+
+	/// <summary>The resources of the element, of the elements below it that are selected, and of their ancestors.</summary>
+	public static IReadOnlyList<ResourceDetails> GetResourceDetails(FrameworkElement element, List<FrameworkElement> subSelection)
+		=> [.. subSelection.Prepend(element)
+			.SelectMany(AncestorsAndSelf)
+			.Distinct()
+			.SelectMany(e => GetDetails(e.Resources, e.ActualTheme == ElementTheme.Dark ? "Dark" : "Light"))];
+
+	private static IEnumerable<FrameworkElement> AncestorsAndSelf(FrameworkElement element)
+	{
+		for (DependencyObject? current = element; current is not null; current = VisualTreeHelper.GetParent(current))
+		{
+			if (current is FrameworkElement fe)
+			{
+				yield return fe;
+			}
+		}
+	}
+
+	private static IEnumerable<ResourceDetails> GetDetails(ResourceDictionary dictionary, string theme)
+		=> dictionary.MergedDictionaries.SelectMany(d => GetDetails(d, theme))
+			.Concat((dictionary.ThemeDictionaries.TryGetValue(theme, out var themed) || dictionary.ThemeDictionaries.TryGetValue("Default", out themed))
+				&& themed is ResourceDictionary themeDictionary ? GetDetails(themeDictionary, theme) : [])
+			.Concat(dictionary.Select(p => new ResourceDetails(p.Key?.ToString(), p.Value?.GetType() ?? typeof(object), (p.Value as Style)?.TargetType, p.Value)));
+}

@@ -1,0 +1,10 @@
+using System.Xml.Linq;
+
+namespace Uno.UI.HotDesign;
+
+internal static class XElementExtensions
+{
+	/// <summary>The child elements; with <paramref name="contentOnly"/>, without the property elements (e.g. &lt;Grid.RowDefinitions&gt;).</summary>
+	public static IEnumerable<XElement> Elements(this XElement element, bool contentOnly)
+		=> element.Elements().Where(e => !contentOnly || !e.Name.LocalName.Contains('.'));
+}

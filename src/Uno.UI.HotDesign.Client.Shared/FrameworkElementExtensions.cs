@@ -188,7 +188,7 @@ internal static partial class FrameworkElementExtensions
 					.Where(childElement => !hierarchyElements.Any(existing => existing == childElement))
 					.SelectMany(child =>
 					{
-						hierarchyElements.Add(child.FindFirstOfTypeOnTreeByDescriptor(objectDescriptor, typeof(DataTemplate), hierarchyElements) ?? child);
+						hierarchyElements.Add(child.FindFirstOfTypeOnTreeByDescriptor(objectDescriptor, typeof(DataTemplate), new List<object> { child }) ?? child);
 						return new[] { child };
 					}))
 				.ToArray()

@@ -13,20 +13,9 @@ internal static class ResourceHelper
 	/// <summary>The resources of the element, of the elements below it that are selected, and of their ancestors.</summary>
 	public static IReadOnlyList<ResourceDetails> GetResourceDetails(FrameworkElement element, List<FrameworkElement> subSelection)
 		=> [.. subSelection.Prepend(element)
-			.SelectMany(AncestorsAndSelf)
+			.SelectMany(e => e.AncestorsAndSelf())
 			.Distinct()
 			.SelectMany(e => GetDetails(e.Resources, e.ActualTheme == ElementTheme.Dark ? "Dark" : "Light"))];
-
-	private static IEnumerable<FrameworkElement> AncestorsAndSelf(FrameworkElement element)
-	{
-		for (DependencyObject? current = element; current is not null; current = VisualTreeHelper.GetParent(current))
-		{
-			if (current is FrameworkElement fe)
-			{
-				yield return fe;
-			}
-		}
-	}
 
 	private static IEnumerable<ResourceDetails> GetDetails(ResourceDictionary dictionary, string theme)
 		=> dictionary.MergedDictionaries.SelectMany(d => GetDetails(d, theme))

@@ -8,16 +8,18 @@ namespace Uno.UI.HotDesign;
 internal static class DependencyObjectExtensions
 {
 	/// <summary>The object itself when it is a framework element, else its nearest framework element ancestor.</summary>
-	public static FrameworkElement? GetNearestFrameworkElementAncestor(this DependencyObject element)
+	public static FrameworkElement? GetNearestFrameworkElementAncestor(this DependencyObject element) => element.AncestorsAndSelf().FirstOrDefault();
+
+	/// <summary>The element (when it is a framework element) and its framework element ancestors in the visual tree, nearest first.</summary>
+	public static IEnumerable<FrameworkElement> AncestorsAndSelf(this DependencyObject element)
 	{
 		for (DependencyObject? current = element; current is not null; current = VisualTreeHelper.GetParent(current))
 		{
 			if (current is FrameworkElement fe)
 			{
-				return fe;
+				yield return fe;
 			}
 		}
-		return null;
 	}
 
 	/// <summary>The content presenters in the visual tree of <paramref name="element"/> (itself included), in depth-first order.</summary>

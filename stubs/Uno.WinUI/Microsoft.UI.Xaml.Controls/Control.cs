@@ -141,6 +141,7 @@ public partial class Control : FrameworkElement
 
 public delegate void DependencyPropertyChangedEventHandler(object sender, DependencyPropertyChangedEventArgs e);
 
+[Markup.ContentProperty(Name = nameof(Content))]
 public partial class ContentControl : Control
 {
 	public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register(nameof(Content), typeof(object), typeof(ContentControl), new PropertyMetadata(null, (d, e) => ((ContentControl)d).OnContentChanged(e.OldValue, e.NewValue)));
@@ -295,6 +296,7 @@ public class DataTemplateSelector
 	protected virtual DataTemplate? SelectTemplateCore(object? item) => null;
 }
 
+[Markup.ContentProperty(Name = nameof(Content))]
 public class UserControl : Control
 {
 	public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register(nameof(Content), typeof(UIElement), typeof(UserControl), new PropertyMetadata(null, (d, e) => ((UserControl)d).OnContentChanged((UIElement?)e.OldValue, (UIElement?)e.NewValue)));

@@ -68,6 +68,7 @@ public sealed class UIElementCollection : IList<UIElement>
 	IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 }
 
+[Markup.ContentProperty(Name = nameof(Children))]
 public partial class Panel : FrameworkElement
 {
 	public static new DependencyProperty BackgroundProperty { get; } = DependencyProperty.Register(nameof(Background), typeof(Brush), typeof(Panel), new PropertyMetadata(null));
@@ -344,6 +345,7 @@ public class Canvas : Panel
 	}
 }
 
+[Markup.ContentProperty(Name = nameof(Child))]
 public partial class Border : FrameworkElement
 {
 	public static DependencyProperty ChildProperty { get; } = DependencyProperty.Register(nameof(Child), typeof(UIElement), typeof(Border), new PropertyMetadata(null, (d, e) => ((Border)d).OnChildChanged((UIElement?)e.OldValue, (UIElement?)e.NewValue)));

@@ -15,7 +15,6 @@ using Microsoft.UI.Text;
 using Windows.Foundation;
 using Windows.UI;
 using Windows.System;
-using Windows.ApplicationModel.DataTransfer;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI;
 using Uno;

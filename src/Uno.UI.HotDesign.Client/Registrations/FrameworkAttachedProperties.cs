@@ -8,7 +8,6 @@ using Uno.UI.HotDesign.Client.Logic.PropertyProviders.KnownAttachedProperties;
 using Uno.UI.HotDesign.Client.Services;
 using Uno.UI.HotDesign.Models;
 #if __WASM__
-using Uno.UI.RemoteControl.Messaging.IdeChannel;
 #endif
 
 namespace Uno.UI.HotDesign.Client.Registrations;

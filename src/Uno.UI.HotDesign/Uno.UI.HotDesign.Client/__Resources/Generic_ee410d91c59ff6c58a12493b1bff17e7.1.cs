@@ -19,7 +19,6 @@ namespace Uno.UI.HotDesign.Client.__Resources
     using Microsoft.UI.Xaml.Navigation;
     using Microsoft.UI.Xaml.Shapes;
     using Uno;
-    using Uno.Foundation;
     using Uno.Toolkit.UI;
     using Uno.UI;
     using Uno.UI.HotDesign;

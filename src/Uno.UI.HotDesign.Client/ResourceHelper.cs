@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using Uno.UI.HotDesign.Models;
+using Uno.UI.Toolkit.Extensions;
 
 namespace Uno.UI.HotDesign.Client;
 
@@ -13,7 +14,7 @@ internal static class ResourceHelper
 	/// <summary>The resources of the element, of the elements below it that are selected, and of their ancestors.</summary>
 	public static IReadOnlyList<ResourceDetails> GetResourceDetails(FrameworkElement element, List<FrameworkElement> subSelection)
 		=> [.. subSelection.Prepend(element)
-			.SelectMany(e => e.AncestorsAndSelf())
+			.SelectMany(e => e.AncestorsAndSelf().OfType<FrameworkElement>())
 			.Distinct()
 			.SelectMany(e => GetDetails(e.Resources, e.ActualTheme == ElementTheme.Dark ? "Dark" : "Light"))];
 

@@ -1,6 +1,7 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
+using Uno.UI.Toolkit.Extensions;
 
 namespace Uno.UI.HotDesign;
 
@@ -8,19 +9,8 @@ namespace Uno.UI.HotDesign;
 internal static class DependencyObjectExtensions
 {
 	/// <summary>The object itself when it is a framework element, else its nearest framework element ancestor.</summary>
-	public static FrameworkElement? GetNearestFrameworkElementAncestor(this DependencyObject element) => element.AncestorsAndSelf().FirstOrDefault();
-
-	/// <summary>The element (when it is a framework element) and its framework element ancestors in the visual tree, nearest first.</summary>
-	public static IEnumerable<FrameworkElement> AncestorsAndSelf(this DependencyObject element)
-	{
-		for (DependencyObject? current = element; current is not null; current = VisualTreeHelper.GetParent(current))
-		{
-			if (current is FrameworkElement fe)
-			{
-				yield return fe;
-			}
-		}
-	}
+	public static FrameworkElement? GetNearestFrameworkElementAncestor(this DependencyObject element)
+		=> element.AncestorsAndSelf().OfType<FrameworkElement>().FirstOrDefault();
 
 	/// <summary>The content presenters in the visual tree of <paramref name="element"/> (itself included), in depth-first order.</summary>
 	public static IEnumerable<ContentPresenter> GetContentPresenters(this FrameworkElement? element)

@@ -1,4 +1,5 @@
 using Microsoft.UI.Xaml;
+using Uno.Extensions;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.Xaml;
 

@@ -9,8 +9,6 @@ namespace Uno.UI.HotDesign;
 /// <summary>What the property providers and the property grid read of a type.</summary>
 internal static class TypeExtensions
 {
-	public static bool IsNullable(this Type type) => !type.IsValueType || Nullable.GetUnderlyingType(type) is not null;
-
 	public static bool IsCollection(this Type type) => typeof(IEnumerable).IsAssignableFrom(type) && type != typeof(string);
 
 	public static bool TryGetDependencyPropertiesForType(this Type type, out IReadOnlyList<DependencyProperty> properties)

@@ -298,7 +298,7 @@ public class DependencyObject
 	private static object? Coerce(DependencyProperty dp, object? value)
 		=> value is null || dp.Type.IsInstanceOfType(value) ? value : Markup.XamlBindingHelper.ConvertValue(dp.Type, value);
 
-	private void RaiseIfChanged(DependencyProperty dp, object? oldValue)
+	internal void RaiseIfChanged(DependencyProperty dp, object? oldValue)
 	{
 		var newValue = GetValue(dp);
 		if (Equals(oldValue, newValue))

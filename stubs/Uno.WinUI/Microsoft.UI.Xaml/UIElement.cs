@@ -63,6 +63,7 @@ public partial class UIElement : DependencyObject
 		{
 			return;
 		}
+		var dataContext = child.GetValue(DataContextProperty);
 		child.VisualParent = this;
 		if (index < 0 || index > _visualChildren.Count)
 		{
@@ -73,6 +74,7 @@ public partial class UIElement : DependencyObject
 			_visualChildren.Insert(index, child);
 		}
 		child.OnVisualParentChanged();
+		child.RaiseIfChanged(DataContextProperty, dataContext);
 		if (_xamlRoot is { } root)
 		{
 			child.EnterLiveTree(root);
@@ -84,12 +86,14 @@ public partial class UIElement : DependencyObject
 	{
 		if (_visualChildren.Remove(child))
 		{
+			var dataContext = child.GetValue(DataContextProperty);
 			child.VisualParent = null;
 			if (child.IsInLiveTree)
 			{
 				child.LeaveLiveTree();
 			}
 			child.OnVisualParentChanged();
+			child.RaiseIfChanged(DataContextProperty, dataContext);
 			InvalidateMeasure();
 		}
 	}

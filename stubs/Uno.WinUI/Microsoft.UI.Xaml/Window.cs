@@ -252,13 +252,14 @@ public class Application
 
 	public void Exit() => _exited.Set();
 
-	/// <summary>Loads the XAML embedded with <paramref name="component"/>'s assembly at <paramref name="resourceLocator"/> into it.</summary>
+	/// <summary>Loads the XAML embedded with <paramref name="component"/>'s assembly at <paramref name="resourceLocator"/> into it
+	/// (named after its file, or after its full path as an app embeds its XAML sources for Hot Design).</summary>
 	public static void LoadComponent(object component, Uri resourceLocator)
 	{
 		var assembly = component.GetType().Assembly;
 		var path = resourceLocator.AbsolutePath.TrimStart('/');
 		var fileName = path.Split('/').Last();
-		var resource = assembly.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith("." + fileName, StringComparison.OrdinalIgnoreCase) || n == fileName)
+		var resource = assembly.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith("." + fileName, StringComparison.OrdinalIgnoreCase) || n == fileName || Path.GetFileName(n) == fileName)
 			?? throw new InvalidOperationException($"No embedded XAML for {resourceLocator}.");
 		using var reader = new StreamReader(assembly.GetManifestResourceStream(resource)!);
 		Markup.XamlReader.LoadInto(component, reader.ReadToEnd());

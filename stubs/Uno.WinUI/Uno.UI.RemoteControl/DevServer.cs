@@ -7,6 +7,7 @@
 // - "ServerAddStoryRequestMessage": writes each file of the request (its properties ending in "Path", paired in order with those
 //   ending in "Content"/"Contents"; their folder is created if needed) and answers "ServerAddStoryResponseMessage" {Error} (Error null when every file was written).
 // - any other frame is what the server would forward to the IDE or the tooling: it is recorded, in order, in Forwarded.
+// Every frame it receives, handled or not, is recorded, in order, in Received.
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using Uno.UI.RemoteControl.HotReload.Messages;
@@ -16,6 +17,19 @@ namespace Uno.UI.RemoteControl;
 internal sealed class DevServer(Action<Frame> send)
 {
 	private readonly List<Frame> _forwarded = new();
+	private readonly List<Frame> _received = new();
+
+	/// <summary>Every frame the server received, in the order they came.</summary>
+	internal IReadOnlyList<Frame> Received
+	{
+		get
+		{
+			lock (_received)
+			{
+				return _received.ToArray();
+			}
+		}
+	}
 
 	/// <summary>The frames the server did not handle itself (to be forwarded to the IDE), in the order they came.</summary>
 	internal IReadOnlyList<Frame> Forwarded
@@ -31,6 +45,10 @@ internal sealed class DevServer(Action<Frame> send)
 
 	internal void Receive(Frame frame)
 	{
+		lock (_received)
+		{
+			_received.Add(frame);
+		}
 		switch (frame.Name)
 		{
 			case "UpdateFile" when frame.Scope == HotReload.ClientHotReloadProcessor.HotReloadScope:

@@ -1,0 +1,11 @@
+using Uno.UI.HotDesign.Client.Logic.AppFeatures;
+using Uno.UI.RemoteControl;
+using Xunit;
+
+// The tests share one UI thread and one dev server: they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// What an app's build declares, for the tests that start Hot Design as an app does: the app's target framework for the dev
+// server (Name=base64(value), here net10.0), and a preview feature it turns on.
+[assembly: ProjectConfiguration("TargetFramework=bmV0MTAuMA==")]
+[assembly: PreviewFeature(PreviewFeature.HotDesignStories)]

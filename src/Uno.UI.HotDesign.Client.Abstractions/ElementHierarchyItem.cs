@@ -36,7 +36,7 @@ internal sealed record ElementHierarchyItem : HierarchyItem
 	public new ElementHierarchyItem[] Children { get; }
 
 	/// <summary>The bounds of the element, in window coordinates.</summary>
-	public Rect Frame => Element.TransformToVisual(null).TransformBounds(new Rect(0, 0, Element.ActualWidth, Element.ActualHeight));
+	public Rect Frame => Element.GetFrame();
 
 	/// <summary>The element, if it is still in the tree of <paramref name="root"/>.</summary>
 	public FrameworkElement? IsExistingElement(FrameworkElement root)

@@ -174,7 +174,7 @@ internal static partial class FrameworkElementExtensions
 		return selection;
 	}
 
-	public static IEnumerable<(IProperty property, IEnumerable<FrameworkElement> children)> FindDirectChildrenByDescriptor(this FrameworkElement element, IObjectDescriptor objectDescriptor, IList<object> hierarchyElements)
+	public static IEnumerable<(IProperty property, IEnumerable<FrameworkElement> elements)> FindDirectChildrenByDescriptor(this FrameworkElement element, IObjectDescriptor objectDescriptor, IList<object> hierarchyElements)
 	{
 		var childProperties = objectDescriptor.GetTreeProperties(element, DisplayPriority.HighPriority);
 
@@ -239,7 +239,7 @@ internal static partial class FrameworkElementExtensions
 
 		foreach (var properties in elements)
 		{
-			foreach (var child in properties.children)
+			foreach (var child in properties.elements)
 			{
 				yield return child;
 

@@ -23,6 +23,9 @@ internal sealed record ElementIdentifier(
 
 	public bool IsValid => !string.IsNullOrEmpty(ShadowIdentifier);
 
+	/// <summary>Whether the shadow id is one the designer generated (no position in the original XAML).</summary>
+	public bool IsShadow => IsValid && SourceLine < 0;
+
 	public static ElementIdentifier FromShadowIdentifier(string shadowIdentifier, Type type)
 	{
 		var fileName = XamlFileLocationHelper.GetFileName(shadowIdentifier);

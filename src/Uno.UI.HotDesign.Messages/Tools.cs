@@ -8,4 +8,5 @@ internal enum Tools
 	StoryEditor,
 	ContextPanelController,
 	ShellToolbarMenu,
+	ShellControlPanel,
 }

@@ -15,6 +15,7 @@ internal static class PointExtensions
 	public static bool TryGetElementAtPoint(this Point point, IHierarchyLogic hierarchyLogic, FrameworkElement rootElement, [NotNullWhen(true)] out FrameworkElement? foundElement, IReadOnlyList<FrameworkElement>? currentSelection = null, bool selectPrevious = false)
 	{
 		currentSelection ??= [];
+		point = rootElement.TransformToVisual(null).TransformPoint(point); // the frames are in window coordinates
 		foundElement = null;
 		if (!selectPrevious)
 		{

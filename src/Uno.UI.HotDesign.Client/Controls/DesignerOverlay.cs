@@ -353,7 +353,7 @@ internal partial class DesignerOverlay : ContentControl
 						_uIOverrideImage = null;
 
 						var changeResult = await ApplicationChangeWrapper.ChangeApplication(ViewModel.AppInfoProvider, ViewModel.AppUpdater, moveMessage);
-						if (changeResult.Successful != ChangeInfo.None)
+						if (changeResult.ChangeInfo != ChangeInfo.None)
 						{
 							ViewModel.Broker.SendUserInformationMessage(PredefinedMessages.ControlAdded, moveMessage.ElementToMove.ElementTypeName);
 						}

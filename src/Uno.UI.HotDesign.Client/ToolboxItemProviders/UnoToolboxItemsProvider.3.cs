@@ -7,8 +7,6 @@ using Uno.UI.HotDesign.Client.Core.Controls;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
-using static Uno.UI.HotDesign.Client.ToolboxItemProviders.ToolboxItemsProviderExtensions;
-using static Uno.UI.HotDesign.Client.PropertyBrushModels.StaticResources;
 using ToolboxItem = Uno.UI.HotDesign.Models.ToolboxItem;
 
 namespace Uno.UI.HotDesign.Client.ToolboxItemProviders;

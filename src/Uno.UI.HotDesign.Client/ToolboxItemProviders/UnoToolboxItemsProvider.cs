@@ -157,9 +157,27 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 		bool keepExistingContent = false,
 		IReadOnlyList<PropertyName>? propertiesToClear = null,
 		bool excludeFromStories = false,
-		bool excludeFromToolbox = false
+		bool excludeFromToolbox = false,
+		ToolboxTab? defaultTab = null,
+		IDictionary<string, string>? xmlnsDefinitions = null,
+		string? name = null,
+		string? content = null,
+		object? icon = null,
+		bool isSelected = false,
+		object? resources = null,
+		ToolboxTab? tabInclusion = null,
+		bool keepAspectRatio = false,
+		bool? enabled = null,
+		bool hideThumbnail = false,
+		bool canHaveChildren = true,
+		bool managedByAppWhenVisible = false,
+		bool isObsolete = false,
+		bool isResponsive = false
 	) where T : class
 	{
+		excludeFromToolbox |= isObsolete;
+		// The pieces of this provider call it under the names of several versions (tab, defaultTab, tabInclusion; displayName, name; ...).
+		(tab, xamlNamespaces, displayName, xaml) = (defaultTab ?? tabInclusion ?? tab, xamlNamespaces ?? xmlnsDefinitions, displayName ?? name, xaml ?? content);
 		if (requiresTemplates && !appFeatures.ToolboxTemplates)
 		{
 			return null;
@@ -258,6 +276,7 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 			keepExistingContent: keepExistingContent,
 			propertiesToClear: propertiesToClear,
 			excludeFromStories: excludeFromStories,
-			excludeFromToolbox: excludeFromToolbox);
+			excludeFromToolbox: excludeFromToolbox,
+			isChildSupported: canHaveChildren);
 	}
 }

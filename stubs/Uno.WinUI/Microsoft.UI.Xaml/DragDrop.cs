@@ -13,8 +13,11 @@ public sealed class DragUIOverride
 
 public sealed class DragEventArgs : Input.PositionedRoutedEventArgs
 {
-	internal DragEventArgs(Point windowPosition) : base(windowPosition) { }
+	internal DragEventArgs(Point windowPosition, Windows.ApplicationModel.DataTransfer.DataPackageView? dataView = null) : base(windowPosition)
+		=> DataView = dataView ?? new Windows.ApplicationModel.DataTransfer.DataPackage().GetView();
 	public DragUIOverride DragUIOverride { get; } = new();
+	public Windows.ApplicationModel.DataTransfer.DataPackageView DataView { get; }
+	public Windows.ApplicationModel.DataTransfer.DataPackageOperation AcceptedOperation { get; set; }
 }
 
 public sealed class DragStartingEventArgs : RoutedEventArgs

@@ -316,6 +316,13 @@ public partial class UIElement : DependencyObject
 	public event RoutedEventHandler LostFocus { add => AddHandler(LostFocusEvent, value, false); remove => RemoveHandler(LostFocusEvent, value); }
 	public event Windows.Foundation.TypedEventHandler<UIElement, DragStartingEventArgs>? DragStarting;
 
+	/// <summary>Starts dragging this element: raises <see cref="DragStarting"/>; the rest of the drag (over, drop) is raised by whoever drives it.</summary>
+	public Task<Windows.ApplicationModel.DataTransfer.DataPackageOperation> StartDragAsync(Microsoft.UI.Input.PointerPoint pointerPoint)
+	{
+		DragStarting?.Invoke(this, new DragStartingEventArgs());
+		return Task.FromResult(Windows.ApplicationModel.DataTransfer.DataPackageOperation.None);
+	}
+
 	public void AddHandler(RoutedEvent routedEvent, object handler, bool handledEventsToo)
 		=> ((_handlers ??= new()).TryGetValue(routedEvent, out var list) ? list : _handlers[routedEvent] = new()).Add(((Delegate)handler, handledEventsToo));
 

@@ -22,7 +22,6 @@ using Uno.Toolkit.UI;
 using Uno.UI.HotDesign.Client.Abstractions;
 using Uno.UI.HotDesign.Client.Adorners;
 using Uno.UI.HotDesign.Client.ApplicationMode;
-using Uno.UI.HotDesign.Client.Core.ClientEventArgs;
 using Uno.UI.HotDesign.Client.Logic;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Client.Logic.DesignTimeData;
@@ -452,7 +451,7 @@ namespace Uno.UI.HotDesign.Client
 					_applicationLayoutManager,
 					_zoomManager,
 					_hotDesignService,
-					host: this,
+					appInfoProvider: this,
 					_appUpdater,
 					_appModeManager,
 					this,
@@ -1033,7 +1032,7 @@ namespace Uno.UI.HotDesign.Client
 
 			OverlayManager.ApplicationOverlays.DesignArea = AdornersLayer?.DesignArea;
 			OverlayManager.ApplicationOverlays.DataContext = this.ViewModel;
-			OverlayManager.ApplicationOverlays.Initialize(ViewModel.ApplicationOverlaysViewModel, AppUpdater, host: this);
+			OverlayManager.ApplicationOverlays.Initialize(ViewModel.ApplicationOverlaysViewModel, AppUpdater, appInfoProvider: this);
 		}
 
 		private async Task OnHotDesignActive()

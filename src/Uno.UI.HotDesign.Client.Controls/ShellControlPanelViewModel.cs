@@ -1,0 +1,63 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Input;
+using Uno.UI.HotDesign.Messages;
+
+namespace Uno.UI.HotDesign.Client.Controls;
+
+/// <summary>The shell's control panel: it launches and exits the designer and shows the current mode (interactive, design, agent).</summary>
+[Microsoft.UI.Xaml.Data.Bindable]
+internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewModel
+{
+	[ObservableProperty]
+	private bool _isHotDesignActive;
+
+	[ObservableProperty]
+	private bool _showToolsInApp;
+
+	[ObservableProperty]
+	private bool _showAgentButton;
+
+	[ObservableProperty, NotifyPropertyChangedFor(nameof(IsInteractiveMode))]
+	private bool _isVisualMode = true;
+
+	[ObservableProperty]
+	private bool _isAgentMode;
+
+	public bool IsInteractiveMode => !IsVisualMode;
+
+	protected override Tools Tool => Tools.ShellControlPanel;
+
+	public override string[] SupportedMessageNames =>
+		[.. base.SupportedMessageNames, nameof(ToolWindowMessage), nameof(HotDesignToolingResponseMessage)];
+
+	public override async Task ProcessMessage(IHotDesignMessage message)
+	{
+		await base.ProcessMessage(message);
+		switch (message)
+		{
+			case ToolWindowMessage twm:
+				IsVisualMode = twm.DesignMode ?? IsVisualMode;
+				IsAgentMode = twm.AgentMode ?? IsAgentMode;
+				break;
+			case HotDesignToolingResponseMessage response:
+				IsHotDesignActive = response.Option != ToolingOption.Off;
+				break;
+		}
+	}
+
+	protected override void OnHotDesignSettingsChanged()
+	{
+		ShowAgentButton = AppFeatures.AIXamlGeneration;
+		ShowToolsInApp = HotDesignSettings?.ShowToolingInApp ?? ShowToolsInApp;
+	}
+
+	public void LaunchHotDesign()
+		=> BrokerRegistration.SendMessage(ShowToolsInApp ? HotDesignToolingRequestMessage.InApp : HotDesignToolingRequestMessage.External);
+
+	[RelayCommand]
+	public void StopHotDesign() => BrokerRegistration.SendMessage(HotDesignToolingRequestMessage.HotDesignInactive);
+
+	/// <summary>Switches between the design mode and the interactive mode.</summary>
+	[RelayCommand]
+	private void SelectVisualMode() => BrokerRegistration.SendMessage(new ToolWindowMessage(!IsVisualMode, null, null, null, null));
+}

@@ -66,7 +66,8 @@ internal class Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions
 		return instance;
 	}
 
-	public static T Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply<T>(T instance, Delegate handler)
+	/// <summary>The same with a handler given as a delegate of one of the types above (or another delegate type).</summary>
+	public static T Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply<T, THandler>(T instance, THandler handler) where THandler : Delegate
 	{
 		try
 		{

@@ -5,6 +5,12 @@ using Microsoft.UI.Xaml.Media;
 
 namespace Microsoft.UI.Xaml.Controls;
 
+public enum BackgroundSizing
+{
+	InnerBorderEdge,
+	OuterBorderEdge,
+}
+
 public partial class AppBar : ContentControl
 {
 	public static DependencyProperty ClosedDisplayModeProperty { get; } = DependencyProperty.Reg<AppBar, object?>("ClosedDisplayMode");
@@ -30,7 +36,7 @@ public partial class AutoSuggestBox
 
 public partial class Border
 {
-	public static DependencyProperty BackgroundSizingProperty { get; } = DependencyProperty.Reg<Border, object?>("BackgroundSizing");
+	public static DependencyProperty BackgroundSizingProperty { get; } = DependencyProperty.Reg<Border, BackgroundSizing>("BackgroundSizing", BackgroundSizing.InnerBorderEdge);
 	public static DependencyProperty ChildTransitionsProperty { get; } = DependencyProperty.Reg<Border, Microsoft.UI.Xaml.Media.Animation.TransitionCollection?>("ChildTransitions");
 }
 
@@ -200,13 +206,13 @@ public partial class ContentControl
 
 public partial class ContentPresenter
 {
-	public static DependencyProperty BackgroundSizingProperty { get; } = DependencyProperty.Reg<ContentPresenter, object?>("BackgroundSizing");
+	public static DependencyProperty BackgroundSizingProperty { get; } = DependencyProperty.Reg<ContentPresenter, BackgroundSizing>("BackgroundSizing", BackgroundSizing.InnerBorderEdge);
 	public static DependencyProperty ContentTransitionsProperty { get; } = DependencyProperty.Reg<ContentPresenter, Microsoft.UI.Xaml.Media.Animation.TransitionCollection?>("ContentTransitions");
 }
 
 public partial class Control
 {
-	public static DependencyProperty BackgroundSizingProperty { get; } = DependencyProperty.Reg<Control, object?>("BackgroundSizing");
+	public static DependencyProperty BackgroundSizingProperty { get; } = DependencyProperty.Reg<Control, BackgroundSizing>("BackgroundSizing", BackgroundSizing.InnerBorderEdge);
 	public static DependencyProperty CharacterSpacingProperty { get; } = DependencyProperty.Reg<Control, int>("CharacterSpacing");
 	public static DependencyProperty DefaultStyleKeyProperty { get; } = DependencyProperty.Reg<Control, object?>("DefaultStyleKey");
 	public static DependencyProperty DefaultStyleResourceUriProperty { get; } = DependencyProperty.Reg<Control, Uri?>("DefaultStyleResourceUri");
@@ -253,7 +259,7 @@ public partial class Expander : ContentControl
 
 public partial class Grid
 {
-	public static DependencyProperty BackgroundSizingProperty { get; } = DependencyProperty.Reg<Grid, object?>("BackgroundSizing");
+	public static DependencyProperty BackgroundSizingProperty { get; } = DependencyProperty.Reg<Grid, BackgroundSizing>("BackgroundSizing", BackgroundSizing.InnerBorderEdge);
 }
 
 public partial class InfoBar : Control
@@ -427,7 +433,7 @@ public partial class RelativePanel : Panel
 	public static DependencyProperty AlignTopWithPanelProperty { get; } = DependencyProperty.RegAttached<RelativePanel, object?>("AlignTopWithPanel");
 	public static DependencyProperty AlignVerticalCenterWithProperty { get; } = DependencyProperty.RegAttached<RelativePanel, object?>("AlignVerticalCenterWith");
 	public static DependencyProperty AlignVerticalCenterWithPanelProperty { get; } = DependencyProperty.RegAttached<RelativePanel, object?>("AlignVerticalCenterWithPanel");
-	public static DependencyProperty BackgroundSizingProperty { get; } = DependencyProperty.Reg<RelativePanel, object?>("BackgroundSizing");
+	public static DependencyProperty BackgroundSizingProperty { get; } = DependencyProperty.Reg<RelativePanel, BackgroundSizing>("BackgroundSizing", BackgroundSizing.InnerBorderEdge);
 	public static DependencyProperty BelowProperty { get; } = DependencyProperty.RegAttached<RelativePanel, object?>("Below");
 	public static DependencyProperty BorderBrushProperty { get; } = DependencyProperty.Reg<RelativePanel, Brush?>("BorderBrush");
 	public static DependencyProperty BorderThicknessProperty { get; } = DependencyProperty.Reg<RelativePanel, Thickness>("BorderThickness");
@@ -461,7 +467,7 @@ public partial class SplitView : Control
 public partial class StackPanel
 {
 	public static DependencyProperty AreScrollSnapPointsRegularProperty { get; } = DependencyProperty.Reg<StackPanel, bool>("AreScrollSnapPointsRegular");
-	public static DependencyProperty BackgroundSizingProperty { get; } = DependencyProperty.Reg<StackPanel, object?>("BackgroundSizing");
+	public static DependencyProperty BackgroundSizingProperty { get; } = DependencyProperty.Reg<StackPanel, BackgroundSizing>("BackgroundSizing", BackgroundSizing.InnerBorderEdge);
 }
 
 public partial class TabView : Control

@@ -73,6 +73,7 @@ public struct GridLength : IEquatable<GridLength>
 	public GridLength(double value, GridUnitType type) => (Value, GridUnitType) = (value, type);
 
 	public static GridLength Auto => new(1, GridUnitType.Auto);
+	public static implicit operator GridLength(double pixels) => new(pixels);
 	public double Value { get; }
 	public GridUnitType GridUnitType { get; }
 	public bool IsAbsolute => GridUnitType == GridUnitType.Pixel;

@@ -62,14 +62,14 @@ public class DataTemplate : FrameworkTemplate
 /// <summary>The names registered in one XAML scope (a page, a template instance).</summary>
 public sealed class NameScope : INameScope
 {
-	public static DependencyProperty NameScopeProperty { get; } = DependencyProperty.RegisterAttached("NameScope", typeof(NameScope), typeof(NameScope), new PropertyMetadata(null));
+	public static DependencyProperty NameScopeProperty { get; } = DependencyProperty.RegisterAttached("NameScope", typeof(INameScope), typeof(NameScope), new PropertyMetadata(null));
 
 	private readonly Dictionary<string, object> _names = new();
 
 	public DependencyObject? Owner { get; set; }
 
-	public static NameScope? GetNameScope(DependencyObject element) => (NameScope?)element.GetValue(NameScopeProperty);
-	public static void SetNameScope(DependencyObject element, NameScope? scope) => element.SetValue(NameScopeProperty, scope);
+	public static NameScope? GetNameScope(DependencyObject element) => element.GetValue(NameScopeProperty) as NameScope;
+	public static void SetNameScope(DependencyObject element, INameScope? scope) => element.SetValue(NameScopeProperty, scope);
 
 	public object? FindName(string name) => _names.GetValueOrDefault(name);
 	public void RegisterName(string name, object scopedElement) => _names[name] = scopedElement;

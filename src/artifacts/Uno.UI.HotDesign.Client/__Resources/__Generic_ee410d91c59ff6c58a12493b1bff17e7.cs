@@ -72,7 +72,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					__p1.Source = (global::Microsoft.UI.Xaml.Media.ImageSource)(((global::Microsoft.UI.Xaml.Markup.IMarkupExtensionOverrides)(new global::Uno.UI.HotDesign.Client.Controls.MarkupExtensions.EmbeddedImageExtension
 					{
 						ResourcePath = @"Uno.UI.HotDesign.Client.Core.Assets.ExitHotDesignMode.png",
-					}))).ProvideValue(Uno.UI.Helpers.MarkupHelper.CreateParserContext(__p1, typeof(global::Microsoft.UI.Xaml.Controls.Image), @"Source", typeof(@global::Microsoft.UI.Xaml.Media.ImageSource), (__ResourceOwner_1 as Uno.UI.IXamlResourceDictionaryProvider)?.GetResourceDictionary() ?? __ResourceOwner_1));
+					}))).ProvideValue(Uno.UI.Helpers.MarkupHelper.CreateParserContext(__p1, typeof(global::Microsoft.UI.Xaml.Controls.Image), @"Source", typeof(global::Microsoft.UI.Xaml.Media.ImageSource), (__ResourceOwner_1 as Uno.UI.IXamlResourceDictionaryProvider)?.GetResourceDictionary() ?? __ResourceOwner_1));
 
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
@@ -141,7 +141,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					local.__nameScope.RegisterName("Root", __p1);
 					__that.Root = __p1;
 					var nameScopeOwner = __p1;
-					@global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(
 					nameScopeOwner,
 					new global::Microsoft.UI.Xaml.VisualStateGroup[]
 					{
@@ -197,7 +197,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {__p1.Name = "Initializing";
 						__p1.Setters.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(local._PART_LaunchHotDesignButtonContentPresenterSubject, (@global::Microsoft.UI.Xaml.PropertyPath)(@"ContentTemplate")),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(local._PART_LaunchHotDesignButtonContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)(@"ContentTemplate")),
 						}, initializingSetterHandler ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 						{
 							__that._component_3 = __p1;
@@ -215,7 +215,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {__p1.Name = "Ready";
 						__p1.Setters.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(local._PART_LaunchHotDesignButtonContentPresenterSubject, (@global::Microsoft.UI.Xaml.PropertyPath)(@"ContentTemplate")),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(local._PART_LaunchHotDesignButtonContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)(@"ContentTemplate")),
 						}, readySetterHandler ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 						{
 							__that._component_4 = __p1;
@@ -233,7 +233,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {__p1.Name = "TrialPeriod";
 						__p1.Setters.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(local._PART_LaunchHotDesignButtonContentPresenterSubject, (@global::Microsoft.UI.Xaml.PropertyPath)(@"ContentTemplate")),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(local._PART_LaunchHotDesignButtonContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)(@"ContentTemplate")),
 						}, trialPeriodSetterHandler ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 						{
 							__that._component_5 = __p1;
@@ -251,7 +251,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {__p1.Name = "TrialExpired";
 						__p1.Setters.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(local._PART_LaunchHotDesignButtonContentPresenterSubject, (@global::Microsoft.UI.Xaml.PropertyPath)(@"ContentTemplate")),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(local._PART_LaunchHotDesignButtonContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)(@"ContentTemplate")),
 						}, trialExpiredSetterHandler ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 						{
 							__that._component_6 = __p1;

@@ -1,0 +1,16 @@
+// Generated-code support for Themes/Generic.xaml: members of __ResDicΞ24_StyΞ3_Set_ValΞ0_ConTem that its generated pieces use and none declares
+// (element subjects, component holders, handler caches, apply handlers without a body of their own, builders of missing templates).
+#pragma warning disable CS0169, CS0414, CS0649
+namespace Uno.UI.HotDesign.Client.__Resources;
+
+internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
+{
+	partial class __ResDicΞ24_StyΞ3_Set_ValΞ0_ConTem
+	{
+		private global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner var_HotReloadIcon_XamlApply_c1(object? __owner) => __o => null;
+		partial class ResourceBuilder
+		{
+			internal void ApplyFlyout(global::Microsoft.UI.Xaml.Controls.Flyout __p1) { }
+		}
+	}
+}

@@ -1,0 +1,32 @@
+// Generated-code support for Themes/Generic.xaml: members of __ResDicΞ48_StyΞ0_Set_ValΞ0_ConTem that its generated pieces use and none declares
+// (element subjects, component holders, handler caches, apply handlers without a body of their own, builders of missing templates).
+#pragma warning disable CS0169, CS0414, CS0649
+namespace Uno.UI.HotDesign.Client.__Resources;
+
+internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
+{
+	partial class __ResDicΞ48_StyΞ0_Set_ValΞ0_ConTem
+	{
+		internal void ApplyHotDesignActiveImage(global::Microsoft.UI.Xaml.Controls.Image __p1) { }
+		internal void ApplyLaunchButtonContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1) { }
+		internal void ApplyLaunchButton(global::Microsoft.UI.Xaml.Controls.Button __p1) { }
+		internal void ApplyLaunchTeachingTip(global::Microsoft.UI.Xaml.Controls.TeachingTip __p1) { }
+		internal void ApplyRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+		partial class rj
+		{
+			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ48_StyΞ0_Set_ValΞ0_ConTem dxy = null!;
+			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ48_StyΞ0_Set_ValΞ0_ConTem __that = null!;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0? dyh;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0? dyj;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0? dyl;
+		}
+		partial class BuildScope
+		{
+			internal void dzc(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
+			internal void dze(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
+			internal void dzg(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
+			internal void dzi(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
+			internal void dzj(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
+		}
+	}
+}

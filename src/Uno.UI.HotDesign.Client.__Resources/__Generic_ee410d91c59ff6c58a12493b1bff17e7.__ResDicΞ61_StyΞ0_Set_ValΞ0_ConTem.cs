@@ -1,0 +1,25 @@
+// Generated-code support for Themes/Generic.xaml: members of __ResDicΞ61_StyΞ0_Set_ValΞ0_ConTem that its generated pieces use and none declares
+// (element subjects, component holders, handler caches, apply handlers without a body of their own, builders of missing templates).
+#pragma warning disable CS0169, CS0414, CS0649
+namespace Uno.UI.HotDesign.Client.__Resources;
+
+internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
+{
+	partial class __ResDicΞ61_StyΞ0_Set_ValΞ0_ConTem
+	{
+		partial class uo
+		{
+			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ61_StyΞ0_Set_ValΞ0_ConTem fkv = null!;
+			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ61_StyΞ0_Set_ValΞ0_ConTem __that = null!;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? fkw;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? fkx;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? fky;
+		}
+		internal partial class un
+		{
+			internal static readonly global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ61_StyΞ0_Set_ValΞ0_ConTem.un fka = new();
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? fkk;
+			internal void fku(global::Microsoft.UI.Xaml.StateTrigger __p1) { SharedBuilder.Instance.ApplyMenuStateTrigger(__p1); }
+		}
+	}
+}

@@ -39,24 +39,24 @@ namespace Uno.UI.HotDesign.Client.Logic.ElementNames
 			CurrentRootElement = previous.root;
 		}
 
-		public IReadOnlyList<(string key, FrameworkElement value)> GetNamedElements()
+		public IReadOnlyList<NamedElement> GetNamedElements()
 		{
 			if (CurrentRootElement is null)
 			{
-				return Array.Empty<(string key, FrameworkElement value)>();
+				return Array.Empty<NamedElement>();
 			}
 
 			var namedElements =
 				_rootElements.SelectMany(root => root.Item2)
 				.Concat(CurrentRootElement.GetNamedDescendents(_objectDescriptor, _rootElements.Count > 0))
-				.OrderBy(e => e.key);
+				.OrderBy(e => e.Item1);
 
-			return [.. namedElements];
+			return [.. namedElements.Select(e => new NamedElement(e.Item1, e.Item2))];
 		}
 
 		public FrameworkElement GetElementByName(string elementName)
 			=> GetNamedElements()
-				.FirstOrDefault(element => element.key == elementName)
-				.value;
+				.FirstOrDefault(element => element.Name == elementName)
+				?.Target;
 	}
 }

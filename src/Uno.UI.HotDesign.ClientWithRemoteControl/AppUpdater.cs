@@ -13,7 +13,6 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Markup;
 using Uno.Extensions;
-using Uno.Extensions.Specialized;
 using Uno.Logging;
 using Uno.UI;
 using Uno.UI.HotDesign;

@@ -6,7 +6,6 @@ using Uno.AI.XamlGeneration.Contracts.Helpers.Resources;
 using Uno.AI.XamlGeneration.Extensions;
 using Uno.AI.XamlGeneration.Models;
 using Uno.AI.XamlGeneration.Services;
-using Uno.Foundation;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Microsoft.Extensions.Logging;
 using System.Threading.Tasks;
@@ -57,7 +56,7 @@ internal class AIService : Client.Logic.Abstractions.IAIService
 			var completion = new TaskCompletionSource<GenerateXamlResponseMessage>();
 			if (ct.IsCancellationRequested)
 			{
-				return new GenerateXamlResponseMessage(generationRequestId, default, default, default, default, default, default, default, default, Canceled: true);
+				return new GenerateXamlResponseMessage(generationRequestId, Canceled: true);
 			}
 			dispatcherQueue.TryEnqueue(async () =>
 			{

@@ -16,6 +16,7 @@ using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.RemoteControl;
+using Uno.UI.Toolkit.Extensions;
 
 namespace Uno.UI.HotDesign.Client;
 

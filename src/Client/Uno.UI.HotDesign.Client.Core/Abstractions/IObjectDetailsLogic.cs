@@ -5,14 +5,12 @@ using System.Threading.Tasks;
 using Uno.Extensions;
 using Microsoft.Extensions.Logging;
 using Uno.UI.RemoteControl;
-using Uno.UI.HotDesign.ComponentModel;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
 using Microsoft.UI.Xaml;
 using System.Reflection;
 using Uno.UI.HotDesign.Models;
 using Uno.Diagnostics.UI;
-using Uno.UI.HotDesign.Models.PublicEnumsSamples;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Windows.Foundation;
@@ -31,7 +29,7 @@ internal interface IObjectDetailsLogic
     IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForBindingAndNamedElement(
         NestedPropertiesRequestMessage rnprm,
         FrameworkElement fe,
-        IReadOnlyList<(string name, FrameworkElement element)> namedElements);
+        IReadOnlyList<NamedElement> namedElements);
     IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForElementType(NestedPropertiesRequestMessage rnprm, FrameworkElement fe);
     IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForXBind(
         NestedPropertiesRequestMessage rnprm,

@@ -5,7 +5,6 @@ using global::System.IO;
 using global::System.Linq;
 using global::System.Reflection;
 using global::System.Runtime.CompilerServices;
-using global::Uno.Foundation.Logging;
 using global::Uno.UI.Xaml;
 using global::Uno.UI;
 using global::Uno.UI.Helpers;

@@ -17,7 +17,19 @@ public partial class InPlaceEditor : ContentControl
 	internal IAppUpdater? AppUpdater { get; set; }
 
 	/// <summary>The element being edited.</summary>
-	public FrameworkElement? EditingElement => Content as FrameworkElement;
+	public FrameworkElement? EditingElement { get; private set; }
+
+	/// <summary>The identifier of the element being edited, when it was given by identifier.</summary>
+	internal Uno.UI.HotDesign.Messages.ElementIdentifier? Identifier { get; private set; }
+
+	public void Initialize(FrameworkElement element)
+		=> (EditingElement, Identifier) = (element, null);
+
+	internal bool Initialize(Uno.UI.HotDesign.Messages.ElementIdentifier identifier, FrameworkElement rootElement)
+	{
+		(EditingElement, Identifier) = (rootElement, identifier);
+		return true;
+	}
 
 	public string? ElementName => EditingElement?.GetType().Name;
 
@@ -27,7 +39,7 @@ public partial class InPlaceEditor : ContentControl
 
 	public void Close()
 	{
-		Content = null;
+		(EditingElement, Identifier) = (null, null);
 		Hide();
 	}
 }

@@ -29,8 +29,10 @@ public partial class Popup : FrameworkElement
 	public event EventHandler<object?>? Opened;
 	public event EventHandler<object?>? Closed;
 
+	private PopupPanel? _popupPanel;
+
 	/// <summary>The panel that holds the child in the window's popup layer while the popup is open.</summary>
-	internal Canvas PopupPanel { get; } = new();
+	public PopupPanel PopupPanel { get => _popupPanel ??= new PopupPanel(this); set => _popupPanel = value; }
 
 	private void OnChildChanged(UIElement? oldChild, UIElement? newChild)
 	{
@@ -73,6 +75,14 @@ public partial class Popup : FrameworkElement
 			Canvas.SetTop(child, origin.Y + VerticalOffset);
 		}
 	}
+}
+
+/// <summary>The panel of an open popup in the popup layer of its window; it holds the popup's child.</summary>
+public partial class PopupPanel : Canvas
+{
+	public PopupPanel(Popup popup) => Popup = popup;
+
+	public Popup Popup { get; }
 }
 
 public class FlyoutShowOptions

@@ -241,7 +241,7 @@ public partial class ContentPresenter : FrameworkElement
 		}
 		else if (content is not null)
 		{
-			child = new TextBlock { Text = content.ToString() ?? "" };
+			child = new ImplicitTextBlock(this) { Text = content.ToString() ?? "" };
 		}
 		else
 		{
@@ -319,4 +319,12 @@ public class UserControl : Control
 
 public class Page : UserControl
 {
+}
+
+/// <summary>The text block a content presenter shows for content that is neither an element nor templated.</summary>
+public partial class ImplicitTextBlock : TextBlock
+{
+	public ImplicitTextBlock(DependencyObject parent)
+	{
+	}
 }

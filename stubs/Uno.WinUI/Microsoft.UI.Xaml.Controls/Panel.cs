@@ -1,12 +1,15 @@
 // Stand-in for Uno Platform's panels and their layout (Panel, Grid, StackPanel, Canvas, Border), written from the calls in src/.
 using System.Collections;
+using System.Collections.Specialized;
 using Microsoft.UI.Xaml.Media;
 using Windows.Foundation;
 
 namespace Microsoft.UI.Xaml.Controls;
 
-public sealed class UIElementCollection : IList<UIElement>
+public sealed class UIElementCollection : IList<UIElement>, INotifyCollectionChanged
 {
+	public event NotifyCollectionChangedEventHandler? CollectionChanged;
+
 	private readonly UIElement _owner;
 	private readonly List<UIElement> _items = new();
 
@@ -31,17 +34,21 @@ public sealed class UIElementCollection : IList<UIElement>
 	{
 		_items.Insert(index, item);
 		_owner.AddVisualChild(item, index);
+		CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, item, index));
 	}
 
 	public void RemoveAt(int index) => Remove(_items[index]);
 
 	public bool Remove(UIElement item)
 	{
-		if (!_items.Remove(item))
+		var index = _items.IndexOf(item);
+		if (index < 0)
 		{
 			return false;
 		}
+		_items.RemoveAt(index);
 		_owner.RemoveVisualChild(item);
+		CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, item, index));
 		return true;
 	}
 
@@ -51,6 +58,7 @@ public sealed class UIElementCollection : IList<UIElement>
 		_items.RemoveAt((int)oldIndex);
 		_items.Insert((int)newIndex, item);
 		_owner.MoveVisualChild(item, (int)newIndex);
+		CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Move, item, (int)newIndex, (int)oldIndex));
 	}
 
 	public void Clear()

@@ -3,6 +3,7 @@
 // raises them with UIElement.RaiseEvent; positions are given relative to any element through its transform to the window.
 using Microsoft.UI.Input;
 using Windows.Foundation;
+using Windows.System;
 
 namespace Microsoft.UI.Xaml.Input;
 
@@ -33,10 +34,11 @@ public sealed class PointerRoutedEventArgs : PositionedRoutedEventArgs
 {
 	private readonly PointerPointProperties _properties;
 
-	internal PointerRoutedEventArgs(Point windowPosition, PointerPointProperties? properties = null, PointerDeviceType deviceType = PointerDeviceType.Mouse) : base(windowPosition)
-		=> (_properties, Pointer) = (properties ?? new PointerPointProperties { IsLeftButtonPressed = true }, new Pointer(deviceType));
+	internal PointerRoutedEventArgs(Point windowPosition, PointerPointProperties? properties = null, PointerDeviceType deviceType = PointerDeviceType.Mouse, VirtualKeyModifiers keyModifiers = VirtualKeyModifiers.None) : base(windowPosition)
+		=> (_properties, Pointer, KeyModifiers) = (properties ?? new PointerPointProperties { IsLeftButtonPressed = true }, new Pointer(deviceType), keyModifiers);
 
 	public Pointer Pointer { get; }
+	public VirtualKeyModifiers KeyModifiers { get; }
 
 	public PointerPoint GetCurrentPoint(UIElement? relativeTo) => new(GetPosition(relativeTo), _properties, Pointer.PointerDeviceType);
 }
@@ -58,6 +60,12 @@ public sealed class RightTappedRoutedEventArgs : PositionedRoutedEventArgs
 
 public sealed class KeyRoutedEventArgs : RoutedEventArgs
 {
+	internal KeyRoutedEventArgs(VirtualKey key, VirtualKeyModifiers modifiers = VirtualKeyModifiers.None) => (Key, OriginalKey, Modifiers) = (key, key, modifiers);
+
+	public VirtualKey Key { get; }
+	public VirtualKey OriginalKey { get; }
+	/// <summary>The modifier keys held down with the key (what WinUI reads from the keyboard state).</summary>
+	internal VirtualKeyModifiers Modifiers { get; }
 	public bool Handled { get => IsHandled; set => IsHandled = value; }
 }
 
@@ -100,6 +108,8 @@ public sealed class KeyboardAcceleratorInvokedEventArgs : EventArgs
 
 public class KeyboardAccelerator : DependencyObject
 {
+	public VirtualKey Key { get; set; }
+	public VirtualKeyModifiers Modifiers { get; set; }
 	public bool IsEnabled { get; set; } = true;
 	public DependencyObject? ScopeOwner { get; set; }
 

@@ -344,6 +344,22 @@ public partial class UIElement : DependencyObject
 				break;
 			}
 		}
+
+		// A key down that no handler took invokes the first matching keyboard accelerator of the element or its ancestors.
+		if (routedEvent == KeyDownEvent && args is KeyRoutedEventArgs { IsHandled: false } key)
+		{
+			for (var element = this; element is not null && !key.IsHandled; element = element.VisualParent)
+			{
+				foreach (var accelerator in element._keyboardAccelerators?.ToArray() ?? [])
+				{
+					if (accelerator.IsEnabled && accelerator.Key == key.Key && accelerator.Modifiers == key.Modifiers && accelerator.Invoke(element))
+					{
+						key.Handled = true;
+						break;
+					}
+				}
+			}
+		}
 	}
 
 	internal void RaiseDragStarting(DragStartingEventArgs args) => DragStarting?.Invoke(this, args);

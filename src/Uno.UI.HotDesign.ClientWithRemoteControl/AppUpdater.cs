@@ -18,19 +18,12 @@ using Uno.UI;
 using Uno.UI.HotDesign;
 using Uno.UI.HotDesign.Client.Abstractions;
 using Uno.UI.HotDesign.Client.ApplicationMode;
-using Uno.UI.HotDesign.Client.ExtensionsMethods;
-using Uno.UI.HotDesign.Client.Helpers;
 using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
 using Uno.UI.HotDesign.Client.Services;
-using Uno.UI.HotDesign.Client.Tree;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
-using Uno.UI.HotDesign.Stories.Helpers;
 using Uno.UI.HotDesign.Xaml;
-using Uno.UI.HotDesign.Xaml.Extensions;
-using Uno.UI.HotDesign.Xaml.Extensions.ExtensionName;
-using Uno.UI.HotDesign.Xaml.Xaml;
 using Uno.UI.RemoteControl;
 
 #pragma warning disable CS0618 // Type or member is obsolete

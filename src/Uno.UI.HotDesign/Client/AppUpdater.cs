@@ -31,7 +31,6 @@ using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders.ClrProperties;
 using Uno.UI.HotDesign.Client.Services;
-using Uno.UI.HotDesign.Client.Utils;
 using Uno.UI.HotDesign.Client.XamlUpdates;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;

@@ -10,7 +10,6 @@ using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
-using Uno.UI.HotDesign.ObjectTools;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
 

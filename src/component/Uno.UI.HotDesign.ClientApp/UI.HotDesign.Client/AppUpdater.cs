@@ -21,39 +21,24 @@ using Uno.Extensions;
 using Uno.Logging;
 using Uno.UI.HotDesign;
 using Uno.UI.HotDesign.Client.Abstractions;
-using Uno.UI.HotDesign.Client.ChatBox;
 using Uno.UI.HotDesign.CommunityToolkit;
 using Uno.UI.HotDesign.Client.Core.XamlProvider;
 using Uno.UI.HotDesign.Client.Logic.AI;
-using Uno.UI.HotDesign.Client.Logic.Images;
-using Uno.UI.HotDesign.Client.Logic.Net;
 using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
-using Uno.UI.HotDesign.Client.Logic.Resources;
 using Uno.UI.HotDesign.Client.ApplicationMode;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
-using Uno.UI.HotDesign.Client.Logic.Analytics;
 using Uno.UI.HotDesign.Logic;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.PropertyGrid;
-using Uno.UI.HotDesign.PropertyGrid.Availability;
-using Uno.UI.HotDesign.PropertyGrid.Filters;
-using Uno.UI.HotDesign.Schema.Standard;
 using Uno.UI.HotDesign.Hierarchy;
-using Uno.UI.HotDesign.Client.Hierarchy;
-using Uno.UI.HotDesign.Client.Stories;
 using Uno.UI.HotDesign.Stories;
-using Uno.UI.HotDesign.Client.Logic.Variables;
 using Uno.UI.HotDesign.Client.XamlUpdates;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
-using Uno.UI.HotDesign.Client.Logic.PropertyGrid;
 using Uno.UI.HotDesign.Client.Services;
-using Uno.UI.HotDesign.Utils;
 using CommunityToolkit.Mvvm.DependencyInjection;
-using Uno.UI.HotDesign.Client.Toolbox;
-using Uno.UI.HotDesign.Client.Logic.Issues;
 using Uno.UI.RemoteControl;
 using XAttribute = System.Xml.Linq.XAttribute;
 using XElement = System.Xml.Linq.XElement;
@@ -63,16 +48,6 @@ using Uno.UI.Lottie;
 
 namespace Uno.UI.HotDesign.Client;
 
-using static AICommon;
-using CommunityToolkit.Mvvm.ComponentModel;
-using Uno.UI.HotDesign.Xaml.Models;
-using Uno.UI.HotDesign.Xaml.Models.Elements;
-using Uno.UI.HotDesign.Xaml.Dom;
-using Uno.UI.HotDesign.Xaml.Values.Colors;
-using Uno.UI.HotDesign.Xaml.Serialization;
-using Uno.UI.HotDesign.Xaml.XmlDom;
-using Uno.UI.HotDesign.Intellisense;
-using Uno.UI.HotDesign.Utils.Extensions;
 
 /// <summary>
 /// This class is responsible of updating the running application with the updated XAML.

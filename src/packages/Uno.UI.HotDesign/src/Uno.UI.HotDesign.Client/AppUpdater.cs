@@ -1,10 +1,7 @@
-using Uno.UI.HotDesign.Client.Extensions;
-using Uno.UI.HotDesign.Client.Helpers;
+using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
 using Microsoft.Extensions.Logging;
 using Uno.Extensions;
 using Uno.UI.HotDesign.Client.Logic;
-using Uno.UI.HotDesign.Client.Logic.Handlers.Abstractions;
-using Uno.UI.HotDesign.Client.Navigation;
 using Uno.UI.HotDesign.Client.Services;
 using Uno.UI.HotDesign.Client.XamlUpdates;
 using Uno.UI.HotDesign.Extensions;
@@ -17,7 +14,6 @@ using Uno.UI.HotDesign.Xaml.Values;
 using Color = Windows.UI.Color;
 using Thickness = Microsoft.UI.Xaml.Thickness;
 using Uno.UI.HotDesign.Client.Logic.PropertyProviders;
-using Uno.UI.HotDesign.Logic.PropertyInfos;
 using XmlException = System.Xml.XmlException;
 using Uno.UI.HotDesign.Hierarchy;
 

@@ -1,6 +1,7 @@
 // Stand-in for Uno Platform's templated controls (Control, ControlTemplate, ContentControl, ContentPresenter, UserControl, Page), written from the calls in src/.
 // A control takes its default style from the styles the generated themes register, and applies its template when it loads (or on ApplyTemplate).
 using Microsoft.UI.Text;
+using Windows.UI.Text;
 using Microsoft.UI.Xaml.Media;
 using Windows.Foundation;
 
@@ -140,6 +141,7 @@ public partial class Control : FrameworkElement
 
 public delegate void DependencyPropertyChangedEventHandler(object sender, DependencyPropertyChangedEventArgs e);
 
+[Markup.ContentProperty(Name = nameof(Content))]
 public partial class ContentControl : Control
 {
 	public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register(nameof(Content), typeof(object), typeof(ContentControl), new PropertyMetadata(null, (d, e) => ((ContentControl)d).OnContentChanged(e.OldValue, e.NewValue)));
@@ -187,6 +189,7 @@ public partial class ContentPresenter : FrameworkElement
 
 	private UIElement? _child;
 
+	public BrushTransition? BackgroundTransition { get; set; }
 	public object? Content { get => GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
 	public DataTemplate? ContentTemplate { get => (DataTemplate?)GetValue(ContentTemplateProperty); set => SetValue(ContentTemplateProperty, value); }
 	public DataTemplateSelector? ContentTemplateSelector { get => (DataTemplateSelector?)GetValue(ContentTemplateSelectorProperty); set => SetValue(ContentTemplateSelectorProperty, value); }
@@ -294,6 +297,7 @@ public class DataTemplateSelector
 	protected virtual DataTemplate? SelectTemplateCore(object? item) => null;
 }
 
+[Markup.ContentProperty(Name = nameof(Content))]
 public class UserControl : Control
 {
 	public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register(nameof(Content), typeof(UIElement), typeof(UserControl), new PropertyMetadata(null, (d, e) => ((UserControl)d).OnContentChanged((UIElement?)e.OldValue, (UIElement?)e.NewValue)));

@@ -264,6 +264,8 @@ public class DependencyObject
 
 	internal bool HasLocalValue(DependencyProperty dp) => _local.ContainsKey(dp) || _bindings.ContainsKey(dp);
 
+	internal bool HasStyleValue(DependencyProperty dp) => _styled.ContainsKey(dp);
+
 	internal IEnumerable<DependencyProperty> LocallySetProperties => _local.Keys.Concat(_bindings.Keys).Distinct().ToArray();
 
 	public void SetBinding(DependencyProperty dp, BindingBase binding)
@@ -276,6 +278,10 @@ public class DependencyObject
 		_bindings[dp] = expression;
 		expression.Refresh();
 	}
+
+	/// <summary>Binds the dependency property named <paramref name="propertyName"/> of this object.</summary>
+	public void SetBinding(string propertyName, BindingBase binding)
+		=> SetBinding(Markup.XamlReader.FindProperty(GetType(), propertyName) ?? throw new ArgumentException($"{GetType().Name} has no property {propertyName}.", nameof(propertyName)), binding);
 
 	internal BindingExpression? GetBindingExpression(DependencyProperty dp) => _bindings.GetValueOrDefault(dp);
 
@@ -298,7 +304,7 @@ public class DependencyObject
 	private static object? Coerce(DependencyProperty dp, object? value)
 		=> value is null || dp.Type.IsInstanceOfType(value) ? value : Markup.XamlBindingHelper.ConvertValue(dp.Type, value);
 
-	private void RaiseIfChanged(DependencyProperty dp, object? oldValue)
+	internal void RaiseIfChanged(DependencyProperty dp, object? oldValue)
 	{
 		var newValue = GetValue(dp);
 		if (Equals(oldValue, newValue))

@@ -148,7 +148,7 @@ internal class DesignTimePropertiesService : IDesignTimePropertiesService
 
 			var successfullyApplied = _valueService.SetDesignTimeValue(element, property, xamlValue);
 
-			if (successfullyApplied)
+			if (!successfullyApplied)
 			{
 				if (_logger.IsEnabled(LogLevel.Warning))
 				{

@@ -98,15 +98,15 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 				var document = new CodeDocument(xamlWithoutWhitespace.AsMemory(), "property-addition.xaml", xamlWithoutWhitespace.GetHashCode().ToString());
 				if (XamlParser.TryParseIntoTree(document, out var tree, xamlNs) && newElementId is not null)
 				{
-					if ((await CreateItemAndChildren(parentElementWithChange!, newElementId.FileName ?? String.Empty, -1, tree, null, property)) is { element: not null, index: >= 0 } element)
+					if ((await CreateItemAndChildren(parentElementWithChange!, newElementId.FileName ?? String.Empty, -1, tree, null, property)) is { newObject: not null, insertIndex: >= 0 } element)
 					{
-						addedElementPath = message.ElementIdentifier + new ElementSelectionPath(parentElementWithChange!.ToElementIdentifier(), null, element.index);
+						addedElementPath = message.ElementIdentifier + new ElementSelectionPath(parentElementWithChange!.ToElementIdentifier(), null, element.insertIndex);
 
-						if (!string.IsNullOrWhiteSpace(element.xaml))
+						if (!string.IsNullOrWhiteSpace(element.memberPath))
 						{
 							var namespaces = NamespaceHelper.WithoutDesignTimeNamespaces(xamlNs);
 
-							changeInfo |= await ChangeXamlAndSendXamlUpdatedMessage(XamlChange.AddXaml(newElementId.GetShadowSourceLocationIdentifier()!, element.xaml!, -1, property, element.isContentProperty == true, element.includeInUserXaml == true, namespaces), revertIdentifier);
+							changeInfo |= await ChangeXamlAndSendXamlUpdatedMessage(XamlChange.AddXaml(newElementId.GetShadowSourceLocationIdentifier()!, element.memberPath!, -1, property, element.isContentProperty == true, element.isAttachedProperty == true, namespaces), revertIdentifier);
 						}
 
 						var objectChange = DeleteElementMessage.Create(addedElementPath);
@@ -224,9 +224,9 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 						var content = await CreateItemAndChildren(fe, targetElementId.FileName!, 0, targetTree, resourceDictionaries, null);
 
-						contentProperty.TrySetValue(fe, content.element!);
+						contentProperty.TrySetValue(fe, content.newObject!);
 
-						xamlChanges.Add(XamlChange.SetProperty(fileLocationIdentifier, contentProperty.Metadata.Name, content.xaml, message.TemplateToApply.XamlNamespaces, PropertyType.Attribute));
+						xamlChanges.Add(XamlChange.SetProperty(fileLocationIdentifier, contentProperty.Metadata.Name, content.memberPath, message.TemplateToApply.XamlNamespaces, PropertyType.Attribute));
 					}
 				}
 			}

@@ -38,6 +38,7 @@ using Uno.UI.HotDesign.Client.AssemblyProviders;
 using Uno.UI.HotDesign.Client.ToolboxItemProviders;
 using Uno.UI.HotDesign.Client.Services;
 using Microsoft.Extensions.Logging;
+using Uno.UI.Toolkit.Extensions;
 
 namespace Uno.UI.HotDesign.Client;
 
@@ -283,6 +284,29 @@ public sealed partial class {storyGroupType} : StoryGroup
 		}
 	}
 
+	/// <summary>The types of the elements that own the opened editors (e.g. the list whose item template is edited) and of their ancestors.</summary>
+	public IEnumerable<Type> GetAncestorsTypes()
+		=> _appModeManager.CurrentEditorsManager
+			.Select(editor => editor.GetOwnerElement())
+			.Where(owner => owner is not null)
+			.SelectMany(owner => owner.AncestorsAndSelf())
+			.Select(element => element.GetType());
+
+	public async Task AddDefaultDataTemplate(ElementIdentifier parentIdentifier, PropertyName propertyName, PropertyName selectorTemplatePropertyName, FrameworkElement alternativeRootElement)
+	{
+		if (!TryGetElement(parentIdentifier, out var parent, alternativeRootElement)
+			|| !XamlParser.TryParseIntoTree(DefaultDataTemplateXaml, out var tree, out _))
+		{
+			return;
+		}
+
+		var (xaml, template) = await CreateDefaultDataTemplate(parentIdentifier.FileName ?? string.Empty, tree);
+		if (SetDataTemplate(parent, _objectDescriptor, propertyName, template))
+		{
+			await ChangeXamlAndSendXamlUpdatedMessage(XamlChange.SetProperty(parentIdentifier.GetShadowSourceLocationIdentifier(), propertyName, xaml, ImmutableDictionary<string, string>.Empty, PropertyType.Normal), null);
+		}
+	}
+
 	private async Task<(string dataTemplateXaml, DataTemplate dataTemplate)> CreateDefaultDataTemplate(string fileName, XamlTree tree, IReadOnlyDictionary<string, string> namespaces = null)
 	{
 		// format and remove all namespaces and x:Name attributes
@@ -304,6 +328,17 @@ public sealed partial class {storyGroupType} : StoryGroup
 		var dataTemplate = (DataTemplate)XamlReader.Load(updatedXamlString);
 
 		return (updatedXamlString, dataTemplate);
+	}
+
+	/// <summary>The complete XAML of the template, formatted.</summary>
+	private static Task<string> GenerateDataTemplateXaml(XamlTree tree) => XamlFormatter.XamlFormatter.Instance.FormatXaml(tree.GetCompleteXaml());
+
+	/// <summary>The template without its x:Name attributes, parsed; its namespace declarations are kept in the tree's namespaces.</summary>
+	private static Task<XamlTree> RemoveAttributesAndNamespaces(string xaml)
+	{
+		var namespaces = XamlParser.ExtractNamespacesFromDocument(xaml);
+		var cleaned = XamlParser.ClearNamespaces(new ShadowXamlModifier(xaml).RemoveInlineAttributeProperty("x:Name", removeAll: true));
+		return Task.FromResult(new XamlTree(cleaned, namespaces));
 	}
 
 	private Task<(string dataTemplateXaml, FrameworkTemplate dataTemplate)> CreateDataTemplate(string fileName, XamlTree tree, List<ResourceDictionary> localResources, IReadOnlyDictionary<string, string> namespaces = null) => CreateDataTemplate(_objectDescriptor, _typeResolver, _designTimePropertiesService, fileName, tree, localResources, namespaces);
@@ -342,7 +377,7 @@ public sealed partial class {storyGroupType} : StoryGroup
 				if (objFromFile is DataTemplate dtFromFile)
 				{
 					var valueType = designTimePropertiesService.GetDesignTimeProperty(objFromFile, DataTemplatePseudoProperties.ValueType) as string;
-					if (Type.GetType(valueType) == typeof(XamlTree))
+					if (valueType is not null && Type.GetType(valueType) == typeof(XamlTree))
 					{
 						frameworkTemplate = new XamlTree(updatedXamlString, namespaces);
 					}
@@ -353,7 +388,7 @@ public sealed partial class {storyGroupType} : StoryGroup
 
 						if (element is not null)
 						{
-							element.DataContext = null;
+							element.SetValue(FrameworkElement.DataContextProperty, null);
 							var generatedCodeString = CodeGenerator.Instance.GenerateCode(fileName, element as UIElement, out generatedType);
 						}
 
@@ -365,7 +400,7 @@ public sealed partial class {storyGroupType} : StoryGroup
 						dtFromFile.Resources ??= new ResourceDictionary();
 						foreach (var resource in localResources)
 						{
-							dtFromFile.Resources.Add(resource);
+							dtFromFile.Resources.MergedDictionaries.Add(resource);
 						}
 					}
 				}

@@ -124,8 +124,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 	public async Task<DependencyObject?> CreateFromXaml(string xaml, IReadOnlyDictionary<string, string>? namespaces = null)
 	{
-		var parser = new XamlMetadataParser();
-		var tree = parser.Parse(xaml, namespaces);
+		XamlParser.TryParseIntoTree(XamlParser.EnrichWithNamespaces(xaml, namespaces), out var tree, out _);
 		var fileName = "placehol.der";
 		return (await CreateItemAndChildren(null, fileName, -1, tree)).Item2;
 	}
@@ -418,113 +417,38 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		return false;
 	}
 
+	/// <summary>Wraps the element in a new element of the type <see cref="AddParentToElementMessage.Parent"/> names: its XAML is replaced by the new parent holding it.</summary>
 	private async Task<(ChangeInfo info, ElementIdentifierWithPath memberPath, BaseRevertibleMessage revertMessage)> AddParent(AddParentToElementMessage message,
 		string revertIdentifier)
 	{
-		var result = (ChangeInfo.Canceled, message.ElementsWithMemberPath, revertMessage: (BaseRevertibleMessage)new AddParent(revertIdentifier) { ElementsWithMemberPath = new() });
-		var child = message.Child;
-		if (!(TryGetElements(message.ElementsWithMemberPath.Select(e => e.Element).ToArray(), out var targetElements) && targetElements.FirstOrDefault() is FrameworkElement targetElement))
+		var (xaml, _) = GetOriginalXamlFromShadowDom(message.ElementIdentifier, stripShadowId: false);
+		if (xaml.Length == 0)
 		{
-			return result;
+			return (ChangeInfo.Canceled, null!, null!);
 		}
 
-		await SetRoot(targetElement, message.ChangeOptions);
+		var parent = message.Parent.XamlQualifiedName;
+		var namespaces = message.Parent is { XamlPrefix: { Length: > 0 } prefix, XamlNamespace: { } uri } ? new Dictionary<string, string> { [prefix] = uri } : null;
+		var change = await ChangeXamlAndSendXamlUpdatedMessage(
+			XamlChange.ReplaceElement(message.ElementIdentifier.GetShadowSourceLocationIdentifier(), $"<{parent}>{xaml}</{parent}>") with { Namespaces = namespaces },
+			revertIdentifier);
 
-		var memberPath = Array.Empty<(int index, string name)>();
-
-		var header = "";
-		var footer = "";
-		if (message.ElementsWithMemberPath.FirstOrDefault()?.MemberPath is { Length: > 0 } p)
-		{
-			if (message.ElementsWithMemberPath.Skip(1).FirstOrDefault() is { MemberPath: {Length: > 0} path })
-			{
-				header = "<Storyboard>";
-				footer = "</Storyboard>";
-				memberPath = path;
-			}
-			else
-			{
-				memberPath = p;
-			}
-		}
-
-		if (TryGetContainer(message.Container, targetElement, out var container))
-		{
-			if (memberPath.Length > 1)
-			{
-				header = "<Storyboard>";
-				footer = "</Storyboard>";
-			}
-			var (_, currentTree) = XamlMetadataHelper.GetOrImportTree(container);
-
-			if (message.Container is not StubContainerKind.Variant)
-			{
-				message.InsertIndex = await TryGetInsertIndex(targetElement, message.InsertIndex, container, source: "AddParent");
-
-				var res = await _xamlUpdateService.CreateObjectAndUpdateValuesFromXaml(container, head: $"{header}{XamlConstants.NativeToStub}", tail: $"{XamlConstants.StubToNative}{footer}", content: XamlTreeStore.FormatXaml((XamlTree)child), contentType: DependencyPropertyValuePool.ValueContentType.Xaml, useInlineValue: true, frameworkElementCollectionIndex: message.InsertIndex);
-
-				var (newElements, message1) = (PatchHandler.ToRevertChangeInfoAndElementIdentifierWithPaths(res, container.GetRootElement().GetId()!), false);
-
-				revertIdentifier = revertIdentifier ?? Guid.NewGuid().ToString();
-
-				result = (message1 ? ChangeInfo.Failed : ChangeInfo.Completed, newElements,
-					new AddParent(revertIdentifier)
-					{
-						ElementsWithMemberPath = new() { new ElementIdentifierWithPath(targetElement.ToElementIdentifier(), message.Container.Path!) }
-					});
-			}
-			else
-			{
-				var res = await _xamlUpdateService.CreateObjectAndUpdateValuesFromXaml(container, head: $"{header}{XamlConstants.NativeToStub}", tail: $"{XamlConstants.StubToNative}{footer}", content: XamlTreeStore.FormatXaml((XamlTree)child), contentType: DependencyPropertyValuePool.ValueContentType.Xaml, useInlineValue: true, "", frameworkElementCollectionIndex: message.InsertIndex);
-
-				var (newElements, message1) = (PatchHandler.ToRevertChangeInfoAndElementIdentifierWithPaths(res, container.GetRootElement().GetId()!), false);
-
-				revertIdentifier = revertIdentifier ?? Guid.NewGuid().ToString();
-
-				result = (message1 ? ChangeInfo.Failed : ChangeInfo.Completed, newElements,
-					new AddParent(revertIdentifier)
-					{
-						ElementsWithMemberPath = new() { new ElementIdentifierWithPath(targetElement.ToElementIdentifier(), message.Container.Path!) }
-					});
-			}
-			if (message.ExtraOperations.Count > 0)
-			{
-				if (result.Item1 is not ChangeInfo.Failed)
-				{
-					var operations = new List<BaseRevertibleMessage>();
-					operations.Add(result.Item3);
-					foreach (var extraOperation in message.ExtraOperations)
-					{
-						if (extraOperation is BaseRevertibleMessage revertible)
-						{
-							var singleResult = await PatchHandler.AddParent(this, revertible);
-							operations.Add(singleResult.revertMessage);
-						}
-					}
-
-					result.Item3 = new ComposedMessage(operations.ToArray());
-				}
-			}
-
-			return result;
-		}
-
-		return result;
+		return (change | ChangeInfo.HotReload, new ElementIdentifierWithPath(message.ElementIdentifier), null!);
 	}
 
 	public int GetDataContextMaxIndex(FrameworkElement element, PropertyName? templateName, PropertyName? propertyName)
 	{
 		if (propertyName != null && TryGetValueFromTemplatePropertyName(element, propertyName, out var op))
 		{
-			return GetDataIndex(op ?? element.DataContext);
+			return GetAdditionalItemCount(op ?? element.DataContext);
 		}
 
 		if (templateName != null && TryGetValueFromTemplatePropertyName(element, templateName, out op))
 		{
-			return GetDataIndex(op ?? element.DataContext);
+			return GetAdditionalItemCount(op ?? element.DataContext);
 		}
 
-		return GetDataIndex(element switch
+		return GetAdditionalItemCount(element switch
 		{
 			ItemsControl itemsControl => itemsControl.ItemsSource ?? itemsControl.Items,
 			ItemsRepeater itemsRepeater => itemsRepeater.ItemsSource,
@@ -569,7 +493,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 		if (updateElements)
 		{
-			_messageBrokerRegistration.SendMessage(new HierarchyRequestMessage(withChildren: false, updateTree: true));
+			_messageBrokerRegistration.SendMessage(new HierarchyRequestMessage(RequestIsFromTool: false, FlushCache: true));
 		}
 
 		if (updateProperties)

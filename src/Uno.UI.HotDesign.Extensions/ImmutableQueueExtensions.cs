@@ -35,4 +35,13 @@ internal static class ImmutableQueueExtensions
 			onRemoved(item2);
 		}
 	}
+
+	/// <summary>Atomically empties the queue; <paramref name="onRemoved"/> is called for each removed item.</summary>
+	public static void Empty<T>(ref ImmutableQueue<T> queue, Action<T> onRemoved)
+	{
+		foreach (var item in Interlocked.Exchange(ref queue, ImmutableQueue<T>.Empty))
+		{
+			onRemoved(item);
+		}
+	}
 }

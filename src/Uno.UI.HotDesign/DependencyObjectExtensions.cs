@@ -22,6 +22,14 @@ internal static class DependencyObjectExtensions
 			? VisualTreeHelper.GetChild(presenter, 0) as FrameworkElement
 			: null;
 
+	/// <summary>The element itself or its first descendant (depth-first) of type <typeparamref name="T"/>.</summary>
+	public static T? Find<T>(this DependencyObject element) where T : DependencyObject
+		=> DescendantsAndSelf(element).OfType<T>().FirstOrDefault();
+
+	/// <summary>The nearest visual ancestor of type <typeparamref name="T"/>.</summary>
+	public static T? FindTreeVisualParent<T>(this DependencyObject element) where T : DependencyObject
+		=> element.AncestorsAndSelf().Skip(1).OfType<T>().FirstOrDefault();
+
 	private static IEnumerable<DependencyObject> DescendantsAndSelf(DependencyObject element)
 	{
 		yield return element;

@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Markup;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml.Values;
@@ -39,15 +40,32 @@ internal static class PropertyExtensions
 			var value => [value],
 		};
 
+	/// <summary>The value of the property on <paramref name="owner"/> as the property grid shows it; when <paramref name="safe"/>, a value that cannot be read gives the unset value.</summary>
+	public static PropertyValueBase GetPropertyValue(this IProperty property, object owner, bool safe)
+		=> ToPropertyValue(property, owner, safe);
+
+	/// <summary>Sets the value, converted first to the property's type when it is not of it (e.g. the text typed in the property grid).</summary>
+	public static bool TrySetValueWithTypeConversion(this IProperty property, object target, object? value)
+	{
+		try
+		{
+			return property.TrySetValue(target, XamlBindingHelper.ConvertValue(property.Metadata.Type, value));
+		}
+		catch (Exception e) when (e is FormatException or InvalidCastException or ArgumentException or OverflowException)
+		{
+			return false;
+		}
+	}
+
 	/// <summary>The value as the property grid shows it: as is for the types that serialize (text, numbers, enums), else as XAML text or as its type.</summary>
-	private static PropertyValueBase ToPropertyValue(IProperty property, object owner)
+	private static PropertyValueBase ToPropertyValue(IProperty property, object owner, bool safe = true)
 	{
 		object? value;
 		try
 		{
 			value = property.GetValue(owner);
 		}
-		catch (Exception)
+		catch (Exception) when (safe)
 		{
 			return UnsetPropertyValue.Instance;
 		}

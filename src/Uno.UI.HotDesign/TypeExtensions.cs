@@ -56,4 +56,12 @@ internal static class TypeExtensions
 		=> type.IsGenericType
 			? $"{type.Name[..type.Name.IndexOf('`')]}<{string.Join(", ", type.GetGenericArguments().Select(GetDisplayName))}>"
 			: type.Name;
+
+	/// <summary>The XAML of a new element of the type (e.g. &lt;utu:Chip /&gt;), with the namespace its prefix needs.</summary>
+	public static string GetElementXaml(this Type type, out IReadOnlyDictionary<string, string>? namespaces)
+	{
+		var xaml = Xaml.Values.XamlValue.FromComplexObject(type, type);
+		namespaces = xaml.Namespaces;
+		return xaml.Value;
+	}
 }

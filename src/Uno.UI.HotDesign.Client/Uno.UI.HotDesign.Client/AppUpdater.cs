@@ -156,7 +156,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 								{
 									// Properties directly update the runtime state and as a consequence can be discarded here.
 									// This situation can occur if multiple property changes are sent in a short period of time.
-									_messageQueue.Empty();
+									ImmutableQueueExtensions.Empty(ref _messageQueue, o => o.TaskCompletion.TrySetResult());
 
 									_messageBrokerRegistration.SendMessage(new UndoChangeRequestMessage(revertIdentifier));
 								}
@@ -184,7 +184,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 				if (operation.ForceHotReload)
 				{
-					await UpdateToLatestUI();
+					await ReloadApplyChanges();
 				}
 
 				UpdateInProgress = false;
@@ -220,13 +220,13 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			Task<(ChangeInfo Change, ElementIdentifierWithPath? ParentElement, BaseRevertibleMessage? RevertMessage)> t = message switch
 			{
 				ChangeMultiplePropertiesMessage changeMultipleProperties
-					=> ChangeProperties(changeMultipleProperties, revertible?.RevertIdentifier),
+					=> UpdateChangedPropertiesAndGetUdiff(changeMultipleProperties, revertible?.RevertIdentifier),
 				MoveElementsMessage moveElements
 					=> MoveElements(moveElements, revertible?.RevertIdentifier),
 				MoveElementInXamlMessage moveElementInXaml
 					=> MoveElementInXaml(moveElementInXaml, revertible?.RevertIdentifier),
 				ApplyTemplateMessage applyTemplateToElement
-					=> ApplyTemplateToElement(applyTemplateToElement, revertible?.RevertIdentifier),
+					=> ApplyTemplateAsync(applyTemplateToElement, revertible?.RevertIdentifier),
 				DeleteElementMessage deleteElement
 					=> DeleteElement(deleteElement, revertible?.RevertIdentifier),
 				AddPropertyElementMessage addPropertyElement

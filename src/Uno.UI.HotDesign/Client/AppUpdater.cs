@@ -175,6 +175,18 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		return false;
 	}
 
+	/// <summary>Sets the property to the resource: one of <paramref name="localResources"/>, of the element or its ancestors, or of the application.</summary>
+	private static bool TrySetResourceValue(ResourcePropertyValue resource, FrameworkElement root, object objectToUpdate, IProperty property, IReadOnlyCollection<ResourceDictionary> localResources)
+	{
+		var value = localResources.FirstOrDefault(d => d.ContainsKey(resource.ResourceName)) is { } dictionary
+			? dictionary[resource.ResourceName]
+			: ResourceHelper.GetResourceDetails(objectToUpdate as FrameworkElement ?? root, [])
+				.Concat(ResourceHelper.AppResourceDetails)
+				.FirstOrDefault(r => r.Key == resource.ResourceName)?.ResourceValue;
+
+		return value is not null && property.TrySetValue(objectToUpdate, value);
+	}
+
 	/// <summary>
 	/// Check if new property value is a "null value".
 	/// Property value is checked based on nullable value type properties or TypeConverter which serializes "null" as a string value.
@@ -570,9 +582,9 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			{
 				if (entry2.Message is BaseRevertibleMessage brm)
 				{
-					var result = await ChangeApplication(brm, updateChangeHistoryService: false);
-					changes |= result.changes;
-					if (result.changes == ChangeInfo.None)
+					var result = await ChangeApplication(brm, addToRevertStack: false);
+					changes |= result.Change;
+					if (result.Change == ChangeInfo.None)
 					{
 						hrRequired = true;
 					}

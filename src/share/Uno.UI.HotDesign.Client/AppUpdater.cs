@@ -59,7 +59,7 @@ namespace Uno.UI.HotDesign.Client
 							ShadowDomHelper.SetShadowDetails(result, sxid);
 
 							var modifier = new XamlUpdates.ShadowXamlModifier(xamlValue.ToString()!, xamlValue.Namespaces);
-							newElement = modifier.SetPropertyValue("Sxid", sxid, isContentProperty: property.Metadata.IsXamlContent, isAttachedProperty: property.Metadata.IsAttachedProperty);
+							newElement = modifier.SetPropertyValue("Sxid", sxid, isContent: property.Metadata.IsXamlContent, isAttached: property.Metadata.IsAttachedProperty);
 
 							// The original identifier was targeting the parent, that is now replaced
 							// with the new element, so targeting the element.
@@ -149,6 +149,15 @@ namespace Uno.UI.HotDesign.Client
 			return (updateNeeded, null, changeMessage);
 		}
 
+		/// <summary>A property whose change the running app cannot take needs the app to be hot reloaded.</summary>
+		private static void HandleHotReloadExceptions(IProperty property, ref ChangeInfo updateNeeded)
+		{
+			if (property.Metadata.IsRequiringHotReload)
+			{
+				updateNeeded |= ChangeInfo.RequiresHotReload;
+			}
+		}
+
 		private async Task<DependencyObject?> CreateDependencyObject(string xaml, IReadOnlyDictionary<string, string>? namespaces)
 		{
 			var containerXaml = XamlParser.EnsureIncludeRequiredNamespaces(xaml, namespaces, isFramework: true);
@@ -200,7 +209,7 @@ namespace Uno.UI.HotDesign.Client
 			var shadowId = tree.ShadowIdentifier ?? ShadowDomHelper.FormatShadowDetails(fileName, ShadowDomHelper.CreateNewId());
 			var containerXamlNs = HotDesignConstants.ReplaceAttachedPropertyWithSxid(tree.ElementXaml);
 			var modifier = new XamlUpdates.ShadowXamlModifier(containerXamlNs, tree.Namespaces);
-			var containerXaml = modifier.SetPropertyValue("Sxid", shadowId, isContentProperty: false, isAttachedProperty: false);
+			var containerXaml = modifier.SetPropertyValue("Sxid", shadowId, isContent: false, isAttached: false);
 			containerXaml = HotDesignConstants.ReplaceSxidWithAttachedProperty(containerXaml);
 
 			foreach (var child in tree.Children)
@@ -235,7 +244,7 @@ namespace Uno.UI.HotDesign.Client
 		{
 			var shadowId = ShadowDomHelper.FormatShadowDetails(fileName, ShadowDomHelper.CreateNewId());
 			var modifier = new XamlUpdates.ShadowXamlModifier(tree.ElementXaml, namespaces);
-			var containerXaml = modifier.SetPropertyValue("Sxid", shadowId, isContentProperty: false, isAttachedProperty: false);
+			var containerXaml = modifier.SetPropertyValue("Sxid", shadowId, isContent: false, isAttached: false);
 
 			if (tree.Children.Count == 0)
 			{

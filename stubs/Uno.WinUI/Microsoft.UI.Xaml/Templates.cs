@@ -21,10 +21,17 @@ public class FrameworkTemplate : DependencyObject
 	public FrameworkTemplate(object? owner, NewFrameworkTemplateBuilder builder) => (_owner, _builder) = (owner, builder);
 	public FrameworkTemplate(Func<UIElement?> factory) : this(null, (_, _) => factory()) { }
 
+	/// <summary>Resources given to the root of each content the template creates.</summary>
+	public ResourceDictionary? Resources { get; set; }
+
 	/// <summary>Creates a new instance of the template's content; its elements get <paramref name="templatedParent"/> as templated parent.</summary>
 	internal UIElement? LoadContent(DependencyObject? templatedParent)
 	{
 		var root = _builder?.Invoke(_owner, new TemplateMaterializationSettings(templatedParent));
+		if (Resources is not null && root is FrameworkElement element)
+		{
+			element.Resources.MergedDictionaries.Add(Resources);
+		}
 		if (root is not null && templatedParent is not null)
 		{
 			SetTemplatedParent(root, templatedParent);

@@ -6,6 +6,8 @@ public static class EnumerableExtensions
 	/// <summary>The sequence, or an empty one for null.</summary>
 	public static IEnumerable<T> Safe<T>(this IEnumerable<T>? source) => source ?? [];
 
+	public static bool Any(this System.Collections.IEnumerable source) => source.GetEnumerator().MoveNext();
+
 	public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
 	{
 		foreach (var item in source)

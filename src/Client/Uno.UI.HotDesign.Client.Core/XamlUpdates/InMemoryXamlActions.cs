@@ -12,6 +12,7 @@ internal sealed class InMemoryXamlActions : IXamlFileActions
 {
     private readonly ConcurrentDictionary<string, (string Hash, CodeDocument Document)> _cachedUpdatedFiles = new(StringComparer.OrdinalIgnoreCase);
     private readonly IXamlProvider _xamlProvider;
+    private (string Path, (string Hash, CodeDocument Document)? Previous)? _preview;
 
     public InMemoryXamlActions(IXamlProvider xamlProvider)
     {
@@ -66,6 +67,27 @@ internal sealed class InMemoryXamlActions : IXamlFileActions
             ? originalDocument.Hash
             : "not-found";
         _cachedUpdatedFiles[document.Path] = new(docHash, document);
+    }
+
+    /// <summary>
+    /// Shows <paramref name="preview"/> (a changed document that is not applied) in place of its file; without one, removes the
+    /// preview shown and gives the file back its document.
+    /// </summary>
+    public void SetPreviewElement(CodeDocument? preview = null)
+    {
+        if (_preview is { Previous: { } previous } shown)
+        {
+            _cachedUpdatedFiles[shown.Path] = previous;
+        }
+        else if (_preview is { } removed)
+        {
+            _cachedUpdatedFiles.TryRemove(removed.Path, out _);
+        }
+        _preview = preview is null ? null : (preview.Path, _cachedUpdatedFiles.TryGetValue(preview.Path, out var current) ? current : null);
+        if (preview is not null)
+        {
+            WriteDocument(preview);
+        }
     }
 
     /// <summary>

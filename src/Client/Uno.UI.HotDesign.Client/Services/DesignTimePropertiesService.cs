@@ -79,6 +79,9 @@ internal class DesignTimePropertiesService : IDesignTimePropertiesService
 		}
 	}
 
+	public object? GetDesignTimeProperty(DependencyObject element, PropertyName propertyName)
+		=> _valueService.GetDesignTimeValues(element.ToElementIdentifier()).FirstOrDefault(v => v.Property.Metadata.Name == propertyName).Value;
+
 	/// <summary>
 	/// Converts a XamlPropertyName to a PropertyName for design-time property lookup
 	/// </summary>

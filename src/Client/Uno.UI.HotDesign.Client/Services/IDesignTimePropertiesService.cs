@@ -10,4 +10,7 @@ internal interface IDesignTimePropertiesService
 {
     IDictionary<PropertyName, XamlValue> ExtractDesignTimeProperties(XamlTree xamlTree);
     void ApplyDesignTimeProperties(FrameworkElement element, IDictionary<PropertyName, XamlValue> designTimeProperties);
+
+    /// <summary>The design-time value of <paramref name="propertyName"/> set on <paramref name="element"/>, if any.</summary>
+    object? GetDesignTimeProperty(DependencyObject element, PropertyName propertyName);
 }

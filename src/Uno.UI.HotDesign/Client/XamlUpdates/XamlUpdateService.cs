@@ -1,8 +1,10 @@
+using System.Diagnostics.CodeAnalysis;
 using Uno.Extensions;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messaging.Diagnostics;
 using Uno.UI.RemoteControl;
 using Uno.UI.RemoteControl.HotReload;
+using Uno.UI.Toolkit.Extensions;
 
 namespace Uno.UI.HotDesign.Client.XamlUpdates;
 
@@ -80,6 +82,14 @@ internal sealed class XamlUpdateService : IXamlUpdateService
 	public XamlUpdateService()
 	{
 		_processor = RemoteControlClient.Instance?.Processors.OfType<ClientHotReloadProcessor>().FirstOrDefault();
+	}
+
+	public bool GetElementPositionInParent(DependencyObject element, [NotNullWhen(true)] out DependencyObject? parent, [NotNullWhen(true)] out ElementPosition? index, DependencyObject? sourceRootElement = null)
+	{
+		var found = VisualTreeHelper.GetParent(element);
+		parent = found;
+		index = found is null ? null : new(Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(found)).First(i => VisualTreeHelper.GetChild(found, i) == element));
+		return found is not null && (sourceRootElement is null || element.AncestorsAndSelf().Contains(sourceRootElement));
 	}
 
 	public async Task<bool> RunUIUpdate(IReadOnlyCollection<Type> typesToUpdate)

@@ -66,6 +66,7 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	private readonly IDesignTimePropertiesService _designTimePropertiesService;
 	private readonly IAIService _aIService;
 
+	private readonly InMemoryXamlActions _xamlFileActions;
 	private readonly ShadowXamlDom _shadowDom;
 	private readonly ShadowIdsAnnotatedXamlProvider _xamlProviderWithAnnotatedFiles;
 	private readonly ITypeResolver _typeResolver;
@@ -155,7 +156,7 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	private async Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> AddElement(AddElementMessage message, string revertIdentifier)
 	{
 		var changed = ChangeInfo.None;
-		if (InternalAddElement(message, revertIdentifier))
+		if ((await OnAddElement(message, revertIdentifier)).change != ChangeInfo.None)
 		{
 			changed |= ChangeInfo.All;
 			changed |= ChangeInfo.UpdateHistory;
@@ -168,7 +169,7 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	{
 		var changed = ChangeInfo.None;
 
-		if (InternalAddPropertyElement(message, revertIdentifier))
+		if ((await AddPropertyElementAsync(message, revertIdentifier)).Item1 != ChangeInfo.None)
 		{
 			changed |= ChangeInfo.All;
 			changed |= ChangeInfo.UpdateHistory;
@@ -245,13 +246,13 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			var shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
 			if (deleteResultXaml.Contains("Grid.Row=\""))
 			{
-				deleteResultXaml = shadowXamlModifier.RemoveInlineAttributeProperty("Grid.Row", autoFormat: false);
+				deleteResultXaml = shadowXamlModifier.RemoveInlineAttributeProperty("Grid.Row");
 				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
 			}
 
 			if (deleteResultXaml.Contains("Grid.Column=\""))
 			{
-				deleteResultXaml = shadowXamlModifier.RemoveInlineAttributeProperty("Grid.Column", autoFormat: false);
+				deleteResultXaml = shadowXamlModifier.RemoveInlineAttributeProperty("Grid.Column");
 				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
 			}
 
@@ -282,7 +283,7 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			}
 
 			// Add XAML back - in the new location
-			if (xamlModifier.TryAddXaml(message.NewPlacement.Container.GetFileLocationIdentifier(), deleteResultXaml, message.NewPlacement.Index, elementToMoveXamlNamespaces, message.NewPlacement.PropertyName?.Name ?? string.Empty, message.IsContentProperty, out deleteFailureReason))
+			if (xamlModifier.TryAddXaml(message.NewPlacement.Container.GetFileLocationIdentifier(), deleteResultXaml, message.NewPlacement.Index, elementToMoveXamlNamespaces, message.IsContentProperty == true ? string.Empty : message.NewPlacement.PropertyName?.Name ?? string.Empty, false, out deleteFailureReason))
 			{
 				var updatedFilesLines = shadowXamlDom.GetFileContents(fileName);
 
@@ -317,59 +318,8 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		return null;
 	}
 
-	private async Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> MoveElements(MoveElementsMessage message, string revertIdentifier)
-	{
-		var changed = ChangeInfo.None;
-		DependencyObject? targetElement;
-
-		TryGetObjectFromPath(message.TargetPlacement, out targetElement);
-		
-		if(targetElement==null)
-		{
-			if(!TryGetLastModalElement(message.TargetPlacement, out var modal))
-			{
-				return (changed, null, null);
-			}
-			else
-			{
-				if(modal.Element.FindTreeVisualParent<Popup>() is not null)
-				{
-					message.TargetPlacement = message.TargetPlacement.WithAbsoluteRoot();
-					TryGetObjectFromPath(message.TargetPlacement, out targetElement);
-				}
-				else
-				{
-					return (changed, null, null);
-				}
-			}
-		}
-
-		var ps = _objectDescriptor.GetPropertiesForObject(targetElement, false);
-
-		FrameworkElement oldContainer = message.PreviousParentPlacement.GetAbsoluteRoot().GetElementFromIdentifierWithPath(_xamlUpdateService, _shadowDom);
-		var changesToPerform = message.ElementToMove
-			.Select(sid => sid.GetAbsoluteRoot().GetElementFromIdentifierWithPath(_xamlUpdateService, _shadowDom))
-			.Where(element => element.GetXamlElementModel() is not null)
-			.Select(element =>
-			{
-				var success = _xamlUpdateService.GetElementPositionInParent(element, out var parent, out var elementIndexInfo, sourceRootElement: oldContainer);
-				return (success, element, parent, originalProperty: elementIndexInfo?.Property, currentSourceIdentification: element.GetElementIdentifier(false));
-			})
-			.Where(x => x.success)
-			.ToArray();
-
-		if (changesToPerform.Length == 0)
-		{
-			return (changed, null, null);
-		}
-
-		foreach (var change in changesToPerform)
-		{
-			changed |= await HandleMoveElement(change.element, targetElement, message.TargetPlacement.PropertyName != null ? ps?.FirstOrDefault(x => x.ProprietaryProperty.Name == message.TargetPlacement.PropertyName.Name) : null, message.TargetPlacement.Index, change.parent, change.currentSourceIdentification, change.originalProperty, revertIdentifier);
-		}
-
-		return new(changed, default, default);
-	}
+	private Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> MoveElements(MoveElementsMessage message, string revertIdentifier)
+		=> HandleMoveElements(message, revertIdentifier);
 
 	private async Task<ChangeInfo> HandleMoveElement(
 			DependencyObject objectToMove,
@@ -424,10 +374,10 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 				if (originalProperty is {} p)
 				{
-					addElementPlaceHolder.PropertyName = p.ProprietaryProperty.Name;
+					addElementPlaceHolder.PropertyName = p.Metadata.Name.Name;
 				}
 
-				await AddChildAtParentAndUpdateDiskModel<AddElementMessage>(parent, identifier with { Path = identifier.Path + new PathChildIndexSegment(originalIndex.ValueAsInt) }, addElementPlaceHolder, originalIndex.ValueAsInt);
+				await AddChildAtParentAndUpdateDiskModel<AddElementMessage>(parent, new ElementIdentifierWithPath(identifier) + new ElementSelectionPath(index: originalIndex.ValueAsInt), addElementPlaceHolder, originalIndex.ValueAsInt);
 
 			}
 		}
@@ -458,20 +408,20 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	{
 		var changed = ChangeInfo.None;
 		var reselectParent = false;
-		if (TryGetObject(message.RootIdentifier, message.ElementId, out var targetOutput))
+		if (TryGetObjectFromPath(message.ElementIdWithPath, out var targetOutput))
 		{
-			var element = targetOutput.GenericValue.DependencyValue as FrameworkElement;
+			var element = targetOutput as FrameworkElement;
 			if(element.FindTreeVisualParent<SelectionView>() is {} selection)
 			{
 				await selection.RemoveFromParentAsync();
 			}
 
-			var controlModel = element!.GetXamlElementModel();
+			var controlModel = element!.GetShadowDetails();
 
-			if (targetOutput.GenericValue.ParentIdentifier is not null)
+			if (element.Parent is not null)
 			{
-				var initialSelectedElement = _appModeManager.Selection.Dependency.Value;
-				reselectParent = initialSelectedElement is FrameworkElement fe && fe.GetXamlElementModel() == controlModel;
+				var initialSelectedElement = _appModeManager.CurrentEditorsManager.CurrentSelection.FirstOrDefault()?.Element;
+				reselectParent = initialSelectedElement is FrameworkElement fe && fe.GetShadowDetails() == controlModel;
 			}
 
 			changed |= ChangeInfo.UpdateSelection;
@@ -488,8 +438,7 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			changed |= ChangeInfo.UpdateSelection;
 		}
 
-		using var dispo2 =  _storiesLogic.DisableAutoClean();
-		await _storiesLogic.SwitchStory(ActionSource.Undo);
+		_storiesLogic.ResetStories();
 
 		return (changed, default, default);
 	}
@@ -529,5 +478,43 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 		element = default;
 		return false;
+	}
+
+	/// <summary>The kind of items <paramref name="view"/> indicates, and the column and row of the one it indicates.</summary>
+	private static IndicatorItemType? FindIndicatorItemIndex(DependencyObject view, out int indexX, out int indexY)
+	{
+		var indicator = view as IndicatorView;
+		(indexX, indexY) = (indicator?.SelectedIndex ?? -1, 0);
+		return indicator?.ItemType;
+	}
+
+	/// <summary>Adds <paramref name="child"/> at <paramref name="index"/> in the content of <paramref name="parent"/> (the place <paramref name="identifier"/> addresses).</summary>
+	private Task AddChildAtParentAndUpdateDiskModel<TMessage>(DependencyObject parent, ElementIdentifierWithPath identifier, FrameworkElement child, int index)
+		where TMessage : BaseRevertibleMessage
+	{
+		ShadowDomHelper.SetShadowDetails(child, ShadowDomHelper.FormatShadowDetails(identifier.Id.FileName, ShadowDomHelper.CreateNewId()));
+		if (_objectDescriptor.GetContentProperty(parent) is { } content)
+		{
+			TryAddToProperty(parent, content.Metadata.Name, child, index);
+		}
+		return Task.CompletedTask;
+	}
+
+	/// <summary>Deletes the element from its XAML file, and queues the file's update.</summary>
+	private bool InternalDeleteElement(DeleteElementMessage message, string revertIdentifier)
+	{
+		var location = message.ElementIdWithPath.Id.GetShadowSourceLocationIdentifier();
+		if (!_shadowDom.TryMakeChanges(new XamlChange(location, UpdateSourceAction.DeleteElement), out var error))
+		{
+			if (this.Log().IsEnabled(LogLevel.Error))
+			{
+				this.Log().LogError($"Failed to delete the element '{location}': {error}");
+			}
+			return false;
+		}
+
+		var fileName = ElementIdentifier.StripLocationDataFromFileName(location);
+		EnqueueUpdateOperation(FileUpdateOperation.Create([FileUpdateOperationItem.Create(fileName, _shadowDom.GetFileContents(fileName))], revertIdentifier));
+		return true;
 	}
 }

@@ -77,7 +77,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			}
 		}
 
-		private Task RevertChanges() => _appUpdater.RevertToEntry(_revertIdentifier, doOnlyIfIsApplied: true);
+		private Task RevertChanges() => _appUpdater.RevertStack.Any(e => e.RevertIdentifier == _revertIdentifier) ? _appUpdater.RevertToEntry(_revertIdentifier) : Task.CompletedTask;
 
 		/// <inheritdoc />
 		public void RejectChanges() => IsChanged = false;

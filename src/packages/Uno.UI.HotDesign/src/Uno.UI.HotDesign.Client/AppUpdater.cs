@@ -1,3 +1,7 @@
+using System.Collections.ObjectModel;
+using System.Xml;
+using System.Xml.Linq;
+using Microsoft.UI.Xaml.Markup;
 using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
 using Microsoft.Extensions.Logging;
 using Uno.Extensions;

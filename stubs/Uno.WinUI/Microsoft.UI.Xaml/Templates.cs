@@ -21,10 +21,17 @@ public class FrameworkTemplate : DependencyObject
 	public FrameworkTemplate(object? owner, NewFrameworkTemplateBuilder builder) => (_owner, _builder) = (owner, builder);
 	public FrameworkTemplate(Func<UIElement?> factory) : this(null, (_, _) => factory()) { }
 
+	/// <summary>Resources given to the root of each content the template creates.</summary>
+	public ResourceDictionary? Resources { get; set; }
+
 	/// <summary>Creates a new instance of the template's content; its elements get <paramref name="templatedParent"/> as templated parent.</summary>
 	internal UIElement? LoadContent(DependencyObject? templatedParent)
 	{
 		var root = _builder?.Invoke(_owner, new TemplateMaterializationSettings(templatedParent));
+		if (Resources is not null && root is FrameworkElement element)
+		{
+			element.Resources.MergedDictionaries.Add(Resources);
+		}
 		if (root is not null && templatedParent is not null)
 		{
 			SetTemplatedParent(root, templatedParent);
@@ -62,14 +69,14 @@ public class DataTemplate : FrameworkTemplate
 /// <summary>The names registered in one XAML scope (a page, a template instance).</summary>
 public sealed class NameScope : INameScope
 {
-	public static DependencyProperty NameScopeProperty { get; } = DependencyProperty.RegisterAttached("NameScope", typeof(NameScope), typeof(NameScope), new PropertyMetadata(null));
+	public static DependencyProperty NameScopeProperty { get; } = DependencyProperty.RegisterAttached("NameScope", typeof(INameScope), typeof(NameScope), new PropertyMetadata(null));
 
 	private readonly Dictionary<string, object> _names = new();
 
 	public DependencyObject? Owner { get; set; }
 
-	public static NameScope? GetNameScope(DependencyObject element) => (NameScope?)element.GetValue(NameScopeProperty);
-	public static void SetNameScope(DependencyObject element, NameScope? scope) => element.SetValue(NameScopeProperty, scope);
+	public static NameScope? GetNameScope(DependencyObject element) => element.GetValue(NameScopeProperty) as NameScope;
+	public static void SetNameScope(DependencyObject element, INameScope? scope) => element.SetValue(NameScopeProperty, scope);
 
 	public object? FindName(string name) => _names.GetValueOrDefault(name);
 	public void RegisterName(string name, object scopedElement) => _names[name] = scopedElement;

@@ -174,7 +174,6 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _LeftSideGridSplitterSubject = new();
 		private global::Microsoft.UI.Xaml.VisualState? LeftSideHiddenState { get => (global::Microsoft.UI.Xaml.VisualState?)_LeftSideHiddenStateSubject.ElementInstance; set => _LeftSideHiddenStateSubject.ElementInstance = value; }
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _LeftSideHiddenStateSubject = new();
-		public global::Microsoft.UI.Xaml.UIElement? Build(object? __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings) => null;
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HotDesignIntroVisibleStateSubject = new();
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HotDesignRootGridSubject = new();
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HotDesignStatesSubject = new();

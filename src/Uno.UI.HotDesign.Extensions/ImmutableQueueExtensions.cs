@@ -16,7 +16,7 @@ internal static class ImmutableQueueExtensions
 		{
 			removed.Clear();
 			var kept = ImmutableQueue<T>.Empty;
-			foreach (var queued in current)
+			foreach (var queued in current ?? ImmutableQueue<T>.Empty) // a queue field starts out null
 			{
 				if (EqualityComparer<TKey>.Default.Equals(key(queued), itemKey))
 				{
@@ -39,7 +39,7 @@ internal static class ImmutableQueueExtensions
 	/// <summary>Atomically empties the queue; <paramref name="onRemoved"/> is called for each removed item.</summary>
 	public static void Empty<T>(ref ImmutableQueue<T> queue, Action<T> onRemoved)
 	{
-		foreach (var item in Interlocked.Exchange(ref queue, ImmutableQueue<T>.Empty))
+		foreach (var item in Interlocked.Exchange(ref queue, ImmutableQueue<T>.Empty) ?? ImmutableQueue<T>.Empty)
 		{
 			onRemoved(item);
 		}

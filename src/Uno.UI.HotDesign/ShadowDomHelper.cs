@@ -37,8 +37,12 @@ public static class ShadowDomHelper
 			? dependencyObject.GetValue(ShadowDetailsProperty) as string
 			: _otherObjects.TryGetValue(element, out var details) ? details : null;
 
-	internal static ElementIdentifier ToElementIdentifier(this object element)
+	internal static ElementIdentifier ToElementIdentifier(this object? element)
 	{
+		if (element is null)
+		{
+			return ElementIdentifier.Empty;
+		}
 		var type = element.GetType();
 		return element.GetShadowDetails() is { Length: > 0 } details
 			? ElementIdentifier.FromShadowIdentifier(details, type) with { HashCode = element.GetHashCode() }

@@ -1,4 +1,5 @@
 using Microsoft.UI.Dispatching;
+using Xunit;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;

@@ -573,6 +573,22 @@ public class TreeViewItem : ListViewItem
 
 public class PipsPager : Control
 {
+	public Orientation Orientation { get; set; } = Orientation.Horizontal;
+
+	public PipsPagerButtonVisibility PreviousButtonVisibility { get; set; }
+
+	public PipsPagerButtonVisibility NextButtonVisibility { get; set; }
+
+	public int NumberOfPages { get; set; } = -1;
+
+	public int SelectedPageIndex { get; set; }
+}
+
+public enum PipsPagerButtonVisibility
+{
+	Visible,
+	VisibleOnPointerOver,
+	Collapsed,
 }
 
 public class SelectorBar : Control

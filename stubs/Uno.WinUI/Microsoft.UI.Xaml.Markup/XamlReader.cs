@@ -211,6 +211,10 @@ public static class XamlReader
 
 		private object Create(XElement element, object? into = null, bool isRoot = false)
 		{
+			if (element.Name.NamespaceName == PresentationNamespace && element.Name.LocalName is "StaticResource" or "ThemeResource")
+			{
+				return LookupResource((string?)element.Attribute("ResourceKey") ?? "")!;
+			}
 			var type = ResolveType(element.Name) ?? throw new InvalidOperationException($"Unknown XAML type {element.Name} (line {((System.Xml.IXmlLineInfo)element).LineNumber}).");
 			if (type == typeof(ControlTemplate) || type == typeof(DataTemplate) || type.IsSubclassOf(typeof(FrameworkTemplate)) && element.Elements().Count() <= 1)
 			{
@@ -524,17 +528,32 @@ public static class XamlReader
 				}
 				return;
 			}
-			if (current is System.Collections.IList list && !(children.Length == 1 && ResolveType(children[0].Name) is { } t && typeof(System.Collections.IList).IsAssignableFrom(t)))
+			if (current is IDictionary<object, object?> themes and not ResourceDictionary)
 			{
 				foreach (var child in children)
 				{
-					list.Add(Create(child));
+					AddToDictionary(themes, child);
+				}
+				return;
+			}
+			if (Adder(current) is { } add && !(children.Length == 1 && ResolveType(children[0].Name) is { } t && current!.GetType().IsAssignableFrom(t)))
+			{
+				foreach (var child in children)
+				{
+					add(Create(child));
 				}
 				return;
 			}
 			var value = children.Length > 0 ? Create(children[0]) : element.Value;
 			SetMember(instance, type, qualified, value, element);
 		}
+
+		/// <summary>How to add an item to <paramref name="collection"/> (a list, or a typed collection such as a setter collection).</summary>
+		private static Action<object?>? Adder(object? collection)
+			=> collection is System.Collections.IList list ? item => list.Add(item)
+				: collection?.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(ICollection<>)) is { } typed
+					? item => typed.GetMethod("Add")!.Invoke(collection, [item])
+					: null;
 
 		private static object? GetMember(object instance, Type type, string name)
 		{
@@ -545,7 +564,7 @@ public static class XamlReader
 			return type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance)?.GetValue(instance);
 		}
 
-		private void AddToDictionary(ResourceDictionary dictionary, XElement child)
+		private void AddToDictionary(IDictionary<object, object?> dictionary, XElement child)
 		{
 			var value = Create(child);
 			var key = child.Attribute(XName.Get("Key", XamlNamespace))?.Value ?? _pendingKey

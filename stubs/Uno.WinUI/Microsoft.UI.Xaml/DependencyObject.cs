@@ -302,7 +302,8 @@ public class DependencyObject
 	}
 
 	private static object? Coerce(DependencyProperty dp, object? value)
-		=> value is null || dp.Type.IsInstanceOfType(value) ? value : Markup.XamlBindingHelper.ConvertValue(dp.Type, value);
+		=> value is null ? (dp.Type.IsValueType && Nullable.GetUnderlyingType(dp.Type) is null ? dp.Metadata.DefaultValue : null) // null is the default of a value type
+			: dp.Type.IsInstanceOfType(value) ? value : Markup.XamlBindingHelper.ConvertValue(dp.Type, value);
 
 	internal void RaiseIfChanged(DependencyProperty dp, object? oldValue)
 	{

@@ -44,7 +44,7 @@ public sealed class TargetPropertyPath
 			DependencyObject d => d,
 			_ => null,
 		};
-		target ??= scope;
+		target ??= Target is null ? scope : null; // no target: the scope itself; a named target not there: nothing
 		if (target is null)
 		{
 			return null;
@@ -60,7 +60,10 @@ public sealed class TargetPropertyPath
 
 public sealed class Setter : SetterBase
 {
-	public static DependencyProperty ValueProperty { get; } = DependencyProperty.Register(nameof(Value), typeof(object), typeof(Setter), new PropertyMetadata(null));
+	public static DependencyProperty ValueProperty { get; } = DependencyProperty.Register(nameof(Value), typeof(object), typeof(Setter), new PropertyMetadata(null, (d, _) => ((Setter)d).ValueChanged?.Invoke()));
+
+	/// <summary>Raised when the value changes (a bound value follows its source while its visual state is applied).</summary>
+	internal event Action? ValueChanged;
 
 	public Setter() { }
 	public Setter(DependencyProperty targetProperty, object? value) => (Property, Value) = (targetProperty, value);

@@ -54,6 +54,11 @@ public class FrameworkTemplate : DependencyObject
 		{
 			SetTemplatedParent(child, templatedParent);
 		}
+		// The content of a content control of the template is part of the template too (before that control shows it).
+		if (element is Controls.ContentControl { Content: UIElement content })
+		{
+			SetTemplatedParent(content, templatedParent);
+		}
 	}
 }
 

@@ -93,6 +93,11 @@ public sealed class VisualStateGroup : DependencyObject
 				trigger.Owner = this;
 				owner.AddBindingDependent(trigger);
 			}
+			// A setter's bound value (e.g. a column width bound to the view model) is evaluated against the owner's data context.
+			foreach (var setter in state.Setters.OfType<Setter>().Where(s => s.Bindings.Any()))
+			{
+				owner.AddBindingDependent(setter);
+			}
 		}
 		EvaluateTriggers();
 	}
@@ -134,7 +139,7 @@ public delegate void VisualStateChangedEventHandler(object sender, VisualStateCh
 
 public sealed class VisualState : DependencyObject
 {
-	private readonly List<(DependencyObject target, DependencyProperty property)> _applied = new();
+	private readonly List<(DependencyObject target, DependencyProperty property, Setter setter, Action update)> _applied = new();
 
 	public string Name { get; set; } = "";
 	public SetterBaseCollection Setters { get; } = new();
@@ -159,8 +164,10 @@ public sealed class VisualState : DependencyObject
 		{
 			if (setter.Target?.Resolve(scope) is var (target, property))
 			{
-				target.SetAnimatedValue(property, setter.Value);
-				_applied.Add((target, property));
+				void Update() => target.SetAnimatedValue(property, setter.Value);
+				Update();
+				setter.ValueChanged += Update;
+				_applied.Add((target, property, setter, Update));
 			}
 		}
 		Storyboard?.Begin(scope);
@@ -168,8 +175,9 @@ public sealed class VisualState : DependencyObject
 
 	internal void Unapply(FrameworkElement? scope)
 	{
-		foreach (var (target, property) in _applied)
+		foreach (var (target, property, setter, update) in _applied)
 		{
+			setter.ValueChanged -= update;
 			target.SetAnimatedValue(property, DependencyProperty.UnsetValue);
 		}
 		_applied.Clear();

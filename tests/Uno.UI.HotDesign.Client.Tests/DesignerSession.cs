@@ -1,0 +1,133 @@
+using System.Collections.Concurrent;
+using System.Reflection;
+using Microsoft.UI.Dispatching;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media;
+using Uno.UI.HotDesign.Client.AssemblyProviders;
+using Uno.UI.HotDesign.Client.Logic.AppFeatures;
+using Uno.UI.HotDesign.Client.Logic.DevServer;
+using Uno.UI.HotDesign.Client.Logic.Hosting;
+using Uno.UI.HotDesign.Client.Logic.Settings;
+using Uno.UI.HotDesign.Client.ToolboxItemProviders;
+using Uno.UI.RemoteControl;
+using Windows.Storage;
+using Xunit;
+
+namespace Uno.UI.HotDesign.Client.Tests;
+
+/// <summary>
+/// An app with Hot Design as UseStudio sets it up (a fresh dev-server connection and settings), in which the designer is launched
+/// the way the entry button launches it once the licence check has passed: <see cref="HostingService.LaunchHotDesign"/>.
+/// The dev server here has no licence to give: the session starts after that check.
+/// </summary>
+internal sealed class DesignerSession
+{
+	public static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+
+	private DesignerSession(Window window, FrameworkElement appContent, HostingService hosting, HotDesignSettingsManager settings, AppFeaturesManager features)
+		=> (Window, AppContent, Hosting, Settings, Features) = (window, appContent, hosting, settings, features);
+
+	public static DispatcherQueue Ui => DispatcherQueue.Main;
+
+	public Window Window { get; }
+
+	public FrameworkElement AppContent { get; }
+
+	public HostingService Hosting { get; }
+
+	public HotDesignSettingsManager Settings { get; }
+
+	public AppFeaturesManager Features { get; }
+
+	public HotDesignClientHost Host => (HotDesignClientHost)Window.Content!;
+
+	public HotDesignClientViewModel ViewModel => Host.ViewModel;
+
+	public DevServer Server => RemoteControlClient.Instance!.Server;
+
+	/// <summary>Starts the app (a window showing <paramref name="appContent"/>) and launches the designer in it.</summary>
+	public static async Task<DesignerSession> Launch(FrameworkElement? appContent = null)
+	{
+		// A fresh app: the message broker forgets the handlers of the previous session (they all belong to a session), and the
+		// dev-server connection and settings start anew.
+		var registrations = typeof(MessageBroker).GetField("_registrations", BindingFlags.NonPublic | BindingFlags.Static)!;
+		registrations.SetValue(null, registrations.FieldType.GetField("Empty")!.GetValue(null));
+		RemoteControlClient.Initialize(typeof(DesignerSession));
+		ApplicationData.Current.LocalSettings.Values.Clear();
+
+		var session = await OnUi(async () =>
+		{
+			var content = appContent ?? new Grid();
+			var window = new Window { Content = content };
+			window.Activate();
+
+			// What UseStudio builds once the window is activated (WindowExtensions.CompleteActivation).
+			var features = new AppFeaturesManager(ExternalAssembliesProvider.Default, LocalAssembliesProvider.Default);
+			var remoteControl = new RemoteControlService(features.Current, new RemoteControlClientProxy());
+			await ApplicationDataSettings.Initialize();
+			var settings = new HotDesignSettingsManager(features.Current);
+			var hosting = new HostingService(window, remoteControl, features, settings, launchHotDesignOnStart: false);
+			await hosting.AttachHotDesignLaunchButton();
+
+			// What the entry button does when the licence lets Hot Design run.
+			hosting.LaunchHotDesign();
+			return new DesignerSession(window, content, hosting, settings, features);
+		});
+		await session.WaitFor(() => session.Window.Content is HotDesignClientHost { ViewModelIsLoaded: true } && session.Hosting.HotDesignIsActive);
+		return session;
+	}
+
+	public static async Task<T> OnUi<T>(Func<Task<T>> work)
+	{
+		T result = default!;
+		await Ui.RunAsync(async () => result = await work());
+		return result;
+	}
+
+	public static Task OnUi(Action work) => Ui.RunAsync(() =>
+	{
+		work();
+		return Task.CompletedTask;
+	});
+
+	/// <summary>Waits until <paramref name="condition"/> (checked on the UI thread) holds, the UI thread being idle.</summary>
+	public async Task WaitFor(Func<bool> condition)
+	{
+		var end = DateTime.UtcNow + Timeout;
+		while (!await OnUi(() => Task.FromResult(condition())))
+		{
+			Assert.True(DateTime.UtcNow < end, "Timed out.");
+			await Task.Delay(20);
+		}
+		Ui.WaitForIdle(Timeout);
+	}
+
+	/// <summary>The contents of the frames of message type <paramref name="name"/> the dev server received.</summary>
+	public IReadOnlyList<string> Received(string name) => [.. Server.Received.Where(f => f.Name == name).Select(f => f.Content)];
+
+	/// <summary>The current state of the host's visual state group <paramref name="group"/>.</summary>
+	public string? State(string group)
+		=> VisualStateManager.GetVisualStateGroups((FrameworkElement)VisualTreeHelper.GetChild(Host, 0)).Single(g => g.Name == group).CurrentState?.Name;
+}
+
+/// <summary>A tool panel as the designer sees one (in the app or, through the dev server, in the IDE): it sends through the message broker and keeps what it receives.</summary>
+internal sealed class TestTool(params string[] messageNames) : IHotDesignMessageHandler
+{
+	private readonly ConcurrentQueue<IHotDesignMessage> _received = new();
+	private IMessageBrokerRegistration? _registration;
+
+	public string HotDesignHandlerName => "Test tool";
+
+	public string[] SupportedMessageNames => messageNames;
+
+	public IReadOnlyList<IHotDesignMessage> Received => [.. _received];
+
+	public void Send(IMessage message) => (_registration ??= MessageBroker.Register(this)).SendMessage(message);
+
+	public Task ProcessMessage(IHotDesignMessage message)
+	{
+		_received.Enqueue(message);
+		return Task.CompletedTask;
+	}
+}

@@ -1,0 +1,154 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media;
+using Uno.UI.HotDesign.Client.Controls;
+using Uno.UI.HotDesign.Client.Logic.Settings;
+using Uno.UI.HotDesign.Messages;
+using Uno.UI.HotDesign.Client.ApplicationMode;
+using Uno.UI.RemoteControl;
+using Xunit;
+using static Uno.UI.HotDesign.Client.Tests.DesignerSession;
+
+namespace Uno.UI.HotDesign.Client.Tests;
+
+/// <summary>The designer shell behind the licence: entering and leaving it, where its tools run, its modes and panels, the tools' registration, the intro and notifications.</summary>
+public class ShellTests
+{
+	[Fact]
+	public async Task The_designer_wraps_the_app_and_exiting_it_or_losing_the_dev_server_gives_the_app_back()
+	{
+		var page = new Grid();
+		var session = await Launch(page);
+
+		await OnUi(() =>
+		{
+			Assert.Same(session.Host, session.Window.Content);
+			Assert.Contains(session.Host, Ancestors(page));
+			Assert.Equal("HotDesignActive", session.State("HotDesignStates"));
+		});
+
+		await OnUi(session.Hosting.ExitHotDesign);
+		await session.WaitFor(() => !session.ViewModel.HotDesignActive);
+		await OnUi(() =>
+		{
+			Assert.Equal("HotDesignInactive", session.State("HotDesignStates"));
+			Assert.Contains(session.Host, Ancestors(page));
+			Assert.Equal(Visibility.Visible, page.Visibility);
+		});
+
+		await OnUi(session.Hosting.LaunchHotDesign);
+		await session.WaitFor(() => session.ViewModel.HotDesignActive);
+		RemoteControlClient.Instance!.Disconnect();
+		await session.WaitFor(() => !session.ViewModel.HotDesignActive);
+	}
+
+	[Fact]
+	public async Task The_tools_move_between_the_app_and_the_external_window_and_the_choice_is_kept()
+	{
+		var session = await Launch();
+		var tool = new TestTool(nameof(HotDesignToolingResponseMessage));
+
+		await OnUi(() => tool.Send(HotDesignToolingRequestMessage.External));
+		await session.WaitFor(() => !session.ViewModel.ShowsToolsInApp);
+		Assert.NotEmpty(session.Received(nameof(ExternalToolingMessage)));
+		Assert.Contains(tool.Received, m => m is HotDesignToolingResponseMessage { Option: ToolingOption.External });
+		Assert.Equal("HotDesignActiveNoZoom", await OnUi(() => Task.FromResult(session.State("HotDesignStates"))));
+		Assert.False(new HotDesignSettingsManager(session.Features.Current).ShowToolingInApp);
+
+		await OnUi(() => tool.Send(HotDesignToolingRequestMessage.InApp));
+		await session.WaitFor(() => session.ViewModel.ShowsToolsInApp && tool.Received.Any(m => m is HotDesignToolingResponseMessage { Option: ToolingOption.InApp }));
+		Assert.True(new HotDesignSettingsManager(session.Features.Current).ShowToolingInApp);
+		await session.WaitFor(() => session.Received(nameof(CloseExternalToolingMessage)).Count > 0);
+	}
+
+	[Fact]
+	public async Task Tool_window_messages_switch_modes_and_panels_and_in_app_changes_are_echoed()
+	{
+		var session = await Launch();
+		var tool = new TestTool();
+
+		await OnUi(() => tool.Send(new ToolWindowMessage(DesignMode: true, ToolboxVisible: false, ElementsVisible: true, PropertiesVisible: false, AgentMode: null)));
+		await session.WaitFor(() => session.ViewModel.DesignMode);
+		await OnUi(() =>
+		{
+			Assert.Equal(VisiblePanel.Elements, session.ViewModel.VisiblePanels);
+			Assert.Equal("DesignModeActive", session.State("DesignModeStates"));
+			Assert.Equal("LeftSideToolsTreeVisible", session.State("LeftSideToolStates"));
+			Assert.Equal("RightSideHiddenState", session.State("RightSideStates"));
+		});
+
+		// Agent mode only where AI XAML generation is enabled.
+		await OnUi(() => tool.Send(new ToolWindowMessage(null, null, null, null, AgentMode: true)));
+		Assert.False(session.ViewModel.IsAgentMode);
+
+		// App / Stories.
+		await OnUi(() => session.ViewModel.SelectedAppMode = 1);
+		Assert.Equal(AppMode.Design, session.ViewModel.AppModeManager.CurrentAppMode);
+		await OnUi(() => session.ViewModel.SelectedAppMode = 0);
+		Assert.Equal(AppMode.Application, session.ViewModel.AppModeManager.CurrentAppMode);
+
+		// A change made in the app (the toolbar's Interactive button) is sent to the tools.
+		await OnUi(() => session.ViewModel.ToggleDesignModeCommand.Execute(null));
+		await session.WaitFor(() => session.Received(nameof(ToolWindowMessage)).Any(m => m.Contains("\"DesignMode\":false")));
+		Assert.Equal("DesignModeDisabled", await OnUi(() => Task.FromResult(session.State("DesignModeStates"))));
+	}
+
+	[Fact]
+	public async Task A_tool_registers_and_then_follows_the_features_and_settings()
+	{
+		var session = await Launch();
+		var tool = new TestTool(nameof(RegisterToolResponseMessage), nameof(StoriesResponseMessage), nameof(AppFeaturesChangedMessage), nameof(HotDesignSettingsChangedMessage));
+		var id = Guid.NewGuid();
+
+		await OnUi(() => tool.Send(new RegisterToolRequestMessage(id, Tools.StoryEditor)));
+		await session.WaitFor(() => tool.Received.OfType<RegisterToolResponseMessage>().Any(m => m.MessageId == id));
+		var registered = tool.Received.OfType<RegisterToolResponseMessage>().First(m => m.MessageId == id);
+		await session.WaitFor(() => tool.Received.OfType<StoriesResponseMessage>().Any());
+		Assert.Equal(session.Features.Current.AppInstanceId, registered.Features.AppInstanceId);
+		Assert.Equal(session.Settings.Current.ShowToolingInApp, registered.Settings.ShowToolingInApp);
+
+		var stories = !session.Features.HotDesignStories;
+		await OnUi(() => session.Features.HotDesignStories = stories);
+		await session.WaitFor(() => tool.Received.OfType<AppFeaturesChangedMessage>().Any(m => m.Features.HotDesignStories == stories));
+		await OnUi(() => tool.Send(new ToolWindowMessage(null, ToolboxVisible: false, null, null, null)));
+		await session.WaitFor(() => tool.Received.OfType<HotDesignSettingsChangedMessage>().Any(m => !m.Settings.VisiblePanels.HasFlag(VisiblePanel.Toolbox)));
+		Assert.NotEmpty(session.Received(nameof(AppFeaturesChangedMessage)));
+		Assert.NotEmpty(session.Received(nameof(HotDesignSettingsChangedMessage)));
+	}
+
+	[Fact]
+	public async Task The_intro_shows_until_dismissed_errors_are_notified_and_the_menu_reaches_the_dev_server()
+	{
+		var session = await Launch();
+		var tool = new TestTool();
+
+		Assert.Equal("HotDesignIntroVisibleState", await OnUi(() => Task.FromResult(session.State("HotDesignIntroStates"))));
+		await OnUi(() => tool.Send(new DismissFirstLaunchPromptMessage()));
+		await session.WaitFor(() => !session.ViewModel.HotDesignIntroViewModel.HotDesignIntroVisible);
+		Assert.True(new HotDesignSettingsManager(session.Features.Current).FirstLaunchPromptDismissed);
+
+		await OnUi(() => tool.Send(new UserInformationMessage("Could not save.", MessageInformationLevel.Error)));
+		await session.WaitFor(() => session.ViewModel.IsNotificationVisible);
+		Assert.Equal("Could not save.", session.ViewModel.NotificationMessage);
+
+		var menu = await OnUi(() => Task.FromResult(Descendants(session.Host).OfType<ShellToolbarMenu>().Single().ViewModel!));
+		await OnUi(() =>
+		{
+			menu.LaunchWebsiteCommand.Execute("https://platform.uno/");
+			menu.LaunchStudioAppCommand.Execute(null);
+		});
+		await session.WaitFor(() => session.Received(nameof(LaunchAuthenticationPortalMessage)).Count > 0);
+		Assert.Contains(session.Received(nameof(LaunchWebsiteMessage)), m => m.Contains("https://platform.uno/"));
+	}
+
+	private static IEnumerable<DependencyObject> Ancestors(DependencyObject element)
+	{
+		for (var current = element; current is not null; current = VisualTreeHelper.GetParent(current))
+		{
+			yield return current;
+		}
+	}
+
+	private static IEnumerable<DependencyObject> Descendants(DependencyObject element)
+		=> Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(element)).Select(i => VisualTreeHelper.GetChild(element, i)).SelectMany(c => Descendants(c).Prepend(c));
+}

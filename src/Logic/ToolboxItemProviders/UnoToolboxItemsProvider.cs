@@ -181,4 +181,54 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 			ToolboxItem.FromType<TreeViewItem>(ToolboxCategory.Uncategorized),
 		};
 	}
+
+	private static IReadOnlyCollection<ToolboxItem> CardItems(IAppFeatures appFeatures)
+		=> appFeatures switch
+		{
+			{ ToolboxTemplates: true, Material: true } => MaterialCardItems(appFeatures),
+			{ ToolboxTemplates: true, Material: false } => FluentCardItems(appFeatures),
+			_ => Array.Empty<ToolboxItem>()
+		};
+
+	private static IReadOnlyCollection<ToolboxItem> MaterialCardItems(IAppFeatures appFeatures) =>
+	[
+		CreateToolboxItem<StackPanel>(appFeatures, ToolboxCategory.Templates, "Media Card", isTemplate: true, isGrouping: true, isGroupDefault: true,
+			customGroupingName: "Card", requiresMaterial: true, xaml: FlattenXaml($$"""
+			<StackPanel Width="{{CardWidthMedium}}" Spacing="8" Padding="0,0,0,16" CornerRadius="12" Background="{ThemeResource SurfaceBrush}">
+				<Border Height="180" CornerRadius="12,12,0,0">{{DefaultImageUniformToFillStretch}}</Border>
+				<StackPanel Spacing="4" Padding="16,0">{{TextBlockTitleSmall("Title")}}{{TextBlockLabelSmall("Subtitle")}}{{DefaultTextBlockLoremIpsum}}</StackPanel>
+			</StackPanel>
+			""")),
+		CreateToolboxItem<StackPanel>(appFeatures, ToolboxCategory.Templates, "Small Card", isTemplate: true, isGrouping: true,
+			customGroupingName: "Card", requiresMaterial: true, xaml: FlattenXaml($$"""
+			<StackPanel Width="{{CardWidthSmall}}" Spacing="4" Padding="8" CornerRadius="12" Background="{ThemeResource SurfaceBrush}">
+				<Border Height="100" CornerRadius="8">{{DefaultImageUniformToFillStretch}}</Border>
+				{{TextBlockTitleSmallCentered("Title")}}{{TextBlockCaptionMediumCentered("Caption")}}
+			</StackPanel>
+			""")),
+	];
+
+	private static IReadOnlyCollection<ToolboxItem> FluentCardItems(IAppFeatures appFeatures) =>
+	[
+		CreateToolboxItem<Border>(appFeatures, ToolboxCategory.Templates, "Media Card", isTemplate: true, isGrouping: true, isGroupDefault: true,
+			customGroupingName: "Card", xaml: FlattenXaml($$"""
+			<Border Width="{{CardWidthMedium}}" CornerRadius="8" BorderThickness="1" Background="{ThemeResource CardBackgroundFillColorDefaultBrush}" BorderBrush="{ThemeResource CardStrokeColorDefaultBrush}">
+				<StackPanel Spacing="8" Padding="0,0,0,16">
+					<Border Height="180" CornerRadius="8,8,0,0">{{DefaultImageUniformToFillStretch}}</Border>
+					<TextBlock d:Text="Title" Margin="16,0" Style="{StaticResource SubtitleTextBlockStyle}" />
+					<TextBlock d:Text="{{LoremIpsumText}}" Margin="16,0" TextWrapping="Wrap" Style="{StaticResource BodyTextBlockStyle}" />
+				</StackPanel>
+			</Border>
+			""")),
+		CreateToolboxItem<Border>(appFeatures, ToolboxCategory.Templates, "Small Card", isTemplate: true, isGrouping: true,
+			customGroupingName: "Card", xaml: FlattenXaml($$"""
+			<Border Width="{{CardWidthSmall}}" Padding="8" CornerRadius="8" BorderThickness="1" Background="{ThemeResource CardBackgroundFillColorDefaultBrush}" BorderBrush="{ThemeResource CardStrokeColorDefaultBrush}">
+				<StackPanel Spacing="4">
+					<Border Height="100" CornerRadius="4">{{DefaultImageUniformToFillStretch}}</Border>
+					<TextBlock d:Text="Title" HorizontalAlignment="Center" Style="{StaticResource BodyStrongTextBlockStyle}" />
+					<TextBlock d:Text="Caption" HorizontalAlignment="Center" Style="{StaticResource CaptionTextBlockStyle}" />
+				</StackPanel>
+			</Border>
+			""")),
+	];
 }

@@ -7,8 +7,7 @@ using Uno.UI.HotDesign.Client.Core.Controls;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
-using static Uno.UI.HotDesign.Client.ToolboxItemProviders.ToolboxItemsProviderExtensions;
-using static Uno.UI.HotDesign.Client.PropertyBrushModels.StaticResources;
+using static Uno.UI.HotDesign.Client.ToolboxItemProviders.ToolboxItemsProviderCollectionExtensions;
 using ToolboxItem = Uno.UI.HotDesign.Models.ToolboxItem;
 
 namespace Uno.UI.HotDesign.Client.ToolboxItemProviders;
@@ -48,7 +47,7 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 					</StackPanel>
 					"""
 				),
-				defaultTab: ToolboxTab.Input
+				tab: ToolboxTab.Input
 			),
 			CreateToolboxItem<StackPanel>(
 				appFeatures: appFeatures,
@@ -72,7 +71,7 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 					</StackPanel>
 					"""
 				),
-				defaultTab: ToolboxTab.Input,
+				tab: ToolboxTab.Input,
 				requiresToolkit: true
 			),
 			CreateToolboxItem<StackPanel>(
@@ -95,7 +94,7 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 					</StackPanel>
 					"""
 				),
-				defaultTab: ToolboxTab.Input,
+				tab: ToolboxTab.Input,
 				requiresToolkit: true
 			),
 			CreateToolboxItem<StackPanel>(
@@ -115,7 +114,7 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 					</StackPanel>
 					"""
 				),
-				defaultTab: ToolboxTab.Input,
+				tab: ToolboxTab.Input,
 				requiresToolkit: true
 			),
 			CreateToolboxItem<StackPanel>(
@@ -131,8 +130,8 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 					</StackPanel>
 					"""
 				),
-				defaultTab: ToolboxTab.Input,
-				xmlnsDefinitions: new Dictionary<string, string>([NamespaceHelper.UnoToolkitNamespace, NamespaceHelper.UnoThemesNamespace]),
+				tab: ToolboxTab.Input,
+				xamlNamespaces: new Dictionary<string, string>([NamespaceHelper.UnoToolkitNamespace, NamespaceHelper.UnoThemesNamespace]),
 				requiresToolkit: true
 			),
 			CreateToolboxItem<StackPanel>(
@@ -151,8 +150,8 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 					</StackPanel>
 					"""
 				),
-				defaultTab: ToolboxTab.Input,
-				xmlnsDefinitions: new Dictionary<string, string>([NamespaceHelper.UnoToolkitNamespace, NamespaceHelper.UnoThemesNamespace]),
+				tab: ToolboxTab.Input,
+				xamlNamespaces: new Dictionary<string, string>([NamespaceHelper.UnoToolkitNamespace, NamespaceHelper.UnoThemesNamespace]),
 				requiresToolkit: true
 			)
 		];

@@ -230,4 +230,26 @@ CreateToolboxItem<Page>(
 				isResponsive: true,
 				canHaveChildren: true),
 		];
+
+	/// <summary>The main overload under the names the items above give its settings (name: display name, content: XAML, isSelected: template, tabInclusion: tab...).</summary>
+	private static ToolboxItem? CreateToolboxItem<T>(
+		IAppFeatures appFeatures,
+		ToolboxCategory category,
+		string name,
+		string content,
+		IDictionary<string, string>? icon,
+		bool isSelected,
+		string? resources,
+		ToolboxTab tabInclusion,
+		bool keepAspectRatio,
+		string? enabled,
+		bool hideThumbnail,
+		bool canHaveChildren = false,
+		bool managedByAppWhenVisible = false,
+		bool isObsolete = false,
+		bool isResponsive = false) where T : class
+		=> CreateToolboxItem<T>(appFeatures, category, displayName: name, xaml: content, xamlNamespaces: icon, isTemplate: isSelected,
+			customCategoryName: resources, tab: tabInclusion, applyToExistingElement: keepAspectRatio, styleKey: enabled,
+			excludeFromStories: hideThumbnail, requiresToolkit: canHaveChildren, keepExistingContent: managedByAppWhenVisible,
+			excludeFromToolbox: isObsolete, requiresThemes: isResponsive);
 }

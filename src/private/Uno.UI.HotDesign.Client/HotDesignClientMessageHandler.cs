@@ -543,7 +543,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 		if (updatedElement is not null)
 		{
 			// Reload the containing page
-			if (updatedElement.FindAscendant<Page>() is { } page)
+			if (updatedElement.FindTreeVisualParent<Page>() is { } page)
 			{
 				HotReloadUpdateHandler.UpdatedTypes.Add(page.GetType());
 			}

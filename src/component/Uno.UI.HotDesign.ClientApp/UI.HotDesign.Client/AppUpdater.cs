@@ -73,7 +73,7 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	private readonly IAnalyticsService _analyticsService;
 	private readonly IMessageBrokerRegistration _messageBrokerRegistration;
 	private readonly IXamlUpdateService _xamlUpdateService;
-	private ImmutableQueue<FileUpdateOperation> _messageQueue;
+	private ImmutableQueue<FileUpdateOperation> _messageQueue = ImmutableQueue<FileUpdateOperation>.Empty;
 	private TaskCompletionSource? _messageQueueEvent = new();
 
 	private readonly List<HistoryEntry> _innerRevertVirtualStack = new();

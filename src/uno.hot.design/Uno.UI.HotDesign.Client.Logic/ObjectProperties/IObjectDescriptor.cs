@@ -34,7 +34,7 @@ interface IObjectDescriptor
 			}
 		}
 
-		var properties = GetAllProperties(forObject, DisplayPriority.Recommended);
+		var properties = GetAllProperties(forObject, DisplayPriority.MiscellaneousExpert);
 		return properties.FirstOrDefault(p => p.Metadata.Name == propertyName);
 	}
 

@@ -7,7 +7,6 @@ using Uno.UI.HotDesign.Client.Core.Controls;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
-using static Uno.UI.HotDesign.Client.ToolboxItemProviders.ToolboxItemsProviderCollectionExtensions;
 using ToolboxItem = Uno.UI.HotDesign.Models.ToolboxItem;
 
 namespace Uno.UI.HotDesign.Client.ToolboxItemProviders;
@@ -47,7 +46,7 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 					</StackPanel>
 					"""
 				),
-				tab: ToolboxTab.Input
+				defaultTab: ToolboxTab.Input
 			),
 			CreateToolboxItem<StackPanel>(
 				appFeatures: appFeatures,
@@ -71,7 +70,7 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 					</StackPanel>
 					"""
 				),
-				tab: ToolboxTab.Input,
+				defaultTab: ToolboxTab.Input,
 				requiresToolkit: true
 			),
 			CreateToolboxItem<StackPanel>(
@@ -94,7 +93,7 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 					</StackPanel>
 					"""
 				),
-				tab: ToolboxTab.Input,
+				defaultTab: ToolboxTab.Input,
 				requiresToolkit: true
 			),
 			CreateToolboxItem<StackPanel>(
@@ -114,7 +113,7 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 					</StackPanel>
 					"""
 				),
-				tab: ToolboxTab.Input,
+				defaultTab: ToolboxTab.Input,
 				requiresToolkit: true
 			),
 			CreateToolboxItem<StackPanel>(
@@ -130,8 +129,8 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 					</StackPanel>
 					"""
 				),
-				tab: ToolboxTab.Input,
-				xamlNamespaces: new Dictionary<string, string>([NamespaceHelper.UnoToolkitNamespace, NamespaceHelper.UnoThemesNamespace]),
+				defaultTab: ToolboxTab.Input,
+				xmlnsDefinitions: new Dictionary<string, string>([NamespaceHelper.UnoToolkitNamespace, NamespaceHelper.UnoThemesNamespace]),
 				requiresToolkit: true
 			),
 			CreateToolboxItem<StackPanel>(
@@ -150,8 +149,8 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 					</StackPanel>
 					"""
 				),
-				tab: ToolboxTab.Input,
-				xamlNamespaces: new Dictionary<string, string>([NamespaceHelper.UnoToolkitNamespace, NamespaceHelper.UnoThemesNamespace]),
+				defaultTab: ToolboxTab.Input,
+				xmlnsDefinitions: new Dictionary<string, string>([NamespaceHelper.UnoToolkitNamespace, NamespaceHelper.UnoThemesNamespace]),
 				requiresToolkit: true
 			)
 		];

@@ -1,3 +1,5 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using Uno.UI.HotDesign.Client.Logic.AppFeatures;
 using Uno.UI.RemoteControl;
 using Xunit;
@@ -9,3 +11,12 @@ using Xunit;
 // server (Name=base64(value), here net10.0), and a preview feature it turns on.
 [assembly: ProjectConfiguration("TargetFramework=bmV0MTAuMA==")]
 [assembly: PreviewFeature(PreviewFeature.HotDesignStories)]
+
+namespace Uno.UI.HotDesign.Client.Tests;
+
+internal static class TestApp
+{
+	/// <summary>This assembly is the app, from the start: Hot Design reads the app's assemblies once (e.g. for the toolbox).</summary>
+	[ModuleInitializer]
+	internal static void IsTheEntryAssembly() => Assembly.SetEntryAssembly(typeof(TestApp).Assembly);
+}

@@ -10,7 +10,7 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		private global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner var_HotReloadIcon_XamlApply_c1(object? __owner) => __o => null;
 		partial class ResourceBuilder
 		{
-			internal void ApplyFlyout(global::Microsoft.UI.Xaml.Controls.Flyout __p1) { }
+			internal void ApplyFlyout(global::Microsoft.UI.Xaml.Controls.Flyout __p1) { __TemplateApply.Named(this, __p1); }
 		}
 	}
 }

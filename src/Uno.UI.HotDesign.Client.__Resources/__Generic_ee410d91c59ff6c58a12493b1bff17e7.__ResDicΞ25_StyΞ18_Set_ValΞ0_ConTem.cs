@@ -7,6 +7,6 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 {
 	partial class __ResDicΞ25_StyΞ18_Set_ValΞ0_ConTem
 	{
-		internal void ApplyCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+		internal void ApplyCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 	}
 }

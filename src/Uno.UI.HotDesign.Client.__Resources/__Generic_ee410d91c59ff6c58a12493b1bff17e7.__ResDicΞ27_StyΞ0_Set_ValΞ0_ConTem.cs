@@ -7,19 +7,19 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 {
 	partial class __ResDicΞ27_StyΞ0_Set_ValΞ0_ConTem
 	{
-		internal void ApplyMarginArea(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+		internal void ApplyMarginArea(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
 		private global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner BuildLineStyle(object? __owner) => __o => null;
 		private global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner BuildRectangleStyle(object? __owner) => __o => null;
 		private global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner BuildBorderStyle(object? __owner) => __o => null;
-		internal void ApplyGridInternalAdornments(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
-		internal void ApplyPaddingArea(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
-		internal void ApplyMainBorderRectangle(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1) { }
-		internal void ApplyMainBorder(global::Microsoft.UI.Xaml.Controls.Border __p1) { }
-		internal void ApplyMarginContent(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
-		internal void ApplyAdornedElementDescriptionText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1) { }
-		internal void ApplyAdornedElementDescriptionBadge(global::Microsoft.UI.Xaml.Controls.Border __p1) { }
-		internal void ApplyAdornedElementDescription(global::Microsoft.UI.Xaml.Controls.Border __p1) { }
-		internal void ApplyMainGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+		internal void ApplyGridInternalAdornments(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyPaddingArea(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyMainBorderRectangle(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyMainBorder(global::Microsoft.UI.Xaml.Controls.Border __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyMarginContent(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyAdornedElementDescriptionText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyAdornedElementDescriptionBadge(global::Microsoft.UI.Xaml.Controls.Border __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyAdornedElementDescription(global::Microsoft.UI.Xaml.Controls.Border __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyMainGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
 		partial class qa
 		{
 			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ27_StyΞ0_Set_ValΞ0_ConTem dph = null!;
@@ -46,13 +46,13 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 				internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? dou;
 				internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? dov;
 				internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? dow;
-				internal void dpa(global::Microsoft.UI.Xaml.StateTrigger __p1) { }
-				internal void dpb(global::Microsoft.UI.Xaml.StateTrigger __p1) { }
-				internal void dpc(global::Microsoft.UI.Xaml.StateTrigger __p1) { }
-				internal void dpd(global::Microsoft.UI.Xaml.StateTrigger __p1) { }
-				internal void dpe(global::Microsoft.UI.Xaml.StateTrigger __p1) { }
-				internal void dpf(global::Microsoft.UI.Xaml.StateTrigger __p1) { }
-				internal void dpg(global::Microsoft.UI.Xaml.StateTrigger __p1) { }
+				internal void dpa(global::Microsoft.UI.Xaml.StateTrigger __p1) { __TemplateApply.Named(this, __p1); }
+				internal void dpb(global::Microsoft.UI.Xaml.StateTrigger __p1) { __TemplateApply.Named(this, __p1); }
+				internal void dpc(global::Microsoft.UI.Xaml.StateTrigger __p1) { __TemplateApply.Named(this, __p1); }
+				internal void dpd(global::Microsoft.UI.Xaml.StateTrigger __p1) { __TemplateApply.Named(this, __p1); }
+				internal void dpe(global::Microsoft.UI.Xaml.StateTrigger __p1) { __TemplateApply.Named(this, __p1); }
+				internal void dpf(global::Microsoft.UI.Xaml.StateTrigger __p1) { __TemplateApply.Named(this, __p1); }
+				internal void dpg(global::Microsoft.UI.Xaml.StateTrigger __p1) { __TemplateApply.Named(this, __p1); }
 			}
 		}
 	}

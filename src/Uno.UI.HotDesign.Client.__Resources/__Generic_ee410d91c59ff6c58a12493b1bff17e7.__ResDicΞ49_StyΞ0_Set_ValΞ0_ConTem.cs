@@ -8,20 +8,20 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 	partial class __ResDicΞ49_StyΞ0_Set_ValΞ0_ConTem
 	{
 		private global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ49_StyΞ0_Set_ValΞ0_ConTem __that => this;
-		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con350(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
-		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con351(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
-		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con340(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
-		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con343(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
-		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con346(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
-		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con375(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
-		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con349(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
+		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con350(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
+		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con351(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
+		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con340(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
+		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con343(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
+		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con346(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
+		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con375(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
+		internal void Setup_ResDic49Sty0Set_Val0_ConTem_Sub49_Sub0Con349(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
 		internal partial class rt
 		{
 			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ49_StyΞ0_Set_ValΞ0_ConTem eap = null!;
 			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ49_StyΞ0_Set_ValΞ0_ConTem __that = null!;
-			internal void ebl(global::Microsoft.UI.Xaml.Controls.Border __p1) { }
-			internal void ebm(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
-			internal void ebk(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+			internal void ebl(global::Microsoft.UI.Xaml.Controls.Border __p1) { eap.__rd_Apply__E1(__p1); }
+			internal void ebm(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ebk(global::Microsoft.UI.Xaml.Controls.Grid __p1) { eap.__rd_Apply__E0(__p1); }
 		}
 	}
 }

@@ -20,11 +20,11 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NotificationViewSubject = new();
 		private global::Microsoft.UI.Xaml.Controls.PathIcon? NotificationViewPathIcon { get => (global::Microsoft.UI.Xaml.Controls.PathIcon?)_NotificationViewPathIconSubject.ElementInstance; set => _NotificationViewPathIconSubject.ElementInstance = value; }
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NotificationViewPathIconSubject = new();
-		internal void ApplySuccessState(global::Microsoft.UI.Xaml.VisualState __p1) { }
-		internal void ApplyErrorStateTrigger(global::Microsoft.UI.Xaml.StateTrigger __p1) { }
-		internal void ApplyErrorState(global::Microsoft.UI.Xaml.VisualState __p1) { }
-		internal void ApplyNotificationViewPathIconStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
-		internal void ApplyCopyMessageAction(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction __p1) { }
+		internal void ApplySuccessState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyErrorStateTrigger(global::Microsoft.UI.Xaml.StateTrigger __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyErrorState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyNotificationViewPathIconStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyCopyMessageAction(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction __p1) { __TemplateApply.Named(this, __p1); }
 		private global::Microsoft.UI.Xaml.Controls.Grid? PropertyGridViewContainer { get => (global::Microsoft.UI.Xaml.Controls.Grid?)_PropertyGridViewContainerSubject.ElementInstance; set => _PropertyGridViewContainerSubject.ElementInstance = value; }
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PropertyGridViewContainerSubject = new();
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ChatViewContainerSubject = new();
@@ -352,19 +352,19 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		partial class sc
 		{
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? eon;
-			internal void fak(global::Microsoft.UI.Xaml.VisualTransition __p1) { }
-			internal void fan(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fak(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
+			internal void fan(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eoo;
-			internal void fao(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fao(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eop;
-			internal void fap(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fap(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eoq;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? epg;
-			internal void far(global::Microsoft.UI.Xaml.VisualTransition __p1) { }
+			internal void far(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? eox;
-			internal void fax(global::Microsoft.UI.Xaml.VisualTransition __p1) { }
+			internal void fax(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? epd;
-			internal void fbd(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fbd(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? epe;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? epf;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? epw;
@@ -375,147 +375,147 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? ept;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? epu;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? epv;
-			internal void fcd(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void fcd(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eqe;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqa;
-			internal void fbw(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fbw(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqd;
-			internal void fca(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void fcg(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void fca(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void fcg(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eqh;
-			internal void fce(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fce(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqf;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqg;
-			internal void fcf(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void fco(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void fcf(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void fco(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eqp;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eql;
-			internal void fch(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fch(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqo;
-			internal void fcl(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void fcs(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void fcl(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void fcs(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eqt;
-			internal void fcp(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fcp(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqq;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqr;
-			internal void fcq(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fcq(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqs;
-			internal void fcr(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void fcu(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void fcr(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void fcu(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eqv;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? equ;
-			internal void fct(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void fcx(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void fct(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void fcx(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eqy;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqw;
-			internal void fcv(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fcv(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqx;
-			internal void fcw(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void fdi(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void fcw(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void fdi(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? erj;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? erd;
-			internal void fcy(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fcy(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eri;
-			internal void fdd(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void fdp(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void fdd(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void fdp(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? erq;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? erl;
-			internal void fdj(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fdj(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? erp;
-			internal void fdl(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void fdt(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void fdl(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void fdt(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eru;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? err;
-			internal void fdq(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fdq(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? ers;
-			internal void fdr(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fdr(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? ert;
-			internal void fds(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fds(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem eje = null!;
 			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem __that = null!;
-			internal void ewz(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void ewz(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? ela;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? ekz;
-			internal void ewy(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void exw(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void ewy(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void exw(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? elx;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? elb;
-			internal void exa(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void exa(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? elv;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? elw;
-			internal void exv(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void eyi(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void exv(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void eyi(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? emj;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eme;
-			internal void exx(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void exx(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emi;
-			internal void eye(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void eyk(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void eye(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void eyk(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eml;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emk;
-			internal void eyj(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void eyn(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void eyj(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void eyn(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? emo;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emm;
-			internal void eyl(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void eym(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void eyl(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void eym(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emn;
-			internal void eyu(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void eyu(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? emv;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emq;
-			internal void eyo(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void eyo(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emu;
-			internal void eyq(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void eyw(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void eyq(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void eyw(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? emx;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emw;
-			internal void eyv(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void eyz(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void eyv(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void eyz(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? ena;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emy;
-			internal void eyx(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void eyy(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void eyx(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void eyy(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emz;
-			internal void ezc(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void ezc(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? end;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? enb;
-			internal void eza(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void ezb(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void eza(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ezb(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? enc;
-			internal void ezn(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void ezn(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eno;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? ene;
-			internal void ezd(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void ezd(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eng;
-			internal void eze(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void eze(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eni;
-			internal void ezg(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void ezg(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? enk;
-			internal void ezi(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void ezi(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? enn;
-			internal void ezk(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void ezp(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void ezk(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ezp(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? enq;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? enp;
-			internal void ezo(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void ezr(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void ezo(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ezr(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? ens;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? enr;
-			internal void ezq(global::Microsoft.UI.Xaml.VisualState __p1) { }
-			internal void fag(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void ezq(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void fag(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eoh;
-			internal void ezs(global::Microsoft.UI.Xaml.VisualTransition __p1) { }
+			internal void ezs(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? eny;
-			internal void ezy(global::Microsoft.UI.Xaml.VisualTransition __p1) { }
+			internal void ezy(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? eoe;
-			internal void fae(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void fae(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eof;
-			internal void faf(global::Microsoft.UI.Xaml.VisualState __p1) { }
+			internal void faf(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eog;
-			internal void faq(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { }
+			internal void faq(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eor;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? eok;
-			internal void fah(global::Microsoft.UI.Xaml.VisualTransition __p1) { }
+			internal void fah(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::System.Action<global::Microsoft.UI.Xaml.Setter>? eks;
 			internal global::System.Action<global::Microsoft.UI.Xaml.Setter>? ekv;
 			internal global::System.Action<global::Uno.UI.HotDesign.Stories.StoriesView>? ejx;
@@ -525,19 +525,19 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			internal global::System.Action<global::Microsoft.UI.Xaml.Media.TranslateTransform>? ekg;
 			internal global::System.Func<object>? ekk;
 			internal global::System.Action<global::Microsoft.UI.Xaml.ElementStub>? ekl;
-			internal void evh(global::Microsoft.UI.Xaml.ElementStub __p1) { }
+			internal void evh(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::System.Func<object>? eko;
 			internal object? evi() => null;
 			internal global::System.Action<global::Microsoft.UI.Xaml.ElementStub>? ekp;
-			internal void evl(global::Microsoft.UI.Xaml.ElementStub __p1) { }
+			internal void evl(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? ekq;
-			internal void evm(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+			internal void evm(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::System.Action<global::Uno.UI.HotDesign.PropertyGrid.PropertyGridView>? ekh;
-			internal void eve(global::Uno.UI.HotDesign.PropertyGrid.PropertyGridView __p1) { }
+			internal void eve(global::Uno.UI.HotDesign.PropertyGrid.PropertyGridView __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? eki;
-			internal void evf(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+			internal void evf(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? ekj;
-			internal void evg(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+			internal void evg(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::System.Action<global::Uno.UI.HotDesign.Toolbox.ToolboxView>? ejr;
 			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? ejs;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ejg;
@@ -549,31 +549,31 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			internal global::System.Func<object>? ejo;
 			internal object? eue() => null;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43? ejp;
-			internal void euh(global::Microsoft.UI.Xaml.ElementStub __p1) { }
+			internal void euh(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler56? ejq;
-			internal void eui(global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter __p1) { }
+			internal void eui(global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter __p1) { ApplyLeftMiddleGridSplitter(__p1); }
 			internal global::System.Func<object>? ejt;
 			internal object? euj() => null;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43? eju;
-			internal void eum(global::Microsoft.UI.Xaml.ElementStub __p1) { }
+			internal void eum(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ejv;
-			internal void eun(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+			internal void eun(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14? ejw;
-			internal void euo(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1) { }
+			internal void euo(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::System.Func<object>? ejz;
 			internal object? eup() => null;
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43? eka;
-			internal void eus(global::Microsoft.UI.Xaml.ElementStub __p1) { }
+			internal void eus(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ekb;
-			internal void eut(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+			internal void eut(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ekc;
-			internal void euu(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+			internal void euu(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ekd;
-			internal void euv(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+			internal void euv(global::Microsoft.UI.Xaml.Controls.Grid __p1) { ApplyDisableToolboxAndElementsGrid(__p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? eke;
-			internal void euw(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+			internal void euw(global::Microsoft.UI.Xaml.Controls.Grid __p1) { ApplyDisableToolboxAndElementsGridByAgent(__p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ekf;
-			internal void eux(global::Microsoft.UI.Xaml.Controls.Grid __p1) { }
+			internal void eux(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem __owner = null!;
 		}
 		partial class sa
@@ -627,16 +627,16 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eez;
 			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efa;
 			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler37? edi;
-			internal void ehb(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { }
-			internal void ehc(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { }
-			internal void ehd(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { }
-			internal void ehe(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { }
-			internal void ehf(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { }
-			internal void ehg(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { }
-			internal void ehh(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { }
-			internal void ehi(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { }
-			internal void ehj(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { }
-			internal void egn(global::Microsoft.UI.Xaml.DependencyObject __p1) { }
+			internal void ehb(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ehc(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ehd(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ehe(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ehf(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ehg(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ehh(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ehi(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ehj(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void egn(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
 		}
 	}
 }

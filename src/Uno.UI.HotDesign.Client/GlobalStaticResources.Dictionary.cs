@@ -42,7 +42,7 @@ public sealed partial class GlobalStaticResources
 			Add(typeof(InPlaceEditor), Get_59);
 			Add("DefaultShellControlPanelStyle", Get_60);
 			Add(typeof(ShellControlPanel), Get_61);
-			Add("DefaultShellToolbarMenuStyle", Get_62);
+			Add("HDToolbarMenuStyle", Get_62);
 			Add(typeof(ShellToolbarMenu), Get_63);
 			Add("DefaultStoryEditorStyle", Get_64);
 			Add(typeof(StoryEditor), Get_65);

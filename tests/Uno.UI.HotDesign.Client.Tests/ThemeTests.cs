@@ -5,6 +5,7 @@ using Microsoft.UI.Xaml.Markup;
 using Uno.UI.HotDesign.Client.Adorners;
 using Uno.UI.HotDesign.Client.Controls;
 using Uno.UI.HotDesign.Controls;
+using Xunit;
 
 namespace Uno.UI.HotDesign.Client.Tests;
 

@@ -571,8 +571,13 @@ public class TreeViewItem : ListViewItem
 {
 }
 
+public enum PipsPagerButtonVisibility { Visible, VisibleOnPointerOver, Collapsed }
+
 public class PipsPager : Control
 {
+	public Orientation Orientation { get; set; } = Orientation.Horizontal;
+	public PipsPagerButtonVisibility PreviousButtonVisibility { get; set; } = PipsPagerButtonVisibility.Collapsed;
+	public PipsPagerButtonVisibility NextButtonVisibility { get; set; } = PipsPagerButtonVisibility.Collapsed;
 }
 
 public class SelectorBar : Control

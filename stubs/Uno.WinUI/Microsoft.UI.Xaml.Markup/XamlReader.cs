@@ -211,6 +211,12 @@ public static class XamlReader
 
 		private object Create(XElement element, object? into = null, bool isRoot = false)
 		{
+			if (element.Name == XName.Get("StaticResource", PresentationNamespace))
+			{
+				// <StaticResource x:Key="..." ResourceKey="..." />: another key for a resource.
+				var found = LookupResource(element.Attribute("ResourceKey")?.Value ?? "");
+				return found == DependencyProperty.UnsetValue ? null! : found!;
+			}
 			var type = ResolveType(element.Name) ?? throw new InvalidOperationException($"Unknown XAML type {element.Name} (line {((System.Xml.IXmlLineInfo)element).LineNumber}).");
 			if (type == typeof(ControlTemplate) || type == typeof(DataTemplate) || type.IsSubclassOf(typeof(FrameworkTemplate)) && element.Elements().Count() <= 1)
 			{
@@ -521,6 +527,15 @@ public static class XamlReader
 				finally
 				{
 					_resources.Pop();
+				}
+				return;
+			}
+			if (current is IDictionary<object, object?> themes)
+			{
+				// ResourceDictionary.ThemeDictionaries: dictionaries by their x:Key
+				foreach (var child in children)
+				{
+					themes[child.Attribute(XName.Get("Key", XamlNamespace))?.Value ?? ""] = Create(child);
 				}
 				return;
 			}

@@ -3,7 +3,7 @@ using System.Collections;
 
 namespace Microsoft.UI.Xaml;
 
-public class DependencyObjectCollection<T> : DependencyObject, IList<T> where T : DependencyObject
+public class DependencyObjectCollection<T> : DependencyObject, IList<T>, IList where T : DependencyObject
 {
 	private readonly List<T> _items = new();
 
@@ -28,6 +28,28 @@ public class DependencyObjectCollection<T> : DependencyObject, IList<T> where T 
 	public void CopyTo(T[] array, int arrayIndex) => _items.CopyTo(array, arrayIndex);
 	public IEnumerator<T> GetEnumerator() => _items.GetEnumerator();
 	IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+	// What a XAML reader adds the items of a property element through.
+	object? IList.this[int index] { get => this[index]; set => this[index] = (T)value!; }
+	bool IList.IsFixedSize => false;
+	bool ICollection.IsSynchronized => false;
+	object ICollection.SyncRoot => _items;
+	int IList.Add(object? value)
+	{
+		Add((T)value!);
+		return Count - 1;
+	}
+	bool IList.Contains(object? value) => value is T item && Contains(item);
+	int IList.IndexOf(object? value) => value is T item ? IndexOf(item) : -1;
+	void IList.Insert(int index, object? value) => Insert(index, (T)value!);
+	void IList.Remove(object? value)
+	{
+		if (value is T item)
+		{
+			Remove(item);
+		}
+	}
+	void ICollection.CopyTo(Array array, int index) => ((ICollection)_items).CopyTo(array, index);
 }
 
 public class DependencyObjectCollection : DependencyObjectCollection<DependencyObject>

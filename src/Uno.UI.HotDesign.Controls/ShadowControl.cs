@@ -7,5 +7,6 @@ public partial class ShadowControl : ContentControl
 	public double OffsetX { get; set; }
 	public double OffsetY { get; set; }
 	public double ShadowOpacity { get; set; }
+	public double Spread { get; set; }
 	public bool IsInner { get; set; }
 }

@@ -4,6 +4,7 @@ using Uno.UI.HotDesign.Xaml.Interactivity;
 namespace Uno.UI.HotDesign.Xaml.Interactions.Core;
 
 /// <summary>Runs its actions when the element raises the event named EventName.</summary>
+[Microsoft.UI.Xaml.Markup.ContentProperty(Name = nameof(Actions))]
 public sealed class EventTriggerBehavior : Behavior
 {
 	public static readonly DependencyProperty ActionsProperty =

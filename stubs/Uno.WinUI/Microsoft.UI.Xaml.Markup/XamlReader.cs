@@ -80,7 +80,8 @@ public static class XamlReader
 			: null;
 		if (clrNamespace is null)
 		{
-			return null;
+			// x:String, x:Double, x:Int32, x:Boolean
+			return ns == XamlNamespace ? Type.GetType("System." + name.LocalName) : null;
 		}
 		var fullName = clrNamespace + "." + name.LocalName;
 		return AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(fullName)).FirstOrDefault(t => t is not null);
@@ -221,6 +222,11 @@ public static class XamlReader
 			if (type == typeof(ControlTemplate) || type == typeof(DataTemplate) || type.IsSubclassOf(typeof(FrameworkTemplate)) && element.Elements().Count() <= 1)
 			{
 				return CreateTemplate(type, element);
+			}
+			if (into is null && !element.HasElements && (type.IsValueType || type == typeof(string)))
+			{
+				// a value written as text: <Thickness x:Key="...">0</Thickness>, <x:Double>12</x:Double>
+				return ConvertFromString(type, element.Value.Trim())!;
 			}
 			var instance = into ?? Activator.CreateInstance(type)!;
 			if (isRoot)
@@ -555,7 +561,8 @@ public static class XamlReader
 		{
 			if (instance is DependencyObject d && FindProperty(type, name) is { } dp)
 			{
-				return d.GetValue(dp);
+				// an attached collection is created by its owner's getter (Interaction.GetBehaviors)
+				return d.GetValue(dp) ?? dp.OwnerType.GetMethod("Get" + dp.Name, BindingFlags.Public | BindingFlags.Static, [typeof(DependencyObject)])?.Invoke(null, [d]);
 			}
 			return type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance)?.GetValue(instance);
 		}

@@ -9,9 +9,9 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 	{
 		internal void ApplyHotDesignActiveImage(global::Microsoft.UI.Xaml.Controls.Image __p1) { new BuildScope { local = this, __that = this, __ResourceOwner_1 = __ResourceOwner_1 }.BuildHotDesignActiveImage(__p1); }
 		internal void ApplyLaunchButtonContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1) { new BuildScope { local = this, __that = this, __ResourceOwner_1 = __ResourceOwner_1 }.BuildLaunchButtonContentPresenter(__p1); }
-		internal void ApplyLaunchButton(global::Microsoft.UI.Xaml.Controls.Button __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyLaunchButton(global::Microsoft.UI.Xaml.Controls.Button __p1) { new BuildScope { local = this, __that = this, __ResourceOwner_1 = __ResourceOwner_1 }.BuildLaunchButton(__p1); }
 		internal void ApplyLaunchTeachingTip(global::Microsoft.UI.Xaml.Controls.TeachingTip __p1) { new BuildScope { local = this, __that = this, __ResourceOwner_1 = __ResourceOwner_1 }.BuildLaunchTeachingTip(__p1); }
-		internal void ApplyRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
+		internal void ApplyRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1) { new BuildScope { local = this, __that = this, __ResourceOwner_1 = __ResourceOwner_1 }.BuildRoot(__p1); }
 		partial class rj
 		{
 			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ48_StyΞ0_Set_ValΞ0_ConTem dxy = null!;
@@ -22,11 +22,11 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		}
 		partial class BuildScope
 		{
-			internal void dzc(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void dze(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void dzg(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void dzi(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void dzj(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal void dzc(global::Microsoft.UI.Xaml.VisualState __p1) => new rj { dxy = local, __that = __that }.dzc(__p1);
+			internal void dze(global::Microsoft.UI.Xaml.VisualState __p1) => new rj { dxy = local, __that = __that }.dze(__p1);
+			internal void dzg(global::Microsoft.UI.Xaml.VisualState __p1) => new rj { dxy = local, __that = __that }.dzg(__p1);
+			internal void dzi(global::Microsoft.UI.Xaml.VisualState __p1) => new rj { dxy = local, __that = __that }.dzi(__p1);
+			internal void dzj(global::Microsoft.UI.Xaml.VisualStateGroup __p1) => new rj { dxy = local, __that = __that }.dzj(__p1);
 		}
 	}
 }

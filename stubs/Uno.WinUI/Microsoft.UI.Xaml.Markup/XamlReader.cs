@@ -80,7 +80,8 @@ public static class XamlReader
 			: null;
 		if (clrNamespace is null)
 		{
-			return null;
+			// x:String, x:Double, x:Int32, x:Boolean
+			return ns == XamlNamespace ? Type.GetType("System." + name.LocalName) : null;
 		}
 		var fullName = clrNamespace + "." + name.LocalName;
 		return AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(fullName)).FirstOrDefault(t => t is not null);
@@ -211,14 +212,21 @@ public static class XamlReader
 
 		private object Create(XElement element, object? into = null, bool isRoot = false)
 		{
-			if (element.Name.NamespaceName == PresentationNamespace && element.Name.LocalName is "StaticResource" or "ThemeResource")
+			if (element.Name == XName.Get("StaticResource", PresentationNamespace))
 			{
-				return LookupResource((string?)element.Attribute("ResourceKey") ?? "")!;
+				// <StaticResource x:Key="..." ResourceKey="..." />: another key for a resource.
+				var found = LookupResource(element.Attribute("ResourceKey")?.Value ?? "");
+				return found == DependencyProperty.UnsetValue ? null! : found!;
 			}
 			var type = ResolveType(element.Name) ?? throw new InvalidOperationException($"Unknown XAML type {element.Name} (line {((System.Xml.IXmlLineInfo)element).LineNumber}).");
 			if (type == typeof(ControlTemplate) || type == typeof(DataTemplate) || type.IsSubclassOf(typeof(FrameworkTemplate)) && element.Elements().Count() <= 1)
 			{
 				return CreateTemplate(type, element);
+			}
+			if (into is null && !element.HasElements && (type.IsValueType || type == typeof(string)))
+			{
+				// a value written as text: <Thickness x:Key="...">0</Thickness>, <x:Double>12</x:Double>
+				return ConvertFromString(type, element.Value.Trim())!;
 			}
 			var instance = into ?? Activator.CreateInstance(type)!;
 			if (isRoot)
@@ -530,9 +538,10 @@ public static class XamlReader
 			}
 			if (current is IDictionary<object, object?> themes and not ResourceDictionary)
 			{
+				// ResourceDictionary.ThemeDictionaries: dictionaries by their x:Key
 				foreach (var child in children)
 				{
-					AddToDictionary(themes, child);
+					themes[child.Attribute(XName.Get("Key", XamlNamespace))?.Value ?? ""] = Create(child);
 				}
 				return;
 			}
@@ -559,12 +568,13 @@ public static class XamlReader
 		{
 			if (instance is DependencyObject d && FindProperty(type, name) is { } dp)
 			{
-				return d.GetValue(dp);
+				// an attached collection is created by its owner's getter (Interaction.GetBehaviors)
+				return d.GetValue(dp) ?? dp.OwnerType.GetMethod("Get" + dp.Name, BindingFlags.Public | BindingFlags.Static, [typeof(DependencyObject)])?.Invoke(null, [d]);
 			}
 			return type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance)?.GetValue(instance);
 		}
 
-		private void AddToDictionary(IDictionary<object, object?> dictionary, XElement child)
+		private void AddToDictionary(ResourceDictionary dictionary, XElement child)
 		{
 			var value = Create(child);
 			var key = child.Attribute(XName.Get("Key", XamlNamespace))?.Value ?? _pendingKey

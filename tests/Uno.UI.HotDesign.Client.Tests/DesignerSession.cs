@@ -21,7 +21,7 @@ namespace Uno.UI.HotDesign.Client.Tests;
 /// the way the entry button launches it once the licence check has passed: <see cref="HostingService.LaunchHotDesign"/>.
 /// The dev server here has no licence to give: the session starts after that check.
 /// </summary>
-internal sealed class DesignerSession
+internal sealed class DesignerSession : IAsyncDisposable
 {
 	public static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
 
@@ -49,11 +49,7 @@ internal sealed class DesignerSession
 	/// <summary>Starts the app (a window showing <paramref name="appContent"/>) and launches the designer in it.</summary>
 	public static async Task<DesignerSession> Launch(FrameworkElement? appContent = null)
 	{
-		// A fresh app: the message broker forgets the handlers of the previous session (they all belong to a session), and the
-		// dev-server connection and settings start anew.
-		var registrations = typeof(MessageBroker).GetField("_registrations", BindingFlags.NonPublic | BindingFlags.Static)!;
-		registrations.SetValue(null, registrations.FieldType.GetField("Empty")!.GetValue(null));
-		RemoteControlClient.Initialize(typeof(DesignerSession));
+		Restart();
 		ApplicationData.Current.LocalSettings.Values.Clear();
 
 		var session = await OnUi(async () =>
@@ -76,6 +72,21 @@ internal sealed class DesignerSession
 		});
 		await session.WaitFor(() => session.Window.Content is HotDesignClientHost { ViewModelIsLoaded: true } && session.Hosting.HotDesignIsActive);
 		return session;
+	}
+
+	/// <summary>Closes the app: its handlers leave the message broker and the next app gets a dev-server connection of its own.</summary>
+	public async ValueTask DisposeAsync()
+	{
+		await OnUi(Hosting.Dispose);
+		Restart();
+	}
+
+	/// <summary>A fresh app: the message broker forgets every handler (they all belong to an app) and the dev-server connection starts anew.</summary>
+	private static void Restart()
+	{
+		var registrations = typeof(MessageBroker).GetField("_registrations", BindingFlags.NonPublic | BindingFlags.Static)!;
+		registrations.SetValue(null, registrations.FieldType.GetField("Empty")!.GetValue(null));
+		RemoteControlClient.Initialize(typeof(DesignerSession));
 	}
 
 	public static async Task<T> OnUi<T>(Func<Task<T>> work)

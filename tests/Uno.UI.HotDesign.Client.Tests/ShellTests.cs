@@ -17,14 +17,25 @@ public class ShellTests
 	[Fact]
 	public async Task The_designer_wraps_the_app_and_exiting_it_or_losing_the_dev_server_gives_the_app_back()
 	{
-		var page = new Grid();
-		var session = await Launch(page);
+		// The app's page, loaded from its XAML source as the app loads it (Pages/ShadowPage.xaml: a Grid holding two TextBlocks).
+		var page = await OnUi(() =>
+		{
+			var page = new ShadowPage();
+			Application.LoadComponent(page, new Uri("ms-appx:///Pages/ShadowPage.xaml"));
+			return Task.FromResult(page);
+		});
+		await using var session = await Launch(page);
 
 		await OnUi(() =>
 		{
 			Assert.Same(session.Host, session.Window.Content);
 			Assert.Contains(session.Host, Ancestors(page));
 			Assert.Equal("HotDesignActive", session.State("HotDesignStates"));
+
+			// The designer finds the XAML of the app's elements.
+			var second = Descendants(page).OfType<TextBlock>().Last();
+			var (xaml, _) = session.Host.AppUpdater.GetOriginalXamlFromShadowDom(second.ToElementIdentifier());
+			Assert.Contains("Text=\"Second\"", xaml);
 		});
 
 		await OnUi(session.Hosting.ExitHotDesign);
@@ -45,7 +56,7 @@ public class ShellTests
 	[Fact]
 	public async Task The_tools_move_between_the_app_and_the_external_window_and_the_choice_is_kept()
 	{
-		var session = await Launch();
+		await using var session = await Launch();
 		var tool = new TestTool(nameof(HotDesignToolingResponseMessage));
 
 		await OnUi(() => tool.Send(HotDesignToolingRequestMessage.External));
@@ -64,7 +75,7 @@ public class ShellTests
 	[Fact]
 	public async Task Tool_window_messages_switch_modes_and_panels_and_in_app_changes_are_echoed()
 	{
-		var session = await Launch();
+		await using var session = await Launch();
 		var tool = new TestTool();
 
 		await OnUi(() => tool.Send(new ToolWindowMessage(DesignMode: true, ToolboxVisible: false, ElementsVisible: true, PropertiesVisible: false, AgentMode: null)));
@@ -77,15 +88,19 @@ public class ShellTests
 			Assert.Equal("RightSideHiddenState", session.State("RightSideStates"));
 		});
 
-		// Agent mode only where AI XAML generation is enabled.
-		await OnUi(() => tool.Send(new ToolWindowMessage(null, null, null, null, AgentMode: true)));
+		// Agent mode only where AI XAML generation is enabled (Skia apps only: not this one).
+		await OnUi(() => tool.Send(new ToolWindowMessage(null, ToolboxVisible: true, null, null, AgentMode: true)));
+		await session.WaitFor(() => session.ViewModel.ToolboxVisible);
+		Assert.False(session.Features.Current.AIXamlGeneration);
 		Assert.False(session.ViewModel.IsAgentMode);
 
 		// App / Stories.
 		await OnUi(() => session.ViewModel.SelectedAppMode = 1);
 		Assert.Equal(AppMode.Design, session.ViewModel.AppModeManager.CurrentAppMode);
+		Assert.True(session.ViewModel.IsStoryMode);
 		await OnUi(() => session.ViewModel.SelectedAppMode = 0);
 		Assert.Equal(AppMode.Application, session.ViewModel.AppModeManager.CurrentAppMode);
+		Assert.False(session.ViewModel.IsStoryMode);
 
 		// A change made in the app (the toolbar's Interactive button) is sent to the tools.
 		await OnUi(() => session.ViewModel.ToggleDesignModeCommand.Execute(null));
@@ -96,7 +111,7 @@ public class ShellTests
 	[Fact]
 	public async Task A_tool_registers_and_then_follows_the_features_and_settings()
 	{
-		var session = await Launch();
+		await using var session = await Launch();
 		var tool = new TestTool(nameof(RegisterToolResponseMessage), nameof(StoriesResponseMessage), nameof(AppFeaturesChangedMessage), nameof(HotDesignSettingsChangedMessage));
 		var id = Guid.NewGuid();
 
@@ -119,7 +134,7 @@ public class ShellTests
 	[Fact]
 	public async Task The_intro_shows_until_dismissed_errors_are_notified_and_the_menu_reaches_the_dev_server()
 	{
-		var session = await Launch();
+		await using var session = await Launch();
 		var tool = new TestTool();
 
 		Assert.Equal("HotDesignIntroVisibleState", await OnUi(() => Task.FromResult(session.State("HotDesignIntroStates"))));
@@ -140,6 +155,9 @@ public class ShellTests
 		await session.WaitFor(() => session.Received(nameof(LaunchAuthenticationPortalMessage)).Count > 0);
 		Assert.Contains(session.Received(nameof(LaunchWebsiteMessage)), m => m.Contains("https://platform.uno/"));
 	}
+
+	/// <summary>A page of the app (its XAML comes with the app's assembly).</summary>
+	private sealed class ShadowPage : Page;
 
 	private static IEnumerable<DependencyObject> Ancestors(DependencyObject element)
 	{

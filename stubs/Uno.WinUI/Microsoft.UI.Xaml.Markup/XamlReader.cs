@@ -2,6 +2,7 @@
 // A small object reader on System.Xml: the default namespace maps to the Microsoft.UI.Xaml types, "using:" and "clr-namespace:" to CLR
 // namespaces; it handles x:Name, x:Key, attributes and property elements, content properties, attached properties, string conversions,
 // {StaticResource}, {ThemeResource}, {Binding}, {TemplateBinding}, {x:Null}, and keeps templates as factories.
+// AddShadowIds gives the elements of an app's XAML source their Hot Design shadow ids, as Uno's XAML generator does in a Hot Design build.
 using System.Globalization;
 using System.Reflection;
 using System.Xml.Linq;
@@ -36,6 +37,27 @@ public static class XamlReader
 
 	/// <summary>Reads <paramref name="xaml"/> into the existing <paramref name="component"/> (what InitializeComponent does).</summary>
 	internal static void LoadInto(object component, string xaml) => new Reader().Read(XElement.Parse(xaml, LoadOptions.SetLineInfo), component);
+
+	/// <summary>
+	/// What Uno's XAML generator does in a Hot Design build: each object element of the app's XAML file <paramref name="path"/> gets
+	/// its shadow id, the file's path and the element's line and column as the shadow XAML DOM numbers them ("path#line:column"),
+	/// in the attached property Uno.UI.HotDesign.ShadowDomHelper.ShadowDetails (when Hot Design is in the app).
+	/// </summary>
+	internal static string AddShadowIds(string xaml, string path)
+	{
+		var shadowDetails = XName.Get("ShadowDomHelper.ShadowDetails", "using:Uno.UI.HotDesign");
+		if (ResolveType(XName.Get("ShadowDomHelper", shadowDetails.NamespaceName)) is null)
+		{
+			return xaml;
+		}
+		var document = XDocument.Parse(xaml, LoadOptions.SetLineInfo | LoadOptions.PreserveWhitespace);
+		foreach (var element in document.Descendants().Where(e => !e.Name.LocalName.Contains('.') && e.Name.NamespaceName != XamlNamespace).ToArray())
+		{
+			var position = (System.Xml.IXmlLineInfo)element;
+			element.SetAttributeValue(shadowDetails, $"{path}#{position.LineNumber}:{position.LinePosition}");
+		}
+		return document.ToString(SaveOptions.DisableFormatting);
+	}
 
 	/// <summary>Finds the dependency property <paramref name="name"/> ("Prop" or "Owner.Prop") for <paramref name="type"/>.</summary>
 	internal static DependencyProperty? FindProperty(Type type, string name)

@@ -253,7 +253,8 @@ public class Application
 	public void Exit() => _exited.Set();
 
 	/// <summary>Loads the XAML embedded with <paramref name="component"/>'s assembly at <paramref name="resourceLocator"/> into it
-	/// (named after its file, or after its full path as an app embeds its XAML sources for Hot Design).</summary>
+	/// (named after its file, or after its full path as an app embeds its XAML sources for Hot Design: then its elements get their
+	/// shadow ids).</summary>
 	public static void LoadComponent(object component, Uri resourceLocator)
 	{
 		var assembly = component.GetType().Assembly;
@@ -262,7 +263,9 @@ public class Application
 		var resource = assembly.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith("." + fileName, StringComparison.OrdinalIgnoreCase) || n == fileName || Path.GetFileName(n) == fileName)
 			?? throw new InvalidOperationException($"No embedded XAML for {resourceLocator}.");
 		using var reader = new StreamReader(assembly.GetManifestResourceStream(resource)!);
-		Markup.XamlReader.LoadInto(component, reader.ReadToEnd());
+		var xaml = reader.ReadToEnd();
+		// An app's own XAML source (embedded under its full path): its elements get their shadow ids, as in a Hot Design build.
+		Markup.XamlReader.LoadInto(component, Path.IsPathRooted(resource) ? Markup.XamlReader.AddShadowIds(xaml, resource) : xaml);
 	}
 }
 

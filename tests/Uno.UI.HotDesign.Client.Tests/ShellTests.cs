@@ -1,10 +1,10 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
+using Uno.UI.HotDesign.Client.ApplicationMode;
 using Uno.UI.HotDesign.Client.Controls;
 using Uno.UI.HotDesign.Client.Logic.Settings;
 using Uno.UI.HotDesign.Messages;
-using Uno.UI.HotDesign.Client.ApplicationMode;
 using Uno.UI.RemoteControl;
 using Xunit;
 using static Uno.UI.HotDesign.Client.Tests.DesignerSession;

@@ -1,0 +1,17 @@
+using Windows.Foundation;
+
+namespace Uno.UI.HotDesign.Client.Placement;
+
+/// <summary>A placement as the content of a content control.</summary>
+internal sealed class ContentElementPlacementData : PlacementData
+{
+	public ContentElementPlacementData(FrameworkElement element)
+		: base(element.Parent as ContentControl, 0)
+	{
+	}
+
+	public ContentElementPlacementData(ContentControl contentControl, Point point, FrameworkElement uiHostElement)
+		: base(contentControl, 0)
+	{
+	}
+}

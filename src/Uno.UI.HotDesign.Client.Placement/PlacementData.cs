@@ -13,13 +13,23 @@ internal abstract class PlacementData(FrameworkElement? container, int index) : 
 
 	public virtual bool TryMoveElementInsideContainer(FrameworkElement? element, PointerMovement pointerMovement) => false;
 
+	/// <summary>Takes the element out of the content of <paramref name="currentContainer"/> and puts it at <see cref="Index"/> in the content of <see cref="Container"/>.</summary>
 	public bool TryMoveElementToOtherContainer(IObjectDescriptor objectDescriptor, FrameworkElement? element, FrameworkElement currentContainer)
-		=> element is not null
-			&& Container is not null
-			&& currentContainer.GetContentProperty(objectDescriptor) is { } from
-			&& Container.GetContentProperty(objectDescriptor) is { } to
-			&& AppUpdater.TryRemoveFromProperty(objectDescriptor, currentContainer, from.Metadata.Name, element)
-			&& AppUpdater.TryAddToProperty(objectDescriptor, Container, to.Metadata.Name, element, Index);
+	{
+		if (element is null || Container is null
+			|| currentContainer.GetContentProperty(objectDescriptor) is not { } from
+			|| Container.GetContentProperty(objectDescriptor) is not { } to
+			|| !(from.GetRawValue(currentContainer) is IList<UIElement> items ? items.Remove(element) : from.TryClearValue(currentContainer)))
+		{
+			return false;
+		}
+		if (to.GetRawValue(Container) is IList<UIElement> children)
+		{
+			children.Insert(Math.Clamp(Index, 0, children.Count), element);
+			return true;
+		}
+		return to.TrySetValue(Container, element);
+	}
 
 	public virtual string CompleteXamlIfNeeded(string xaml) => xaml;
 

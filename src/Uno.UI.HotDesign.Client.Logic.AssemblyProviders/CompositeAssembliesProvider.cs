@@ -1,0 +1,15 @@
+using System.Reflection;
+using Uno.UI.HotDesign.Client.AssemblyProviders;
+using Uno.UI.HotDesign.Client.ToolboxItemProviders;
+using Uno.UI.HotDesign.Logic.Abstractions;
+
+namespace Uno.UI.HotDesign.Client.Logic.AssemblyProviders;
+
+/// <summary>The assemblies of several providers together.</summary>
+internal sealed class CompositeAssembliesProvider(params IAssemblyProvider[] providers) : IAssemblyProvider
+{
+	/// <summary>The assemblies of the application: its own, and the ones it uses for its UI.</summary>
+	public static CompositeAssembliesProvider AllApplicationAssemblies { get; } = new(LocalAssembliesProvider.Default, ExternalAssembliesProvider.Default);
+
+	public IReadOnlyCollection<Assembly> GetAssemblies() => providers.SelectMany(p => p.GetAssemblies()).Distinct().ToArray();
+}

@@ -21,6 +21,6 @@ internal static class ResourceHelper
 	private static IEnumerable<ResourceDetails> GetDetails(ResourceDictionary dictionary, string theme)
 		=> dictionary.MergedDictionaries.SelectMany(d => GetDetails(d, theme))
 			.Concat((dictionary.ThemeDictionaries.TryGetValue(theme, out var themed) || dictionary.ThemeDictionaries.TryGetValue("Default", out themed))
-				&& themed is ResourceDictionary themeDictionary ? GetDetails(themeDictionary, theme) : [])
+				&& themed is ResourceDictionary themeDictionary ? GetDetails(themeDictionary, theme).Select(r => r with { IsThemeResource = true }) : [])
 			.Concat(dictionary.Select(p => new ResourceDetails(p.Key?.ToString(), p.Value?.GetType() ?? typeof(object), (p.Value as Style)?.TargetType, p.Value)));
 }

@@ -226,7 +226,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 						contentProperty.TrySetValue(fe, content.newObject!);
 
-						xamlChanges.Add(XamlChange.SetProperty(fileLocationIdentifier, contentProperty.Metadata.Name, content.memberPath, message.TemplateToApply.XamlNamespaces, PropertyType.Attribute));
+						xamlChanges.Add(XamlChange.SetProperty(fileLocationIdentifier, contentProperty.Metadata.Name, content.memberPath, message.TemplateToApply.XamlNamespaces, PropertyType.Content));
 					}
 				}
 			}
@@ -239,7 +239,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 					changeInfo |= ChangeInfo.ForceSync;
 				}
 
-				changeInfo |= await ChangeXamlAndSendXamlUpdatedMessage(xamlChanges, revertIdentifier);
+				changeInfo |= ChangeInfo.UpdateHierarchy | await ChangeXamlAndSendXamlUpdatedMessage(xamlChanges, revertIdentifier);
 
 				return new(changeInfo, null, null);
 			}

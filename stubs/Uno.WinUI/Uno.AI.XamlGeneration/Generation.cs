@@ -1,7 +1,10 @@
 // Stand-in for Uno's AI XAML generation library (Uno.AI.XamlGeneration.Models, .Extensions, .Services), written from the calls in src/.
-// There is no model here: a design thread gives back the XAML it was given to start from (reporting that nothing changed),
-// or reports that it has no XAML; the usage client counts the threads run with a licence token.
+// There is no model here: a design thread adds the text of its request (the prompt, or the feedback when improving a thread) as a
+// TextBlock to the XAML it starts from, in the first element that the app's metadata says holds children (a new StackPanel when
+// it starts from nothing), and reports that nothing changed when there is nothing to add; the usage client counts the threads run
+// with a licence token.
 using System.Collections.Concurrent;
+using System.Xml.Linq;
 using Microsoft.Extensions.Logging;
 using Microsoft.UI.Xaml;
 using Uno.AI.XamlGeneration.Contracts;
@@ -65,37 +68,55 @@ namespace Uno.AI.XamlGeneration.Extensions
 
 namespace Uno.AI.XamlGeneration.Services
 {
-	/// <summary>Builds a coordinator for the configuration (which changes nothing here: there is no model).</summary>
-	public sealed class XamlDesignCoordinatorBuilder
+	/// <summary>Builds a coordinator that designs with the configuration's metadata.</summary>
+	public sealed class XamlDesignCoordinatorBuilder(XamlGenerationConfiguration configuration)
 	{
-		public XamlDesignCoordinatorBuilder(XamlGenerationConfiguration configuration)
-		{
-		}
-
 		public Task<IXamlDesignCoordinator> BuildAsync(Application? application, XamlRoot xamlRoot, string licenseToken, ILoggerFactory? loggerFactory, CancellationToken ct)
-			=> Task.FromResult<IXamlDesignCoordinator>(new Coordinator(licenseToken));
+			=> Task.FromResult<IXamlDesignCoordinator>(new Coordinator(configuration, licenseToken));
 
-		private sealed class Coordinator(string licenseToken) : IXamlDesignCoordinator
+		private sealed class Coordinator(XamlGenerationConfiguration configuration, string licenseToken) : IXamlDesignCoordinator
 		{
+			private static readonly XNamespace _presentation = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
 			private readonly ConcurrentDictionary<Guid, string> _threads = new();
 
 			public Task<(Guid threadId, string xaml)> CreateThreadAndRunAsync(DesignThreadInitializeOptions options, IProgress<DesignProgress> progress, CancellationToken ct)
-				=> Run(options.BaseXaml, progress, ct);
+				=> Run(options.BaseXaml, options.UserPrompt, progress, ct);
 
 			public Task<(Guid threadId, string xaml)> CloneThreadAndImproveAsync(Guid threadId, DesignThreadImproveOptions options, IProgress<DesignProgress> progress, CancellationToken ct)
-				=> Run(_threads.GetValueOrDefault(threadId), progress, ct);
+				=> Run(_threads.GetValueOrDefault(threadId), options.UserFeedback, progress, ct);
 
-			private Task<(Guid threadId, string xaml)> Run(string? xaml, IProgress<DesignProgress> progress, CancellationToken ct)
+			private Task<(Guid threadId, string xaml)> Run(string? xaml, string? request, IProgress<DesignProgress> progress, CancellationToken ct)
 			{
 				ct.ThrowIfCancellationRequested();
 				progress.Report(new DesignProgress(DesignStage.Planning));
 				var id = Guid.NewGuid();
-				_threads[id] = xaml ?? "";
 				UsageApiClient.CountRun(licenseToken);
-				progress.Report(new DesignProgress(string.IsNullOrEmpty(xaml) ? DesignStage.NoXaml : DesignStage.NoChange));
+				var design = Design(xaml, request);
+				_threads[id] = design ?? xaml ?? "";
+				progress.Report(new DesignProgress(design is not null ? DesignStage.DesignDone : string.IsNullOrEmpty(xaml) ? DesignStage.NoXaml : DesignStage.NoChange));
 				progress.Report(new DesignProgress(DesignStage.Done));
-				return Task.FromResult((id, xaml ?? ""));
+				return Task.FromResult((id, _threads[id]));
 			}
+
+			private string? Design(string? xaml, string? request)
+			{
+				if (string.IsNullOrWhiteSpace(request))
+				{
+					return null;
+				}
+				var root = string.IsNullOrWhiteSpace(xaml) ? new XElement(_presentation + "StackPanel") : XElement.Parse(xaml);
+				if (root.DescendantsAndSelf().FirstOrDefault(HoldsChildren) is not { } panel)
+				{
+					return null;
+				}
+				panel.Add(new XElement(_presentation + "TextBlock", new XAttribute("Text", request.Trim())));
+				return root.ToString();
+			}
+
+			private bool HoldsChildren(XElement element)
+				=> configuration.MetadataProvider is { } metadata
+					&& metadata.FindTypes(element.Name.LocalName, 5).FirstOrDefault(t => t.Name == element.Name.LocalName) is { } type
+					&& metadata.GetPropertiesForType(type).Any(p => p.IsContentProperty && p.IsCollection);
 		}
 	}
 

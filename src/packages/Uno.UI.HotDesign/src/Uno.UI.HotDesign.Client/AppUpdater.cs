@@ -52,7 +52,8 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			if (rootElement != null)
 			{
 				string name = rootElement.GetNameInXaml();
-				bool shouldCollapse = !rootElement.Elements().Any() && rootElement.FirstNode?.NodeType != XmlNodeType.Text;
+				// Child elements are created below (content, property elements, templates): only text content is loaded with the element.
+				bool shouldCollapse = rootElement.Elements().Any() || rootElement.FirstNode?.NodeType != XmlNodeType.Text;
 				string? innerXaml = shouldCollapse ? string.Empty : string.Concat(rootElement.Nodes().Select(n => n.ToString(SaveOptions.DisableFormatting)));
 				xamlWithoutWhitespacing = shouldCollapse ? $"<{name} />" : $"<{name}>{innerXaml}</{name}>";
 			}

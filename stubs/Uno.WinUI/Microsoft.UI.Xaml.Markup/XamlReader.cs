@@ -80,7 +80,8 @@ public static class XamlReader
 			: null;
 		if (clrNamespace is null)
 		{
-			return null;
+			// x:String, x:Double, x:Int32, x:Boolean
+			return ns == XamlNamespace ? Type.GetType("System." + name.LocalName) : null;
 		}
 		var fullName = clrNamespace + "." + name.LocalName;
 		return AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(fullName)).FirstOrDefault(t => t is not null);
@@ -211,10 +212,21 @@ public static class XamlReader
 
 		private object Create(XElement element, object? into = null, bool isRoot = false)
 		{
+			if (element.Name == XName.Get("StaticResource", PresentationNamespace))
+			{
+				// <StaticResource x:Key="..." ResourceKey="..." />: another key for a resource.
+				var found = LookupResource(element.Attribute("ResourceKey")?.Value ?? "");
+				return found == DependencyProperty.UnsetValue ? null! : found!;
+			}
 			var type = ResolveType(element.Name) ?? throw new InvalidOperationException($"Unknown XAML type {element.Name} (line {((System.Xml.IXmlLineInfo)element).LineNumber}).");
 			if (type == typeof(ControlTemplate) || type == typeof(DataTemplate) || type.IsSubclassOf(typeof(FrameworkTemplate)) && element.Elements().Count() <= 1)
 			{
 				return CreateTemplate(type, element);
+			}
+			if (into is null && !element.HasElements && (type.IsValueType || type == typeof(string)))
+			{
+				// a value written as text: <Thickness x:Key="...">0</Thickness>, <x:Double>12</x:Double>
+				return ConvertFromString(type, element.Value.Trim())!;
 			}
 			var instance = into ?? Activator.CreateInstance(type)!;
 			if (isRoot)
@@ -524,6 +536,15 @@ public static class XamlReader
 				}
 				return;
 			}
+			if (current is IDictionary<object, object?> themes)
+			{
+				// ResourceDictionary.ThemeDictionaries: dictionaries by their x:Key
+				foreach (var child in children)
+				{
+					themes[child.Attribute(XName.Get("Key", XamlNamespace))?.Value ?? ""] = Create(child);
+				}
+				return;
+			}
 			if (current is System.Collections.IList list && !(children.Length == 1 && ResolveType(children[0].Name) is { } t && typeof(System.Collections.IList).IsAssignableFrom(t)))
 			{
 				foreach (var child in children)
@@ -540,7 +561,8 @@ public static class XamlReader
 		{
 			if (instance is DependencyObject d && FindProperty(type, name) is { } dp)
 			{
-				return d.GetValue(dp);
+				// an attached collection is created by its owner's getter (Interaction.GetBehaviors)
+				return d.GetValue(dp) ?? dp.OwnerType.GetMethod("Get" + dp.Name, BindingFlags.Public | BindingFlags.Static, [typeof(DependencyObject)])?.Invoke(null, [d]);
 			}
 			return type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance)?.GetValue(instance);
 		}

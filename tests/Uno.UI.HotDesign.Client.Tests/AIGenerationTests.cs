@@ -33,6 +33,7 @@ public sealed class AIGenerationTests : IDisposable
 	private readonly Tools _tools = new();
 	private readonly IMessageBrokerRegistration _toolsRegistration;
 	private HotDesignClientHost? _host;
+	private RemoteControlService? _remoteControl;
 
 	public AIGenerationTests()
 	{
@@ -40,11 +41,21 @@ public sealed class AIGenerationTests : IDisposable
 		_toolsRegistration = MessageBroker.Register(_tools);
 	}
 
+	/// <summary>
+	/// The designer's message handler and its dev-server link live as long as the app: they are ended here, so that the messages
+	/// of the next tests and the dev server's answers reach only their own.
+	/// </summary>
 	public void Dispose()
 	{
 		_toolsRegistration.Dispose();
-		// The designer keeps its message handler for the life of the app: end it, so that the next test's messages reach only its own designer.
-		(typeof(HotDesignClientHost).GetField("_clientMessageHandler", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(_host) as IDisposable)?.Dispose();
+		(Field(_host, "_clientMessageHandler") as IDisposable)?.Dispose();
+		(Field(_remoteControl, "_broker") as IDisposable)?.Dispose();
+		foreach (var serverEvent in new[] { nameof(RemoteControlClientProxy.FrameReceived), nameof(RemoteControlClientProxy.StatusChanged) })
+		{
+			typeof(RemoteControlClientProxy).GetField(serverEvent, BindingFlags.NonPublic | BindingFlags.Instance)!.SetValue(_remoteControl?.ClientProxy, null);
+		}
+
+		static object? Field(object? owner, string name) => owner?.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(owner);
 	}
 
 	[Fact]
@@ -149,9 +160,9 @@ public sealed class AIGenerationTests : IDisposable
 			window.Activate();
 
 			features = new AppFeaturesManager(ExternalAssembliesProvider.Default, LocalAssembliesProvider.Default);
-			var remoteControl = new RemoteControlService(features.Current, new RemoteControlClientProxy());
+			_remoteControl = new RemoteControlService(features.Current, new RemoteControlClientProxy());
 			await ApplicationDataSettings.Initialize();
-			_host = new HotDesignClientHost(DefaultObjectDescriptor.Default, new HotDesignService(features, remoteControl), features, new HotDesignSettingsManager(features.Current))
+			_host = new HotDesignClientHost(DefaultObjectDescriptor.Default, new HotDesignService(features, _remoteControl), features, new HotDesignSettingsManager(features.Current))
 			{
 				Template = (ControlTemplate)XamlReader.Load(HostTemplate),
 				Content = page,

@@ -1,33 +1,25 @@
+using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
 using Windows.Foundation;
 
 namespace Uno.UI.HotDesign.Client.Placement;
 
-/// <summary>A placement among the children of a panel.</summary>
+/// <summary>A place among the children of a panel, in their order.</summary>
 internal class PanelPlacementData : PlacementData
 {
 	public PanelPlacementData(FrameworkElement element)
-		: base(element.Parent as Panel, (element.Parent as Panel)?.Children.IndexOf(element) ?? -1)
+		: base(element.Parent as Panel, (element.Parent as Panel)?.Children.IndexOf(element) ?? 0)
 	{
 	}
 
 	public PanelPlacementData(Panel panel, Point point, PointerMovement pointerMovement, FrameworkElement uiHostElement)
-		: this(panel, IndexAt(panel, point, uiHostElement, horizontal: false))
+		: base(panel, IndexAt(panel.Children.OfType<FrameworkElement>(), point, panel is StackPanel { Orientation: Orientation.Horizontal }, uiHostElement))
 	{
 	}
 
-	protected PanelPlacementData(Panel panel, int index)
-		: base(panel, index)
+	protected override bool Insert(FrameworkElement element, IObjectDescriptor? objectDescriptor)
 	{
-	}
-
-	public override bool TryMoveElementInsideContainer(FrameworkElement? element, PointerMovement pointerMovement)
-	{
-		if (element is null || Container is not Panel panel || panel.Children.IndexOf(element) < 0)
-		{
-			return false;
-		}
-		var from = panel.Children.IndexOf(element);
-		panel.Children.Move((uint)from, (uint)Math.Clamp(Index > from ? Index - 1 : Index, 0, panel.Children.Count - 1));
+		var children = ((Panel)Container!).Children;
+		children.Insert(Math.Min(Index, children.Count), element);
 		return true;
 	}
 }

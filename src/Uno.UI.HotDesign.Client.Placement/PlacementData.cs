@@ -4,47 +4,76 @@ using Windows.Foundation;
 
 namespace Uno.UI.HotDesign.Client.Placement;
 
-/// <summary>A placement at <see cref="Index"/> in the content of <see cref="Container"/>.</summary>
+/// <summary>A place at an index of a container; the kinds of containers add what else places an element in them.</summary>
 internal abstract class PlacementData(FrameworkElement? container, int index) : IPlacementData
 {
 	public FrameworkElement? Container { get; } = container;
 
-	public int Index { get; } = index;
-
-	public virtual bool TryMoveElementInsideContainer(FrameworkElement? element, PointerMovement pointerMovement) => false;
-
-	/// <summary>Takes the element out of the content of <paramref name="currentContainer"/> and puts it at <see cref="Index"/> in the content of <see cref="Container"/>.</summary>
-	public bool TryMoveElementToOtherContainer(IObjectDescriptor objectDescriptor, FrameworkElement? element, FrameworkElement currentContainer)
-	{
-		if (element is null || Container is null
-			|| currentContainer.GetContentProperty(objectDescriptor) is not { } from
-			|| Container.GetContentProperty(objectDescriptor) is not { } to
-			|| !(from.GetRawValue(currentContainer) is IList<UIElement> items ? items.Remove(element) : from.TryClearValue(currentContainer)))
-		{
-			return false;
-		}
-		if (to.GetRawValue(Container) is IList<UIElement> children)
-		{
-			children.Insert(Math.Clamp(Index, 0, children.Count), element);
-			return true;
-		}
-		return to.TrySetValue(Container, element);
-	}
+	public int Index { get; protected set; } = index;
 
 	public virtual string CompleteXamlIfNeeded(string xaml) => xaml;
 
-	public virtual PlacementIdentifier ToPlacementIdentifier() => new() { Container = Container!.ToElementIdentifier(), Index = Index };
+	public virtual PlacementIdentifier ToPlacementIdentifier() => new() { Container = Container.ToElementIdentifier(), Index = Index };
 
-	/// <summary>The index before the first child whose center comes after <paramref name="point"/> (in <paramref name="uiHostElement"/>'s coordinates).</summary>
-	protected static int IndexAt(Panel panel, Point point, FrameworkElement uiHostElement, bool horizontal)
+	public bool TryMoveElementToOtherContainer(IObjectDescriptor objectDescriptor, FrameworkElement? element, FrameworkElement currentContainer)
 	{
-		return panel.Children.OfType<FrameworkElement>().TakeWhile(child =>
+		if (element is null || Container is null || element == Container || !Detach(element))
 		{
-			var center = child.TransformToVisual(uiHostElement).TransformPoint(new Point(child.ActualWidth / 2, child.ActualHeight / 2));
-			return horizontal ? center.X < point.X : center.Y < point.Y;
-		}).Count();
+			return false;
+		}
+		return Insert(element, objectDescriptor);
 	}
 
-	/// <summary>The point of <paramref name="uiHostElement"/> in the coordinates of the container.</summary>
-	protected Point ToContainer(Point point, FrameworkElement uiHostElement) => uiHostElement.TransformToVisual(Container).TransformPoint(point);
+	public virtual bool TryMoveElementInsideContainer(FrameworkElement? element, PointerMovement pointerMovement)
+		=> element is not null && Container is not null && Detach(element) && Insert(element, null);
+
+	/// <summary>Puts <paramref name="element"/> in the container at this place.</summary>
+	protected abstract bool Insert(FrameworkElement element, IObjectDescriptor? objectDescriptor);
+
+	/// <summary>The index before which an element dropped at <paramref name="point"/> goes, among <paramref name="children"/> laid out in that direction.</summary>
+	protected static int IndexAt(IEnumerable<FrameworkElement> children, Point point, bool horizontal, FrameworkElement host)
+		=> children.Count(child =>
+		{
+			var center = child.TransformToVisual(host).TransformPoint(new Point(child.ActualWidth / 2, child.ActualHeight / 2));
+			return horizontal ? center.X < point.X : center.Y < point.Y;
+		});
+
+	/// <summary><paramref name="point"/> of the host's space, in the container's.</summary>
+	protected static Point ToContainer(FrameworkElement container, Point point, FrameworkElement host)
+		=> host.TransformToVisual(container).TransformPoint(point);
+
+	/// <summary>Adds attributes to the first element of <paramref name="xaml"/>.</summary>
+	protected static string WithAttributes(string xaml, params (string Name, object Value)[] attributes)
+	{
+		var start = xaml.IndexOf('<');
+		if (start < 0)
+		{
+			return xaml;
+		}
+		var end = xaml.IndexOfAny([' ', '\t', '\r', '\n', '/', '>'], start + 1);
+		var added = string.Concat(attributes.Select(a => FormattableString.Invariant($" {a.Name}=\"{a.Value}\"")));
+		return end < 0 ? xaml : xaml.Insert(end, added);
+	}
+
+	/// <summary>Takes <paramref name="element"/> out of its parent, if it has one.</summary>
+	private static bool Detach(FrameworkElement element)
+	{
+		switch (element.Parent)
+		{
+			case null:
+				return true;
+			case Panel panel:
+				return panel.Children.Remove(element);
+			case ItemsControl itemsControl:
+				return itemsControl.Items.Remove(element);
+			case ContentControl contentControl when contentControl.Content == element:
+				contentControl.Content = null;
+				return true;
+			case Border border when border.Child == element:
+				border.Child = null;
+				return true;
+			default:
+				return false;
+		}
+	}
 }

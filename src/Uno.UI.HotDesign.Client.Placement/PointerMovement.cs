@@ -3,21 +3,20 @@ using Windows.Foundation;
 
 namespace Uno.UI.HotDesign.Client.Placement;
 
-/// <summary>The move of the pointer since it was pressed.</summary>
-internal sealed class PointerMovement
+/// <summary>The pointer positions of a press-and-move: where it started, where it was and where it is.</summary>
+internal sealed record PointerMovement
 {
-	private Point? _start;
-	private Point _current;
+	public Point? Start { get; init; }
+
+	public Point Previous { get; init; }
+
+	public Point Position { get; init; }
 
 	public PointerMovement UpdatePosition(Point position)
-	{
-		_start ??= position;
-		_current = position;
-		return this;
-	}
+		=> this with { Start = Start ?? position, Previous = Start is null ? position : Position, Position = position };
 
-	/// <summary>Whether the pointer went far enough from where it was pressed for a drag (farther with a finger or a pen than a mouse).</summary>
+	/// <summary>Whether the pointer moved far enough from where it was pressed to start a drag.</summary>
 	public bool IsValidMovement(PointerDeviceType deviceType)
-		=> _start is { } start
-			&& Math.Sqrt(Math.Pow(_current.X - start.X, 2) + Math.Pow(_current.Y - start.Y, 2)) >= (deviceType == PointerDeviceType.Mouse ? 4 : 10);
+		=> Start is { } start
+			&& Math.Max(Math.Abs(Position.X - start.X), Math.Abs(Position.Y - start.Y)) > (deviceType == PointerDeviceType.Mouse ? 2 : 8);
 }

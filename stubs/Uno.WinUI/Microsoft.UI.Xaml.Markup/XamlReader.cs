@@ -536,7 +536,7 @@ public static class XamlReader
 				}
 				return;
 			}
-			if (current is IDictionary<object, object?> themes)
+			if (current is IDictionary<object, object?> themes and not ResourceDictionary)
 			{
 				// ResourceDictionary.ThemeDictionaries: dictionaries by their x:Key
 				foreach (var child in children)
@@ -545,17 +545,24 @@ public static class XamlReader
 				}
 				return;
 			}
-			if (current is System.Collections.IList list && !(children.Length == 1 && ResolveType(children[0].Name) is { } t && typeof(System.Collections.IList).IsAssignableFrom(t)))
+			if (Adder(current) is { } add && !(children.Length == 1 && ResolveType(children[0].Name) is { } t && current!.GetType().IsAssignableFrom(t)))
 			{
 				foreach (var child in children)
 				{
-					list.Add(Create(child));
+					add(Create(child));
 				}
 				return;
 			}
 			var value = children.Length > 0 ? Create(children[0]) : element.Value;
 			SetMember(instance, type, qualified, value, element);
 		}
+
+		/// <summary>How to add an item to <paramref name="collection"/> (a list, or a typed collection such as a setter collection).</summary>
+		private static Action<object?>? Adder(object? collection)
+			=> collection is System.Collections.IList list ? item => list.Add(item)
+				: collection?.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(ICollection<>)) is { } typed
+					? item => typed.GetMethod("Add")!.Invoke(collection, [item])
+					: null;
 
 		private static object? GetMember(object instance, Type type, string name)
 		{

@@ -242,7 +242,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 			if (parentProperty.Metadata.IsCollection)
 			{
-				var valueOfProperty = parentProperty.GetValue(parentForChildren);
+				var valueOfProperty = parentProperty.GetRawValue(parentForChildren);
 
 				if (valueOfProperty != null)
 				{
@@ -278,7 +278,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		{
 			if (parentProperty.Metadata.IsCollection)
 			{
-				var valueOfProperty = parentProperty.GetValue(parentForChildren);
+				var valueOfProperty = parentProperty.GetRawValue(parentForChildren);
 
 				if (valueOfProperty != null)
 				{
@@ -417,23 +417,33 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		return false;
 	}
 
-	/// <summary>Wraps the element in a new element of the type <see cref="AddParentToElementMessage.Parent"/> names: its XAML is replaced by the new parent holding it.</summary>
+	/// <summary>
+	/// Wraps the element in a new element of the type <see cref="AddParentToElementMessage.Parent"/> names: its XAML is replaced by the new
+	/// parent holding it, and so is the element in the running app (by the parent created from that XAML).
+	/// </summary>
 	private async Task<(ChangeInfo info, ElementIdentifierWithPath memberPath, BaseRevertibleMessage revertMessage)> AddParent(AddParentToElementMessage message,
 		string revertIdentifier)
 	{
 		var (xaml, _) = GetOriginalXamlFromShadowDom(message.ElementIdentifier, stripShadowId: false);
-		if (xaml.Length == 0)
+		var parent = message.Parent.XamlQualifiedName;
+		var namespaces = message.Parent is { XamlPrefix: { Length: > 0 } prefix, XamlNamespace: { } uri } ? new Dictionary<string, string> { [prefix] = uri } : null;
+		if (xaml.Length == 0
+			|| !TryGetElement(message.ElementIdentifier, out var element)
+			|| element.Parent is not { } owner
+			|| _objectDescriptor.GetContentProperty(owner) is not { } content
+			|| !TryGetIndexFromProperty(owner, content.Metadata.Name, element, out var index, out _, out _)
+			|| !XamlParser.TryParseIntoTree(XamlParser.EnrichWithNamespaces($"<{parent}>{xaml}</{parent}>", namespaces), out var tree, out _)
+			|| !TryRemoveFromProperty(owner, content.Metadata.Name, element))
 		{
 			return (ChangeInfo.Canceled, null!, null!);
 		}
 
-		var parent = message.Parent.XamlQualifiedName;
-		var namespaces = message.Parent is { XamlPrefix: { Length: > 0 } prefix, XamlNamespace: { } uri } ? new Dictionary<string, string> { [prefix] = uri } : null;
+		var (parentXaml, newParent, _, _, _) = await CreateItemAndChildren(owner, message.ElementIdentifier.FileName ?? string.Empty, index.Value, tree);
 		var change = await ChangeXamlAndSendXamlUpdatedMessage(
-			XamlChange.ReplaceElement(message.ElementIdentifier.GetShadowSourceLocationIdentifier(), $"<{parent}>{xaml}</{parent}>") with { Namespaces = namespaces },
+			XamlChange.ReplaceElement(message.ElementIdentifier.GetShadowSourceLocationIdentifier(), parentXaml!) with { Namespaces = namespaces },
 			revertIdentifier);
 
-		return (change | ChangeInfo.HotReload, new ElementIdentifierWithPath(message.ElementIdentifier), null!);
+		return (change | ChangeInfo.Structural, newParent.ToElementIdentifier(), null!);
 	}
 
 	public int GetDataContextMaxIndex(FrameworkElement element, PropertyName? templateName, PropertyName? propertyName)

@@ -43,7 +43,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			var fileUpdate = FileUpdateOperation.Create(operations, revertIdentifier);
 			await EnqueueOrRunOperation(fileUpdate);
 
-			return requiresHotReload ? ChangeInfo.Unchanged : 0;
+			return requiresHotReload ? ChangeInfo.Unchanged : ChangeInfo.XamlOnly;
 		}
 
 		if (this.Log().IsEnabled(LogLevel.Error))
@@ -52,7 +52,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		}
 
 		_messageBrokerRegistration.SendUserInformationMessage(PredefinedMessages.ServerFailure, error);
-		return ChangeInfo.Unchanged;
+		return ChangeInfo.Failed;
 	}
 
 	private async Task EnqueueOrRunOperation(FileUpdateOperation fileUpdate)

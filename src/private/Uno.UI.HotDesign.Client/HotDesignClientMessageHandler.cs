@@ -916,10 +916,10 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			if (newIdWithPath is not null && changeInfo != ChangeInfo.None)
 			{
 				await ProcessSelectElementsMessage(new SelectElementsMessage(true, newIdWithPath));
-			}
 
-			// Send success message
-			_broker.SendUserInformationMessage(PredefinedMessages.DeleteElementSuccess, dem.ElementIdWithPath.Id.ElementTypeName);
+				// Send success message
+				_broker.SendUserInformationMessage(PredefinedMessages.DeleteElementSuccess, dem.ElementIdWithPath.Id.ElementTypeName);
+			}
 		}
 		catch (Exception ex)
 		{

@@ -156,22 +156,24 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	private async Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> AddElement(AddElementMessage message, string revertIdentifier)
 	{
 		var changed = ChangeInfo.None;
-		if ((await OnAddElement(message, revertIdentifier)).change != ChangeInfo.None)
+		var (change, addedPath, revertMessage) = await OnAddElement(message, revertIdentifier);
+		if (change != ChangeInfo.None)
 		{
-			changed |= ChangeInfo.All;
+			changed |= change;
 			changed |= ChangeInfo.UpdateHistory;
 		}
 
-		return (changed, default, default);
+		return (changed, addedPath, revertMessage);
 	}
 
 	private async Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> AddPropertyElement(AddPropertyElementMessage message, string revertIdentifier)
 	{
 		var changed = ChangeInfo.None;
+		var (change, addedPath, revertMessage) = await AddPropertyElementAsync(message, revertIdentifier);
 
-		if ((await AddPropertyElementAsync(message, revertIdentifier)).Item1 != ChangeInfo.None)
+		if (change != ChangeInfo.None)
 		{
-			changed |= ChangeInfo.All;
+			changed |= change | ChangeInfo.Structural;
 			changed |= ChangeInfo.UpdateHistory;
 		}
 		else
@@ -179,7 +181,7 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			this.Log().LogError($"Unable to add XAML for new element to Shadow XD. Message: {message}");
 		}
 
-		return (changed, default, default);
+		return (changed, addedPath, revertMessage);
 	}
 
 	private Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> MoveElementInXaml(MoveElementInXamlMessage message, string revertIdentifier)
@@ -361,24 +363,12 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 				}
 			}
 
-			//Also, put back the AddElementPlaceHolder
-			var isSuccess = _xamlUpdateService.GetElementPositionInParent(objectToMove, out var parent, out var originalIndex, sourceRootElement: originalParentToMoveFrom);
-
-			if (isSuccess && parent is not null && originalIndexSelectionIdentifier is {} identifier)
+			// Move the element in the running app, from its original parent to the target at the index.
+			if ((originalProperty ?? _objectDescriptor.GetContentProperty(originalParentToMoveFrom)) is { } from
+				&& (targetProperty ?? _objectDescriptor.GetContentProperty(targetParentElement)) is { } to
+				&& TryRemoveFromProperty(originalParentToMoveFrom, from.Metadata.Name, objectToMove))
 			{
-				var addElementPlaceHolder = new DefaultAddElementPlaceholder();
-				addElementPlaceHolder.AncestorType = objectToMove.GetType();
-				addElementPlaceHolder.AncestorLevel = 0;
-				addElementPlaceHolder.Visibility = Visibility.Visible;
-				addElementPlaceHolder.AllowMultipleItems = true;
-
-				if (originalProperty is {} p)
-				{
-					addElementPlaceHolder.PropertyName = p.Metadata.Name.Name;
-				}
-
-				await AddChildAtParentAndUpdateDiskModel<AddElementMessage>(parent, new ElementIdentifierWithPath(identifier) + new ElementSelectionPath(index: originalIndex.ValueAsInt), addElementPlaceHolder, originalIndex.ValueAsInt);
-
+				TryAddToProperty(targetParentElement, to.Metadata.Name, objectToMove, targetInsertIndex);
 			}
 		}
 
@@ -429,9 +419,12 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			changed |= ChangeInfo.UpdateHistory;
 		}
 
-		if (InternalDeleteElement(message, revertIdentifier))
+		ElementIdentifierWithPath? parentId = null;
+		var parent = (targetOutput as FrameworkElement)?.Parent;
+		if (await InternalDeleteElement(message, revertIdentifier))
 		{
-			changed |= ChangeInfo.ReloadProject;
+			changed |= ChangeInfo.Structural;
+			parentId = parent?.ToElementIdentifier();
 		}
 		else if (reselectParent)
 		{
@@ -440,7 +433,7 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 		_storiesLogic.ResetStories();
 
-		return (changed, default, default);
+		return (changed, parentId, default);
 	}
 
 	public bool TryGetObjectFromPath(ElementIdentifierWithPath identifier, [NotNullWhen(true)] out DependencyObject? element)
@@ -488,33 +481,21 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		return indicator?.ItemType;
 	}
 
-	/// <summary>Adds <paramref name="child"/> at <paramref name="index"/> in the content of <paramref name="parent"/> (the place <paramref name="identifier"/> addresses).</summary>
-	private Task AddChildAtParentAndUpdateDiskModel<TMessage>(DependencyObject parent, ElementIdentifierWithPath identifier, FrameworkElement child, int index)
-		where TMessage : BaseRevertibleMessage
+	/// <summary>Deletes the element from its XAML file (queuing the file's update) and from the running app.</summary>
+	private async Task<bool> InternalDeleteElement(DeleteElementMessage message, string revertIdentifier)
 	{
-		ShadowDomHelper.SetShadowDetails(child, ShadowDomHelper.FormatShadowDetails(identifier.Id.FileName, ShadowDomHelper.CreateNewId()));
-		if (_objectDescriptor.GetContentProperty(parent) is { } content)
+		var change = new XamlChange(message.ElementIdWithPath.Id.GetShadowSourceLocationIdentifier(), UpdateSourceAction.DeleteElement);
+		if (await ChangeXamlAndSendXamlUpdatedMessage(change, revertIdentifier) == ChangeInfo.Failed)
 		{
-			TryAddToProperty(parent, content.Metadata.Name, child, index);
-		}
-		return Task.CompletedTask;
-	}
-
-	/// <summary>Deletes the element from its XAML file, and queues the file's update.</summary>
-	private bool InternalDeleteElement(DeleteElementMessage message, string revertIdentifier)
-	{
-		var location = message.ElementIdWithPath.Id.GetShadowSourceLocationIdentifier();
-		if (!_shadowDom.TryMakeChanges(new XamlChange(location, UpdateSourceAction.DeleteElement), out var error))
-		{
-			if (this.Log().IsEnabled(LogLevel.Error))
-			{
-				this.Log().LogError($"Failed to delete the element '{location}': {error}");
-			}
 			return false;
 		}
 
-		var fileName = ElementIdentifier.StripLocationDataFromFileName(location);
-		EnqueueUpdateOperation(FileUpdateOperation.Create([FileUpdateOperationItem.Create(fileName, _shadowDom.GetFileContents(fileName))], revertIdentifier));
+		if (TryGetObjectFromPath(message.ElementIdWithPath, out var element)
+			&& element is FrameworkElement { Parent: { } parent }
+			&& _objectDescriptor.GetContentProperty(parent) is { } content)
+		{
+			TryRemoveFromProperty(parent, content.Metadata.Name, element);
+		}
 		return true;
 	}
 }

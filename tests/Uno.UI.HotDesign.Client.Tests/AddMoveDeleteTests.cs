@@ -1,0 +1,69 @@
+using Microsoft.UI.Xaml.Controls;
+using Uno.UI.HotDesign.Messages;
+using Xunit;
+using static Uno.UI.HotDesign.Client.Tests.DesignerSession;
+using static Uno.UI.HotDesign.Client.Tests.ExampleMainPage;
+
+namespace Uno.UI.HotDesign.Client.Tests;
+
+/// <summary>
+/// Adding, moving and deleting elements as the toolbox, the tree and the Delete command ask it (AddElementMessage, MoveElementsMessage,
+/// DeleteElementMessage through the designer's message handler), on the example's MainPage: the live tree and the page's file.
+/// </summary>
+public sealed class AddMoveDeleteTests
+{
+	[Fact]
+	public async Task A_Button_added_to_the_root_Grid_moved_before_its_first_child_then_deleted_changes_the_live_tree_and_the_file_each_time()
+	{
+		var (session, page) = await Launch();
+		await using var _ = session;
+		var grid = (Grid)page.Content;
+		var tool = new TestTool();
+		var panel = grid.Children.Single();
+
+		// Dropped from the toolbox at the end of the Grid: the new Button is in the app, in the file, and selected.
+		await OnUi(() => tool.Send(new AddElementMessage(grid.ToElementIdentifier(), null, "<Button Content=\"New\" />", new Dictionary<string, string>(), -1)));
+		await session.WaitFor(() => grid.Children.Count == 2 && session.Host.CurrentSelection.Count == 1);
+		var button = Assert.IsType<Button>(grid.Children[1]);
+		Assert.Equal("New", button.Content);
+		Assert.Same(button, session.Host.CurrentSelection.Single().Element);
+		var added = Original.Replace("\t\t</StackPanel>\n", "\t\t</StackPanel>\n\t\t<Button Content=\"New\" />\n");
+		Assert.Equal(added, await FileText(added));
+
+		// Dragged in the tree before the Grid's first child.
+		var gridId = new ElementIdentifierWithPath(grid.ToElementIdentifier());
+		await OnUi(() => tool.Send(new MoveElementsMessage([gridId + new ElementSelectionPath(index: 1)], gridId + new ElementSelectionPath(index: 0))));
+		await session.WaitFor(() => grid.Children[0] == button);
+		Assert.Equal([button, panel], grid.Children);
+		var moved = Original.Replace("\t\t<StackPanel", "\t\t<Button Content=\"New\" />\n\t\t<StackPanel");
+		Assert.Equal(moved, await FileText(moved));
+
+		// Deleted: gone from the app and the file, and its parent is selected.
+		await OnUi(() => tool.Send(new DeleteElementMessage(button.ToElementIdentifier())));
+		await session.WaitFor(() => grid.Children.Count == 1);
+		Assert.Same(panel, grid.Children.Single());
+		Assert.Equal(Original, await FileText(Original));
+		await session.WaitFor(() => session.Host.CurrentSelection.SingleOrDefault()?.Element == grid);
+	}
+
+	[Fact]
+	public async Task Deleting_an_element_that_is_no_longer_there_reports_the_dev_server_failure_and_changes_nothing()
+	{
+		var (session, page) = await Launch();
+		await using var _ = session;
+		var tool = new TestTool(nameof(UserInformationMessage));
+		var panel = (StackPanel)((Grid)page.Content).Children.Single();
+		var id = panel.Children.OfType<Button>().Single().ToElementIdentifier();
+		await OnUi(() => tool.Send(new DeleteElementMessage(id)));
+		var deleted = Original.Replace("\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\" />\n", "");
+		Assert.Equal(deleted, await FileText(deleted));
+
+		await OnUi(() => tool.Send(new DeleteElementMessage(id)));
+
+		await session.WaitFor(() => tool.Received.OfType<UserInformationMessage>().Any(m => m.Message.StartsWith("The dev server failed: ")));
+		Assert.Contains($"Could not find the element '{id.ShadowIdentifier}'", tool.Received.OfType<UserInformationMessage>().Last().Message);
+		Assert.Equal(["Button deleted."], tool.Received.OfType<UserInformationMessage>().Select(m => m.Message).Where(m => m.EndsWith(" deleted.")));
+		Assert.Equal([typeof(TextBlock), typeof(TextBox)], panel.Children.Select(c => c.GetType()));
+		Assert.Equal(deleted, File.ReadAllText(FilePath));
+	}
+}

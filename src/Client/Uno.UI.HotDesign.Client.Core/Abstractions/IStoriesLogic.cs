@@ -8,7 +8,7 @@ internal interface IStoriesLogic
 {
     string DefaultStoryGroupTypeName { get; }
     string DefaultStoryGroupNamespace { get; }
-    Type FetchDefaultStoryGroup();
+    Type? FetchDefaultStoryGroup();
     IReadOnlyCollection<StoriesItem> Stories();
     void ResetStories();
 }

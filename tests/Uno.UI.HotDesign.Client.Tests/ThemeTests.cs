@@ -1,10 +1,12 @@
 using Microsoft.UI.Dispatching;
+using Xunit;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
 using Uno.UI.HotDesign.Client.Adorners;
 using Uno.UI.HotDesign.Client.Controls;
 using Uno.UI.HotDesign.Controls;
+using Xunit;
 
 namespace Uno.UI.HotDesign.Client.Tests;
 

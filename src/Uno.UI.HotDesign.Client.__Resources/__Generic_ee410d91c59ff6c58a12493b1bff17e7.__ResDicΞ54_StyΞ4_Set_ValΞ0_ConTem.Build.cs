@@ -30,6 +30,18 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 
 			root.Children.Add(With(new TopToolbar { Visibility = Visibility.Collapsed }, s.InitTopToolbar));
 
+			// The App / Stories switch, shown when the app has the stories (StoriesFeatureStates).
+			var appModes = With(new Grid { Visibility = Visibility.Collapsed }, s.InitAppModeTabBarGrid);
+			appModes.Children.Add(With(new Uno.Toolkit.UI.TabBar
+			{
+				Items =
+				{
+					new Uno.Toolkit.UI.TabBarItem { Icon = With(new PathIcon(), s.InitApplicationTabIcon), Content = With(new TextBlock(), s.InitApplicationTabTextBlock) },
+					new Uno.Toolkit.UI.TabBarItem { Icon = With(new PathIcon(), s.InitDesignTabIcon), Content = With(new TextBlock(), s.InitDesignTabTextBlock) },
+				}
+			}, s.InitAppModeTabBar));
+			root.Children.Add(appModes);
+
 			// The designer: left tools | gripper | design area | gripper | right tools.
 			var designer = With(new Grid(), s.InitNavbarHotDesignIsActiveGrid);
 			designer.ColumnDefinitions.Add(With(new ColumnDefinition { Width = new GridLength(0) }, s.InitLeftSideColumnDefinition));
@@ -57,7 +69,7 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			overlays.Children.Add(introHost);
 			root.Children.Add(overlays);
 
-			AddVisualStates(root, s, new HotDesignControlTemplate { HotDesignIntroHost = introHost, HotDesignIntroOverlay = intro });
+			AddVisualStates(root, s, new HotDesignControlTemplate { HotDesignIntroHost = introHost, HotDesignIntroOverlay = intro, AppModeTabBarGrid = appModes });
 
 			NameScope.SetNameScope(root, __nameScope);
 			__nameScope.Owner = root;
@@ -124,6 +136,15 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			groups.Add(Group("HotDesignIntroStates", chrome.SetupHotDesignIntroStates,
 				State(chrome.SetupHotDesignIntroHiddenState, "HotDesignIntroViewModel.HotDesignIntroVisible", invert: true),
 				State(chrome.SetupHotDesignIntroVisibleState, "HotDesignIntroViewModel.HotDesignIntroVisible")));
+			groups.Add(Group("StoriesFeatureStates", s.fcu, State(chrome.SetupStoriesEnabledState, "StoriesEnabled")));
+			// In the Stories mode the story editor shows, over the app.
+			groups.Add(Group("AppModeStates", s.fcx,
+				State(v => s.fcv(With(v, state => state.Name = "EditApplicationState")), "EditApplicationMode"),
+				State(v =>
+				{
+					s.fcw(With(v, state => state.Name = "EditDesignState"));
+					v.Setters.Add(new Setter { Target = new TargetPropertyPath(_PART_StoryEditorSubject, "Visibility"), Value = Visibility.Visible });
+				}, "EditDesignMode")));
 			VisualStateManager.SetVisualStateGroups(root, groups);
 		}
 

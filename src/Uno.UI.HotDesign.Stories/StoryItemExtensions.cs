@@ -14,7 +14,7 @@ internal static class StoryItemExtensions
 
 	public static IEnumerable<(StoriesItem?, int, int)> CreateAssemblyStoryItemsFromType(this Type type, StoriesTab storiesTab)
 	{
-		if (!type.IsAbstract && (typeof(Story).IsAssignableFrom(type) || typeof(StoryGroup).IsAssignableFrom(type)))
+		if (!type.IsAbstract && (type.IsSubclassOf(typeof(Story)) || type.IsSubclassOf(typeof(StoryGroup))))
 		{
 			yield return (Item(type, type.Name), storiesTab == StoriesTab.Assembly ? 0 : 1, 0);
 		}

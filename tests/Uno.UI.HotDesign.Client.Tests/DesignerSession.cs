@@ -46,8 +46,9 @@ internal sealed class DesignerSession : IAsyncDisposable
 
 	public DevServer Server => RemoteControlClient.Instance!.Server;
 
-	/// <summary>Starts the app (a window showing <paramref name="appContent"/>) and launches the designer in it.</summary>
-	public static async Task<DesignerSession> Launch(FrameworkElement? appContent = null)
+	/// <summary>Starts the app (a window showing <paramref name="appContent"/>) and launches the designer in it; <paramref name="setFeatures"/>
+	/// may change the features the app declares before the designer gets them.</summary>
+	public static async Task<DesignerSession> Launch(FrameworkElement? appContent = null, Action<AppFeaturesManager>? setFeatures = null)
 	{
 		Restart();
 		ApplicationData.Current.LocalSettings.Values.Clear();
@@ -60,6 +61,7 @@ internal sealed class DesignerSession : IAsyncDisposable
 
 			// What UseStudio builds once the window is activated (WindowExtensions.CompleteActivation).
 			var features = new AppFeaturesManager(ExternalAssembliesProvider.Default, LocalAssembliesProvider.Default);
+			setFeatures?.Invoke(features);
 			var remoteControl = new RemoteControlService(features.Current, new RemoteControlClientProxy());
 			await ApplicationDataSettings.Initialize();
 			var settings = new HotDesignSettingsManager(features.Current);

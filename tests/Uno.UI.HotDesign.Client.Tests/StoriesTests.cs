@@ -81,7 +81,8 @@ public sealed class StoriesTests
 		await OnUi(() => tool.Send(new AddStoryMessage(typeof(Button).AssemblyQualifiedName!, StyleKey: null)));
 
 		// The app has no DefaultStories group yet: the dev server creates its two files in the app's stories folder; the designer then
-		// sends them again as file updates (the app is updated with them) and gives the tools the stories anew.
+		// sends them again as file updates (the app is updated with them) and gives the tools the stories anew. The group's class comes
+		// with the app's next build (nothing compiles C# here); then it is listed as SampleStories is above.
 		await session.WaitFor(() => session.Received("UpdateFile").Count == 2 && tool.Received.Count > 0);
 		Assert.Single(session.Received(nameof(ServerAddStoryRequestMessage)));
 		Assert.Equal(

@@ -1,5 +1,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using Uno.UI.HotDesign.Logic.Analytics;
 using Uno.UI.HotDesign.Messages;
 
 namespace Uno.UI.HotDesign.Client.Controls;
@@ -25,10 +26,16 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 
 	public bool IsInteractiveMode => !IsVisualMode;
 
+	/// <summary>The form factor and zoom flyout of the panel: it sends the designer's canvas requests and shows its answers.</summary>
+	public ZoomFlyoutViewModel ZoomFlyoutViewModel { get; }
+
+	public ShellControlPanelViewModel()
+		=> ZoomFlyoutViewModel = new(new AnalyticsService(BrokerRegistration)) { Broker = BrokerRegistration };
+
 	protected override Tools Tool => Tools.ShellControlPanel;
 
 	public override string[] SupportedMessageNames =>
-		[.. base.SupportedMessageNames, nameof(ToolWindowMessage), nameof(HotDesignToolingResponseMessage)];
+		[.. base.SupportedMessageNames, nameof(ToolWindowMessage), nameof(HotDesignToolingResponseMessage), nameof(DesignerResponseMessage)];
 
 	public override async Task ProcessMessage(IHotDesignMessage message)
 	{
@@ -42,6 +49,9 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 			case HotDesignToolingResponseMessage response:
 				IsHotDesignActive = response.Option != ToolingOption.Off;
 				break;
+			case DesignerResponseMessage designer:
+				ZoomFlyoutViewModel.UpdateFromDesignerMessage(designer);
+				break;
 		}
 	}
 
@@ -49,6 +59,10 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 	{
 		ShowAgentButton = AppFeatures.AIXamlGeneration;
 		ShowToolsInApp = HotDesignSettings?.ShowToolingInApp ?? ShowToolsInApp;
+		if (HotDesignSettings is { } settings)
+		{
+			ZoomFlyoutViewModel.UpdateSettings(settings);
+		}
 	}
 
 	public void LaunchHotDesign()

@@ -46,11 +46,14 @@ internal sealed class DesignerSession : IAsyncDisposable
 
 	public DevServer Server => RemoteControlClient.Instance!.Server;
 
-	/// <summary>Starts the app (a window showing <paramref name="appContent"/>) and launches the designer in it.</summary>
-	public static async Task<DesignerSession> Launch(FrameworkElement? appContent = null)
+	/// <summary>Starts the app (a window showing <paramref name="appContent"/>) and launches the designer in it; the settings of an earlier launch are kept if <paramref name="keepSettings"/>.</summary>
+	public static async Task<DesignerSession> Launch(FrameworkElement? appContent = null, bool keepSettings = false)
 	{
 		Restart();
-		ApplicationData.Current.LocalSettings.Values.Clear();
+		if (!keepSettings)
+		{
+			ApplicationData.Current.LocalSettings.Values.Clear();
+		}
 
 		var session = await OnUi(async () =>
 		{

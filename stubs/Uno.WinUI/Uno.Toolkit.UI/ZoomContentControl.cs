@@ -1,5 +1,6 @@
 // Stand-in for Uno Toolkit's ZoomContentControl (Uno.Toolkit.UI), written from the calls in src/.
-// It shows its content scaled by ZoomLevel and, when centered, offset to the middle of the viewport (a render transform on the content).
+// It shows its content at the content's own size (measured without limit), scaled by ZoomLevel and, when centered, offset to the
+// middle of the viewport (a render transform on the content).
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
@@ -84,6 +85,24 @@ public class ZoomContentControl : ContentControl
 	/// <summary>Brings the focused element back in view after the content moved (the content is never scrolled here).</summary>
 	public void UpdateLocalFocusOffset()
 	{
+	}
+
+	protected override Size MeasureOverride(Size availableSize)
+	{
+		foreach (var child in VisualChildren)
+		{
+			child.Measure(new Size(double.PositiveInfinity, double.PositiveInfinity));
+		}
+		return new Size(double.IsInfinity(availableSize.Width) ? 0 : availableSize.Width, double.IsInfinity(availableSize.Height) ? 0 : availableSize.Height);
+	}
+
+	protected override Size ArrangeOverride(Size finalSize)
+	{
+		foreach (var child in VisualChildren)
+		{
+			child.Arrange(new Rect(0, 0, child.DesiredSize.Width, child.DesiredSize.Height));
+		}
+		return finalSize;
 	}
 
 	protected override void OnContentChanged(object? oldContent, object? newContent)

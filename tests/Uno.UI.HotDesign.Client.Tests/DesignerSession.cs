@@ -46,12 +46,15 @@ internal sealed class DesignerSession : IAsyncDisposable
 
 	public DevServer Server => RemoteControlClient.Instance!.Server;
 
-	/// <summary>Starts the app (a window showing <paramref name="appContent"/>) and launches the designer in it; <paramref name="setFeatures"/>
-	/// may change the features the app declares before the designer gets them.</summary>
-	public static async Task<DesignerSession> Launch(FrameworkElement? appContent = null, Action<AppFeaturesManager>? setFeatures = null)
+	/// <summary>Starts the app (a window showing <paramref name="appContent"/>) and launches the designer in it; the settings of an earlier launch are kept if <paramref name="keepSettings"/>;
+	/// <paramref name="setFeatures"/> may change the features the app declares before the designer gets them.</summary>
+	public static async Task<DesignerSession> Launch(FrameworkElement? appContent = null, bool keepSettings = false, Action<AppFeaturesManager>? setFeatures = null)
 	{
 		Restart();
-		ApplicationData.Current.LocalSettings.Values.Clear();
+		if (!keepSettings)
+		{
+			ApplicationData.Current.LocalSettings.Values.Clear();
+		}
 
 		var session = await OnUi(async () =>
 		{

@@ -30,18 +30,6 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 
 			root.Children.Add(With(new TopToolbar { Visibility = Visibility.Collapsed }, s.InitTopToolbar));
 
-			// The App / Stories switch, shown when the app has the stories (StoriesFeatureStates).
-			var appModes = With(new Grid { Visibility = Visibility.Collapsed }, s.InitAppModeTabBarGrid);
-			appModes.Children.Add(With(new Uno.Toolkit.UI.TabBar
-			{
-				Items =
-				{
-					new Uno.Toolkit.UI.TabBarItem { Icon = With(new PathIcon(), s.InitApplicationTabIcon), Content = With(new TextBlock(), s.InitApplicationTabTextBlock) },
-					new Uno.Toolkit.UI.TabBarItem { Icon = With(new PathIcon(), s.InitDesignTabIcon), Content = With(new TextBlock(), s.InitDesignTabTextBlock) },
-				}
-			}, s.InitAppModeTabBar));
-			root.Children.Add(appModes);
-
 			// The designer: left tools | gripper | design area | gripper | right tools.
 			var designer = With(new Grid(), s.InitNavbarHotDesignIsActiveGrid);
 			designer.ColumnDefinitions.Add(With(new ColumnDefinition { Width = new GridLength(0) }, s.InitLeftSideColumnDefinition));
@@ -63,6 +51,17 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			root.Children.Add(designer);
 
 			var overlays = With(new Grid(), s.BuildFullScreenOverlaysGrid);
+			// The App / Stories switch, at the top of the toolbar row when the app has the stories (StoriesFeatureStates).
+			var appModes = With(new Grid { Visibility = Visibility.Collapsed, HorizontalAlignment = HorizontalAlignment.Center, VerticalAlignment = VerticalAlignment.Top }, s.InitAppModeTabBarGrid);
+			appModes.Children.Add(With(new Uno.Toolkit.UI.TabBar
+			{
+				Items =
+				{
+					new Uno.Toolkit.UI.TabBarItem { Icon = With(new PathIcon(), s.InitApplicationTabIcon), Content = With(new TextBlock(), s.InitApplicationTabTextBlock) },
+					new Uno.Toolkit.UI.TabBarItem { Icon = With(new PathIcon(), s.InitDesignTabIcon), Content = With(new TextBlock(), s.InitDesignTabTextBlock) },
+				}
+			}, s.InitAppModeTabBar));
+			overlays.Children.Add(appModes);
 			var introHost = With(new Grid { Visibility = Visibility.Collapsed }, s.BuildHotDesignIntroHost);
 			var intro = With(new HotDesignIntro(), s.BuildHotDesignIntroOverlay);
 			introHost.Children.Add(intro);

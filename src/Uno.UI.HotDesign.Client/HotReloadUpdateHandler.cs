@@ -3,8 +3,8 @@
 namespace Uno.UI.HotDesign.Client;
 
 /// <summary>
-/// Told by .NET hot reload of the types it updated: they are kept until the app updater reloads the UI built from them
-/// (while the designer runs, the UI is not updated on each hot reload).
+/// Told by .NET hot reload of the types it updated: they are kept until the app updater reloads the UI built from them.
+/// While the designer runs, hot reload does not update the UI (UI updates are paused): the app updater reloads it then.
 /// </summary>
 internal static class HotReloadUpdateHandler
 {
@@ -12,5 +12,12 @@ internal static class HotReloadUpdateHandler
 
 	public static List<Type> UpdatedTypes { get; } = new();
 
-	internal static void UpdateApplication(Type[]? updatedTypes) => UpdatedTypes.AddRange(updatedTypes ?? []);
+	internal static void UpdateApplication(Type[]? updatedTypes)
+	{
+		UpdatedTypes.AddRange(updatedTypes ?? []);
+		if (AppUpdater is { XamlUpdateService.UIUpdatesEnabled: false } appUpdater)
+		{
+			_ = appUpdater.ProcessAllXamlUpdateMessagesAndUpdateRunningApp();
+		}
+	}
 }

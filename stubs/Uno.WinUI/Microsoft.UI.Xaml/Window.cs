@@ -1,5 +1,6 @@
 // Stand-in for Uno Platform's Window, XamlRoot and Application (Microsoft.UI.Xaml), written from the calls in src/.
 // A window has no screen: its root visual is laid out at the window's size, and its content loads when it is activated.
+using System.Collections.Concurrent;
 using Microsoft.UI.Dispatching;
 using Microsoft.UI.Xaml.Controls;
 using Windows.Foundation;
@@ -28,6 +29,7 @@ public class Window
 		AppWindow = new Microsoft.UI.Windowing.AppWindow(this);
 	}
 
+	/// <summary>The app's window: the first one created, then the one last activated.</summary>
 	public static Window? Current { get; private set; }
 
 	internal XamlRoot XamlRoot { get; }
@@ -67,6 +69,7 @@ public class Window
 
 	public void Activate()
 	{
+		Current = this;
 		if (!_activated)
 		{
 			_activated = true;
@@ -252,8 +255,11 @@ public class Application
 
 	public void Exit() => _exited.Set();
 
+	/// <summary>The XAML hot reload gave the app's files (by full path) since the app was built.</summary>
+	internal static ConcurrentDictionary<string, string> UpdatedXaml { get; } = new(StringComparer.OrdinalIgnoreCase);
+
 	/// <summary>Loads the XAML embedded with <paramref name="component"/>'s assembly at <paramref name="resourceLocator"/> into it
-	/// (named after its file, or after its full path as an app embeds its XAML sources for Hot Design).</summary>
+	/// (named after its file, or after its full path as an app embeds its XAML sources for Hot Design), or the text hot reload gave that file.</summary>
 	public static void LoadComponent(object component, Uri resourceLocator)
 	{
 		var assembly = component.GetType().Assembly;
@@ -261,8 +267,12 @@ public class Application
 		var fileName = path.Split('/').Last();
 		var resource = assembly.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith("." + fileName, StringComparison.OrdinalIgnoreCase) || n == fileName || Path.GetFileName(n) == fileName)
 			?? throw new InvalidOperationException($"No embedded XAML for {resourceLocator}.");
-		using var reader = new StreamReader(assembly.GetManifestResourceStream(resource)!);
-		Markup.XamlReader.LoadInto(component, reader.ReadToEnd());
+		if (!UpdatedXaml.TryGetValue(resource, out var xaml))
+		{
+			using var reader = new StreamReader(assembly.GetManifestResourceStream(resource)!);
+			xaml = reader.ReadToEnd();
+		}
+		Markup.XamlReader.LoadInto(component, xaml);
 	}
 }
 

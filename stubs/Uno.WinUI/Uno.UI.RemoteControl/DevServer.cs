@@ -6,6 +6,8 @@
 //   there is no licence and no trial here.
 // - "ServerAddStoryRequestMessage": writes each file of the request (its properties ending in "Path", paired in order with those
 //   ending in "Content"/"Contents"; their folder is created if needed) and answers "ServerAddStoryResponseMessage" {Error} (Error null when every file was written).
+// - FileChanged(path), its file watcher noticing an edit made outside the app: it sends the file's new text to the app as a hot reload,
+//   "FileChanged" (scope HotReload) {FilePath, Content}.
 // - any other frame is what the server would forward to the IDE or the tooling: it is recorded, in order, in Forwarded.
 // Every frame it receives, handled or not, is recorded, in order, in Received.
 using System.Text.Json;
@@ -68,6 +70,10 @@ internal sealed class DevServer(Action<Frame> send)
 				break;
 		}
 	}
+
+	/// <summary>The file at <paramref name="path"/> was changed on disk: the server hot reloads the app with its new text.</summary>
+	internal void FileChanged(string path)
+		=> send(new Frame(HotReload.ClientHotReloadProcessor.HotReloadScope, "FileChanged", new JsonObject { ["FilePath"] = path, ["Content"] = File.ReadAllText(path) }.ToJsonString()));
 
 	private void UpdateFile(Frame frame)
 	{

@@ -51,7 +51,7 @@ public sealed class RemoteControlClient
 
 	public event EventHandler<RemoteControlStatus>? StatusChanged;
 
-	/// <summary>Raised (on a background thread) for every frame the dev server sends.</summary>
+	/// <summary>Raised (on a background thread) for every frame the dev server sends, before the client's processors handle it.</summary>
 	public event EventHandler<Frame>? FrameReceived;
 
 	/// <summary>The in-process dev server this client is connected to.</summary>
@@ -81,10 +81,10 @@ public sealed class RemoteControlClient
 
 	private void OnFrameFromServer(Frame frame)
 	{
+		FrameReceived?.Invoke(this, frame);
 		foreach (var processor in Processors.Where(p => p.Scope == frame.Scope))
 		{
 			processor.ProcessFrame(frame);
 		}
-		FrameReceived?.Invoke(this, frame);
 	}
 }

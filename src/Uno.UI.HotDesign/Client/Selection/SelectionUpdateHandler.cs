@@ -6,6 +6,8 @@ using Microsoft.UI.Xaml;
 
 using Uno.UI.HotDesign.Messages;
 
+[assembly: Uno.UI.RemoteControl.HotReload.ElementMetadataUpdateHandler(typeof(FrameworkElement), typeof(Uno.UI.HotDesign.Client.Logic.Selection.SelectionUpdateHandler))]
+
 namespace Uno.UI.HotDesign.Client.Logic.Selection;
 
 internal class SelectionUpdateHandler

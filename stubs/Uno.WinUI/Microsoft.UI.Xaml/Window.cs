@@ -259,7 +259,8 @@ public class Application
 	internal static ConcurrentDictionary<string, string> UpdatedXaml { get; } = new(StringComparer.OrdinalIgnoreCase);
 
 	/// <summary>Loads the XAML embedded with <paramref name="component"/>'s assembly at <paramref name="resourceLocator"/> into it
-	/// (named after its file, or after its full path as an app embeds its XAML sources for Hot Design), or the text hot reload gave that file.</summary>
+	/// (named after its file, or after its full path as an app embeds its XAML sources for Hot Design: then its elements get their
+	/// shadow ids), or the text hot reload gave that file.</summary>
 	public static void LoadComponent(object component, Uri resourceLocator)
 	{
 		var assembly = component.GetType().Assembly;
@@ -272,7 +273,8 @@ public class Application
 			using var reader = new StreamReader(assembly.GetManifestResourceStream(resource)!);
 			xaml = reader.ReadToEnd();
 		}
-		Markup.XamlReader.LoadInto(component, xaml);
+		// An app's own XAML source (embedded under its full path): its elements get their shadow ids, as in a Hot Design build.
+		Markup.XamlReader.LoadInto(component, Path.IsPathRooted(resource) ? Markup.XamlReader.AddShadowIds(xaml, resource) : xaml);
 	}
 }
 

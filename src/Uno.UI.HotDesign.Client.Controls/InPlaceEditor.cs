@@ -25,9 +25,14 @@ public partial class InPlaceEditor : ContentControl
 	public void Initialize(FrameworkElement element)
 		=> (EditingElement, Identifier) = (element, null);
 
+	/// <summary>Edits the element of <paramref name="identifier"/> found under <paramref name="rootElement"/>; false when there is none.</summary>
 	internal bool Initialize(Uno.UI.HotDesign.Messages.ElementIdentifier identifier, FrameworkElement rootElement)
 	{
-		(EditingElement, Identifier) = (rootElement, identifier);
+		if (AppUpdater?.TryGetElement(identifier, out var element, rootElement) is not true)
+		{
+			return false;
+		}
+		(EditingElement, Identifier) = (element, identifier);
 		return true;
 	}
 

@@ -1,4 +1,5 @@
 using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Markup;
 using Uno.UI.HotDesign.Logic.Abstractions;
@@ -31,10 +32,13 @@ internal static class PropertyExtensions
 	public static ExtendedPropertyDetails ToExtendedPropertyDetails(this IProperty property, object owner, IReadOnlyList<TypeOnlyPropertyValue> acceptableTypes)
 		=> new(property.ToPropertyDetails(owner), acceptableTypes);
 
-	/// <summary>The objects the property holds on <paramref name="owner"/>: the items of a collection, or its value.</summary>
+	/// <summary>The objects the property holds on <paramref name="owner"/>: the items of a collection, or its value
+	/// (for the data content of a content control, the element its template shows for it).</summary>
 	public static IEnumerable<object> GetChildrenElement(this IProperty property, FrameworkElement owner)
 		=> property.GetRawValue(owner) switch
 		{
+			not (null or UIElement) when owner is ContentControl { ContentTemplate: not null } && property.Metadata.IsXamlContent
+				=> owner.GetContentPresenterRootChild() is { } templateRoot ? [templateRoot] : [],
 			null or string => [],
 			System.Collections.IEnumerable items => items.OfType<object>(),
 			var value => [value],

@@ -32,7 +32,7 @@ public partial class Popup : FrameworkElement
 	private PopupPanel? _popupPanel;
 
 	/// <summary>The panel that holds the child in the window's popup layer while the popup is open.</summary>
-	public PopupPanel PopupPanel { get => _popupPanel ??= new PopupPanel(this); set => _popupPanel = value; }
+	internal PopupPanel PopupPanel { get => _popupPanel ??= new PopupPanel(this); set => _popupPanel = value; }
 
 	private void OnChildChanged(UIElement? oldChild, UIElement? newChild)
 	{

@@ -332,6 +332,10 @@ public static class XamlReader
 			{
 				_pendingKey = key.Value;
 			}
+			foreach (var attached in element.Attributes().Where(a => a.Name.LocalName.Contains('.')))
+			{
+				SetAttribute(template, type, attached); // e.g. the template's shadow id
+			}
 			return template;
 		}
 

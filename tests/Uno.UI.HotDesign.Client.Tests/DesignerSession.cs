@@ -3,6 +3,7 @@ using System.Reflection;
 using Microsoft.UI.Dispatching;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Client.AssemblyProviders;
 using Uno.UI.HotDesign.Client.Logic.AppFeatures;
@@ -74,6 +75,26 @@ internal sealed class DesignerSession : IAsyncDisposable
 		return session;
 	}
 
+	/// <summary>The XAML of the example's MainPage.</summary>
+	public static string ExampleMainPage { get; } = new StreamReader(typeof(DesignerSession).Assembly.GetManifestResourceStream("SampleApp/MainPage.xaml")!).ReadToEnd();
+
+	/// <summary>
+	/// Launches the designer on the example's MainPage, loaded as the app loads it (Application.LoadComponent: its elements get their shadow ids)
+	/// from a copy of its XAML at <paramref name="path"/>, which the designer reads as an app source and the dev server writes.
+	/// </summary>
+	public static async Task<DesignerSession> LaunchOnExampleMainPage(string path)
+	{
+		var page = await OnUi(() =>
+		{
+			var page = new Page();
+			XamlReader.LoadInto(page, XamlReader.AddShadowIds(ExampleMainPage, path));
+			return Task.FromResult(page);
+		});
+		var session = await Launch(page);
+		await OnUi(() => ((AppUpdater)session.Host.AppUpdater).TrackXamlFileContents(path, ExampleMainPage.Split('\n')));
+		return session;
+	}
+
 	/// <summary>Closes the app: its handlers leave the message broker and the next app gets a dev-server connection of its own.</summary>
 	public async ValueTask DisposeAsync()
 	{
@@ -113,6 +134,30 @@ internal sealed class DesignerSession : IAsyncDisposable
 		}
 		Ui.WaitForIdle(Timeout);
 	}
+
+	/// <summary>The text of the file at <paramref name="path"/> once the dev server has written <paramref name="expected"/> to it (or what it holds at the timeout).</summary>
+	public static async Task<string> FileText(string path, string expected)
+	{
+		var end = DateTime.UtcNow + Timeout;
+		string text;
+		while ((text = File.ReadAllText(path)) != expected && DateTime.UtcNow < end)
+		{
+			await Task.Delay(20);
+		}
+		return text;
+	}
+
+	/// <summary>Answers yes to the confirmation the designer shows (its dialog's secondary button).</summary>
+	public async Task Confirm()
+	{
+		await WaitFor(() => Dialog() is not null);
+		await OnUi(() => Descendants(Dialog()!).OfType<Button>().Single(b => b.Name == "SecondaryButton").PerformClick());
+
+		ContentDialog? Dialog() => Descendants(Host.XamlRoot!.PopupRoot).OfType<ContentDialog>().FirstOrDefault();
+	}
+
+	private static IEnumerable<DependencyObject> Descendants(DependencyObject root)
+		=> Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(root)).Select(i => VisualTreeHelper.GetChild(root, i)).SelectMany(c => Descendants(c).Prepend(c));
 
 	/// <summary>The contents of the frames of message type <paramref name="name"/> the dev server received.</summary>
 	public IReadOnlyList<string> Received(string name) => [.. Server.Received.Where(f => f.Name == name).Select(f => f.Content)];

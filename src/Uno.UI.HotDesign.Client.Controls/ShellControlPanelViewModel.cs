@@ -23,12 +23,20 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 	[ObservableProperty]
 	private bool _isAgentMode;
 
+	[ObservableProperty]
+	private bool _canRevert;
+
+	[ObservableProperty]
+	private bool _canRestore;
+
+	private ChangeHistoryChangedMessage? _history;
+
 	public bool IsInteractiveMode => !IsVisualMode;
 
 	protected override Tools Tool => Tools.ShellControlPanel;
 
 	public override string[] SupportedMessageNames =>
-		[.. base.SupportedMessageNames, nameof(ToolWindowMessage), nameof(HotDesignToolingResponseMessage)];
+		[.. base.SupportedMessageNames, nameof(ToolWindowMessage), nameof(HotDesignToolingResponseMessage), nameof(ChangeHistoryChangedMessage)];
 
 	public override async Task ProcessMessage(IHotDesignMessage message)
 	{
@@ -41,6 +49,11 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 				break;
 			case HotDesignToolingResponseMessage response:
 				IsHotDesignActive = response.Option != ToolingOption.Off;
+				break;
+			case ChangeHistoryChangedMessage history:
+				_history = history;
+				CanRevert = history.RevertStack.Length > 0;
+				CanRestore = history.RestoreStack.Length > 0;
 				break;
 		}
 	}
@@ -60,4 +73,24 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 	/// <summary>Switches between the design mode and the interactive mode.</summary>
 	[RelayCommand]
 	private void SelectVisualMode() => BrokerRegistration.SendMessage(new ToolWindowMessage(!IsVisualMode, null, null, null, null));
+
+	/// <summary>Undoes the last change of the history (the Undo button).</summary>
+	[RelayCommand]
+	private void RevertLastChange()
+	{
+		if (_history?.RevertStack is [.., var last])
+		{
+			BrokerRegistration.SendMessage(new ApplyChangesFromHistoryMessage(last.Identifier, IsRevert: true));
+		}
+	}
+
+	/// <summary>Redoes the last undone change (the Redo button).</summary>
+	[RelayCommand]
+	private void RestoreLastChange()
+	{
+		if (_history?.RestoreStack is [.., var undone])
+		{
+			BrokerRegistration.SendMessage(new ApplyChangesFromHistoryMessage(undone.Identifier, IsRevert: false));
+		}
+	}
 }

@@ -156,7 +156,7 @@ internal sealed class DesignerSession : IAsyncDisposable
 		ContentDialog? Dialog() => Descendants(Host.XamlRoot!.PopupRoot).OfType<ContentDialog>().FirstOrDefault();
 	}
 
-	private static IEnumerable<DependencyObject> Descendants(DependencyObject root)
+	public static IEnumerable<DependencyObject> Descendants(DependencyObject root)
 		=> Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(root)).Select(i => VisualTreeHelper.GetChild(root, i)).SelectMany(c => Descendants(c).Prepend(c));
 
 	/// <summary>The contents of the frames of message type <paramref name="name"/> the dev server received.</summary>

@@ -1,12 +1,19 @@
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Input;
+using Uno.UI.HotDesign.Client.Controls;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
+using Windows.System;
 using Xunit;
 using static Uno.UI.HotDesign.Client.Tests.DesignerSession;
 
 namespace Uno.UI.HotDesign.Client.Tests;
 
-/// <summary>The history of the designer's edits on the example's MainPage: undone and redone as the IDE and the tools ask (ApplyChangesFromHistoryMessage), and from the keyboard.</summary>
+/// <summary>
+/// The history of the designer's edits on the example's MainPage, undone and redone as the IDE and the tools ask (ApplyChangesFromHistoryMessage),
+/// and the designer's keyboard shortcuts (undo and redo among them).
+/// </summary>
 public class UndoTests
 {
 	[Fact]
@@ -34,13 +41,17 @@ public class UndoTests
 		Assert.Equal((240d, "Hello from the sample app"), await Live());
 		history = await History(revert: 0, restore: 2);
 
-		// Redo: the first edit again, then the second.
+		// Redo: the first edit again, then the second with the Redo command of the designer's toolbar (its control panel follows the history).
 		await Step(new ApplyChangesFromHistoryMessage(history.RestoreStack[1].Identifier, IsRevert: false), afterText);
 		Assert.Equal((240d, "Hi there"), await Live());
-		history = await History(revert: 1, restore: 1);
-		await Step(new ApplyChangesFromHistoryMessage(history.RestoreStack[0].Identifier, IsRevert: false), afterBoth);
+		await History(revert: 1, restore: 1);
+		var toolbar = await OnUi(() => Task.FromResult(Descendants(session.Host).OfType<ShellControlPanel>().Single().ViewModel!));
+		await session.WaitFor(() => toolbar is { CanRevert: true, CanRestore: true });
+		await OnUi(() => toolbar.RestoreLastChangeCommand.Execute(null));
+		Assert.Equal(afterBoth, await FileText(path, afterBoth));
 		Assert.Equal((300d, "Hi there"), await Live());
 		await History(revert: 2, restore: 0);
+		await session.WaitFor(() => toolbar is { CanRevert: true, CanRestore: false });
 
 		async Task Step(IHotDesignMessage message, string expected)
 		{
@@ -55,5 +66,67 @@ public class UndoTests
 		}
 
 		Task<(double, string)> Live() => OnUi(() => Task.FromResult((textBox.Width, textBlock.Text)));
+	}
+
+	[Fact]
+	public async Task The_shortcuts_pressed_in_the_app_reach_their_actions_through_the_host()
+	{
+		var path = Path.Combine(Directory.CreateTempSubdirectory("UndoTests").FullName, "MainPage.xaml");
+		File.WriteAllText(path, ExampleMainPage);
+		await using var session = await LaunchOnExampleMainPage(path);
+		var tool = new TestTool(nameof(DesignerResponseMessage));
+		var page = (Page)session.AppContent;
+		var panel = (StackPanel)((Grid)page.Content!).Children.Single();
+		var (textBlock, textBox) = (panel.Children.OfType<TextBlock>().Single(), panel.Children.OfType<TextBox>().Single());
+		var (ctrl, ctrlShift) = (VirtualKeyHelper.ShortcutKey, VirtualKeyHelper.ShortcutKey | VirtualKeyModifiers.Shift);
+
+		// Ctrl+Z undoes the last change, Ctrl+Y and Ctrl+Shift+Z redo it.
+		var edited = ExampleMainPage.Replace("Width=\"240\"", "Width=\"300\"");
+		await OnUi(() => tool.Send(new ChangeMultiplePropertiesMessage([new(textBox.ToElementIdentifier(), "Width", new SinglePropertyValue("300"))])));
+		Assert.Equal(edited, await FileText(path, edited));
+		foreach (var (key, modifiers, expected) in new[] { (VirtualKey.Z, ctrl, ExampleMainPage), (VirtualKey.Y, ctrl, edited), (VirtualKey.Z, ctrl, ExampleMainPage), (VirtualKey.Z, ctrlShift, edited) })
+		{
+			await Press(key, modifiers);
+			Assert.Equal(expected, await FileText(path, expected));
+		}
+		Assert.Equal(300, textBox.Width);
+
+		// The zoom (the zoom menu's shortcuts) and the size of the app.
+		foreach (var (key, modifiers, zoom, autoFit) in new (VirtualKey, VirtualKeyModifiers, double?, bool)[] {
+			(VirtualKey.Number1, ctrl, 100, false), (VirtualKey.Add, ctrl, 120, false), ((VirtualKey)189, ctrl, 100, false), (VirtualKey.Number2, ctrl, 200, false),
+			(VirtualKey.NumberPad3, ctrl, 300, false), (VirtualKey.Number9, ctrl, null, true), (VirtualKey.Number9, ctrl, null, false), (VirtualKey.Number0, ctrl, null, true) })
+		{
+			await Press(key, modifiers);
+			await session.WaitFor(() => tool.Received.OfType<DesignerResponseMessage>().LastOrDefault() is { } state && state.AutoFit == autoFit && (zoom is null || state.Zoom == zoom));
+		}
+		await Press(VirtualKey.Number0, ctrlShift);
+		await session.WaitFor(() => tool.Received.OfType<DesignerResponseMessage>().LastOrDefault() is { } state && (state.Width, state.Height) == (state.WindowWidth, state.WindowHeight));
+		await Press(VirtualKey.Number1, ctrlShift);
+		await session.WaitFor(() => tool.Received.OfType<DesignerResponseMessage>().LastOrDefault() is { } state && (state.Width, state.Height) == (state.CanvasWidth, state.CanvasHeight));
+
+		// The panels and the design mode.
+		foreach (var (key, panels) in new[] { (VirtualKey.A, VisiblePanel.None), (VirtualKey.T, VisiblePanel.Toolbox), (VirtualKey.E, VisiblePanel.Toolbox | VisiblePanel.Elements), (VirtualKey.P, VisiblePanel.All), (VirtualKey.A, VisiblePanel.None) })
+		{
+			await Press(key, ctrlShift);
+			Assert.Equal(panels, session.ViewModel.VisiblePanels);
+		}
+		await Press(VirtualKey.D, ctrlShift);
+		Assert.False(session.ViewModel.DesignMode);
+		await Press(VirtualKey.D, ctrlShift);
+		Assert.True(session.ViewModel.DesignMode);
+
+		// Shift+Enter selects the parent of the selected element; Delete deletes the selection (from the page's file).
+		await OnUi(() => tool.Send(new SelectElementsMessage(true, textBox.ToElementIdentifier())));
+		await session.WaitFor(() => session.Host.CurrentSelection.SingleOrDefault()?.Element == textBox);
+		await Press(VirtualKey.Enter, VirtualKeyModifiers.Shift);
+		await session.WaitFor(() => session.Host.CurrentSelection.SingleOrDefault()?.Element == panel);
+		await OnUi(() => tool.Send(new SelectElementsMessage(true, textBox.ToElementIdentifier())));
+		await session.WaitFor(() => session.Host.CurrentSelection.SingleOrDefault()?.Element == textBox);
+		await Press(VirtualKey.Delete, VirtualKeyModifiers.None);
+		var deleted = edited.Replace("\t\t\t<TextBox x:Name=\"NameBox\" PlaceholderText=\"Your name\" Width=\"300\" HorizontalAlignment=\"Left\" />\n", "");
+		Assert.Equal(deleted, await FileText(path, deleted));
+
+		// A key pressed in the app bubbles up to the designer's host, whose keyboard accelerators apply the shortcut.
+		Task Press(VirtualKey key, VirtualKeyModifiers modifiers) => OnUi(() => textBlock.RaiseEvent(UIElement.KeyDownEvent, new KeyRoutedEventArgs(key, modifiers)));
 	}
 }

@@ -40,6 +40,7 @@ internal sealed partial class HotDesignClientViewModel : ObservableObject, IDisp
 	private readonly IMessageBrokerRegistration _brokerRegistration;
 	private readonly IHotDesignService _hotDesignService;
 	private readonly IAppModeManager _appModeManager;
+	private readonly IChangeHistoryService _changeHistory;
 
 	[ObservableProperty]
 	private IAppFeaturesProvider _appFeaturesProvider;
@@ -176,6 +177,7 @@ internal sealed partial class HotDesignClientViewModel : ObservableObject, IDisp
 		_showsToolsInApp = _settingsManager.Current.ShowToolingInApp;
 
 		_appModeManager = appModeManager;
+		_changeHistory = changeHistory;
 
 		_appFeaturesProvider.FeaturesChanged += UpdateAppFeatures;
 

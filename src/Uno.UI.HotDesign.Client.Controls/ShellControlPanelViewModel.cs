@@ -1,5 +1,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using Uno.UI.HotDesign.Logic.Analytics;
 using Uno.UI.HotDesign.Messages;
 
 namespace Uno.UI.HotDesign.Client.Controls;
@@ -33,10 +34,16 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 
 	public bool IsInteractiveMode => !IsVisualMode;
 
+	/// <summary>The form factor and zoom flyout of the panel: it sends the designer's canvas requests and shows its answers.</summary>
+	public ZoomFlyoutViewModel ZoomFlyoutViewModel { get; }
+
+	public ShellControlPanelViewModel()
+		=> ZoomFlyoutViewModel = new(new AnalyticsService(BrokerRegistration)) { Broker = BrokerRegistration };
+
 	protected override Tools Tool => Tools.ShellControlPanel;
 
 	public override string[] SupportedMessageNames =>
-		[.. base.SupportedMessageNames, nameof(ToolWindowMessage), nameof(HotDesignToolingResponseMessage), nameof(ChangeHistoryChangedMessage)];
+		[.. base.SupportedMessageNames, nameof(ToolWindowMessage), nameof(HotDesignToolingResponseMessage), nameof(DesignerResponseMessage), nameof(ChangeHistoryChangedMessage)];
 
 	public override async Task ProcessMessage(IHotDesignMessage message)
 	{
@@ -50,6 +57,9 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 			case HotDesignToolingResponseMessage response:
 				IsHotDesignActive = response.Option != ToolingOption.Off;
 				break;
+			case DesignerResponseMessage designer:
+				ZoomFlyoutViewModel.UpdateFromDesignerMessage(designer);
+				break;
 			case ChangeHistoryChangedMessage history:
 				_history = history;
 				CanRevert = history.RevertStack.Length > 0;
@@ -62,6 +72,10 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 	{
 		ShowAgentButton = AppFeatures.AIXamlGeneration;
 		ShowToolsInApp = HotDesignSettings?.ShowToolingInApp ?? ShowToolsInApp;
+		if (HotDesignSettings is { } settings)
+		{
+			ZoomFlyoutViewModel.UpdateSettings(settings);
+		}
 	}
 
 	public void LaunchHotDesign()

@@ -51,13 +51,24 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			root.Children.Add(designer);
 
 			var overlays = With(new Grid(), s.BuildFullScreenOverlaysGrid);
+			// The App / Stories switch, at the top of the toolbar row when the app has the stories (StoriesFeatureStates).
+			var appModes = With(new Grid { Visibility = Visibility.Collapsed, HorizontalAlignment = HorizontalAlignment.Center, VerticalAlignment = VerticalAlignment.Top }, s.InitAppModeTabBarGrid);
+			appModes.Children.Add(With(new Uno.Toolkit.UI.TabBar
+			{
+				Items =
+				{
+					new Uno.Toolkit.UI.TabBarItem { Icon = With(new PathIcon(), s.InitApplicationTabIcon), Content = With(new TextBlock(), s.InitApplicationTabTextBlock) },
+					new Uno.Toolkit.UI.TabBarItem { Icon = With(new PathIcon(), s.InitDesignTabIcon), Content = With(new TextBlock(), s.InitDesignTabTextBlock) },
+				}
+			}, s.InitAppModeTabBar));
+			overlays.Children.Add(appModes);
 			var introHost = With(new Grid { Visibility = Visibility.Collapsed }, s.BuildHotDesignIntroHost);
 			var intro = With(new HotDesignIntro(), s.BuildHotDesignIntroOverlay);
 			introHost.Children.Add(intro);
 			overlays.Children.Add(introHost);
 			root.Children.Add(overlays);
 
-			AddVisualStates(root, s, new HotDesignControlTemplate { HotDesignIntroHost = introHost, HotDesignIntroOverlay = intro });
+			AddVisualStates(root, s, new HotDesignControlTemplate { HotDesignIntroHost = introHost, HotDesignIntroOverlay = intro, AppModeTabBarGrid = appModes });
 
 			NameScope.SetNameScope(root, __nameScope);
 			__nameScope.Owner = root;
@@ -124,6 +135,15 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			groups.Add(Group("HotDesignIntroStates", chrome.SetupHotDesignIntroStates,
 				State(chrome.SetupHotDesignIntroHiddenState, "HotDesignIntroViewModel.HotDesignIntroVisible", invert: true),
 				State(chrome.SetupHotDesignIntroVisibleState, "HotDesignIntroViewModel.HotDesignIntroVisible")));
+			groups.Add(Group("StoriesFeatureStates", s.fcu, State(chrome.SetupStoriesEnabledState, "StoriesEnabled")));
+			// In the Stories mode the story editor shows, over the app.
+			groups.Add(Group("AppModeStates", s.fcx,
+				State(v => s.fcv(With(v, state => state.Name = "EditApplicationState")), "EditApplicationMode"),
+				State(v =>
+				{
+					s.fcw(With(v, state => state.Name = "EditDesignState"));
+					v.Setters.Add(new Setter { Target = new TargetPropertyPath(_PART_StoryEditorSubject, "Visibility"), Value = Visibility.Visible });
+				}, "EditDesignMode")));
 			VisualStateManager.SetVisualStateGroups(root, groups);
 		}
 

@@ -47,8 +47,9 @@ internal sealed class DesignerSession : IAsyncDisposable
 
 	public DevServer Server => RemoteControlClient.Instance!.Server;
 
-	/// <summary>Starts the app (a window showing <paramref name="appContent"/>) and launches the designer in it; the settings of an earlier launch are kept if <paramref name="keepSettings"/>.</summary>
-	public static async Task<DesignerSession> Launch(FrameworkElement? appContent = null, bool keepSettings = false)
+	/// <summary>Starts the app (a window showing <paramref name="appContent"/>) and launches the designer in it; the settings of an earlier launch are kept if <paramref name="keepSettings"/>;
+	/// <paramref name="setFeatures"/> may change the features the app declares before the designer gets them.</summary>
+	public static async Task<DesignerSession> Launch(FrameworkElement? appContent = null, bool keepSettings = false, Action<AppFeaturesManager>? setFeatures = null)
 	{
 		Restart();
 		if (!keepSettings)
@@ -64,6 +65,7 @@ internal sealed class DesignerSession : IAsyncDisposable
 
 			// What UseStudio builds once the window is activated (WindowExtensions.CompleteActivation).
 			var features = new AppFeaturesManager(ExternalAssembliesProvider.Default, LocalAssembliesProvider.Default);
+			setFeatures?.Invoke(features);
 			var remoteControl = new RemoteControlService(features.Current, new RemoteControlClientProxy());
 			await ApplicationDataSettings.Initialize();
 			var settings = new HotDesignSettingsManager(features.Current);

@@ -24,6 +24,14 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 	[ObservableProperty]
 	private bool _isAgentMode;
 
+	[ObservableProperty]
+	private bool _canRevert;
+
+	[ObservableProperty]
+	private bool _canRestore;
+
+	private ChangeHistoryChangedMessage? _history;
+
 	public bool IsInteractiveMode => !IsVisualMode;
 
 	/// <summary>The form factor and zoom flyout of the panel: it sends the designer's canvas requests and shows its answers.</summary>
@@ -35,7 +43,7 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 	protected override Tools Tool => Tools.ShellControlPanel;
 
 	public override string[] SupportedMessageNames =>
-		[.. base.SupportedMessageNames, nameof(ToolWindowMessage), nameof(HotDesignToolingResponseMessage), nameof(DesignerResponseMessage)];
+		[.. base.SupportedMessageNames, nameof(ToolWindowMessage), nameof(HotDesignToolingResponseMessage), nameof(DesignerResponseMessage), nameof(ChangeHistoryChangedMessage)];
 
 	public override async Task ProcessMessage(IHotDesignMessage message)
 	{
@@ -51,6 +59,11 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 				break;
 			case DesignerResponseMessage designer:
 				ZoomFlyoutViewModel.UpdateFromDesignerMessage(designer);
+				break;
+			case ChangeHistoryChangedMessage history:
+				_history = history;
+				CanRevert = history.RevertStack.Length > 0;
+				CanRestore = history.RestoreStack.Length > 0;
 				break;
 		}
 	}
@@ -74,4 +87,24 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 	/// <summary>Switches between the design mode and the interactive mode.</summary>
 	[RelayCommand]
 	private void SelectVisualMode() => BrokerRegistration.SendMessage(new ToolWindowMessage(!IsVisualMode, null, null, null, null));
+
+	/// <summary>Undoes the last change of the history (the Undo button).</summary>
+	[RelayCommand]
+	private void RevertLastChange()
+	{
+		if (_history?.RevertStack is [.., var last])
+		{
+			BrokerRegistration.SendMessage(new ApplyChangesFromHistoryMessage(last.Identifier, IsRevert: true));
+		}
+	}
+
+	/// <summary>Redoes the last undone change (the Redo button).</summary>
+	[RelayCommand]
+	private void RestoreLastChange()
+	{
+		if (_history?.RestoreStack is [.., var undone])
+		{
+			BrokerRegistration.SendMessage(new ApplyChangesFromHistoryMessage(undone.Identifier, IsRevert: false));
+		}
+	}
 }

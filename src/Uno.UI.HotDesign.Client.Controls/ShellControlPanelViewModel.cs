@@ -1,5 +1,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using Uno.UI.HotDesign.Logic.Analytics;
 using Uno.UI.HotDesign.Messages;
 
 namespace Uno.UI.HotDesign.Client.Controls;
@@ -23,12 +24,26 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 	[ObservableProperty]
 	private bool _isAgentMode;
 
+	[ObservableProperty]
+	private bool _canRevert;
+
+	[ObservableProperty]
+	private bool _canRestore;
+
+	private ChangeHistoryChangedMessage? _history;
+
 	public bool IsInteractiveMode => !IsVisualMode;
+
+	/// <summary>The form factor and zoom flyout of the panel: it sends the designer's canvas requests and shows its answers.</summary>
+	public ZoomFlyoutViewModel ZoomFlyoutViewModel { get; }
+
+	public ShellControlPanelViewModel()
+		=> ZoomFlyoutViewModel = new(new AnalyticsService(BrokerRegistration)) { Broker = BrokerRegistration };
 
 	protected override Tools Tool => Tools.ShellControlPanel;
 
 	public override string[] SupportedMessageNames =>
-		[.. base.SupportedMessageNames, nameof(ToolWindowMessage), nameof(HotDesignToolingResponseMessage)];
+		[.. base.SupportedMessageNames, nameof(ToolWindowMessage), nameof(HotDesignToolingResponseMessage), nameof(DesignerResponseMessage), nameof(ChangeHistoryChangedMessage)];
 
 	public override async Task ProcessMessage(IHotDesignMessage message)
 	{
@@ -42,6 +57,14 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 			case HotDesignToolingResponseMessage response:
 				IsHotDesignActive = response.Option != ToolingOption.Off;
 				break;
+			case DesignerResponseMessage designer:
+				ZoomFlyoutViewModel.UpdateFromDesignerMessage(designer);
+				break;
+			case ChangeHistoryChangedMessage history:
+				_history = history;
+				CanRevert = history.RevertStack.Length > 0;
+				CanRestore = history.RestoreStack.Length > 0;
+				break;
 		}
 	}
 
@@ -49,6 +72,10 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 	{
 		ShowAgentButton = AppFeatures.AIXamlGeneration;
 		ShowToolsInApp = HotDesignSettings?.ShowToolingInApp ?? ShowToolsInApp;
+		if (HotDesignSettings is { } settings)
+		{
+			ZoomFlyoutViewModel.UpdateSettings(settings);
+		}
 	}
 
 	public void LaunchHotDesign()
@@ -60,4 +87,24 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 	/// <summary>Switches between the design mode and the interactive mode.</summary>
 	[RelayCommand]
 	private void SelectVisualMode() => BrokerRegistration.SendMessage(new ToolWindowMessage(!IsVisualMode, null, null, null, null));
+
+	/// <summary>Undoes the last change of the history (the Undo button).</summary>
+	[RelayCommand]
+	private void RevertLastChange()
+	{
+		if (_history?.RevertStack is [.., var last])
+		{
+			BrokerRegistration.SendMessage(new ApplyChangesFromHistoryMessage(last.Identifier, IsRevert: true));
+		}
+	}
+
+	/// <summary>Redoes the last undone change (the Redo button).</summary>
+	[RelayCommand]
+	private void RestoreLastChange()
+	{
+		if (_history?.RestoreStack is [.., var undone])
+		{
+			BrokerRegistration.SendMessage(new ApplyChangesFromHistoryMessage(undone.Identifier, IsRevert: false));
+		}
+	}
 }

@@ -431,16 +431,20 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			|| !TryGetElement(message.ElementIdentifier, out var element)
 			|| element.Parent is not { } owner
 			|| _objectDescriptor.GetContentProperty(owner) is not { } content
-			|| !TryGetIndexFromProperty(owner, content.Metadata.Name, element, out var index, out _, out _)
-			|| !XamlParser.TryParseIntoTree(XamlParser.EnrichWithNamespaces($"<{parent}>{xaml}</{parent}>", namespaces), out var tree, out _)
-			|| !TryRemoveFromProperty(owner, content.Metadata.Name, element))
+			|| !XamlParser.TryParseIntoTree(XamlParser.EnrichWithNamespaces($"<{parent}>{xaml}</{parent}>", namespaces), out var tree, out _))
 		{
 			return (ChangeInfo.Canceled, null!, null!);
 		}
 
-		var (parentXaml, newParent, _, _, _) = await CreateItemAndChildren(owner, message.ElementIdentifier.FileName ?? string.Empty, index.Value, tree);
+		TryGetIndexFromProperty(owner, content.Metadata.Name, element, out var index, out _, out _);
+		if (!TryRemoveFromProperty(owner, content.Metadata.Name, element)
+			|| await CreateItemAndChildren(owner, message.ElementIdentifier.FileName ?? string.Empty, index ?? -1, tree) is not { newObject: { } newParent, memberPath: { } parentXaml })
+		{
+			return (ChangeInfo.Canceled, null!, null!);
+		}
+
 		var change = await ChangeXamlAndSendXamlUpdatedMessage(
-			XamlChange.ReplaceElement(message.ElementIdentifier.GetShadowSourceLocationIdentifier(), parentXaml!) with { Namespaces = namespaces },
+			XamlChange.ReplaceElement(message.ElementIdentifier.GetShadowSourceLocationIdentifier(), parentXaml) with { Namespaces = namespaces },
 			revertIdentifier);
 
 		return (change | ChangeInfo.Structural, newParent.ToElementIdentifier(), null!);

@@ -6,7 +6,6 @@ using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 using Xunit;
 using static Uno.UI.HotDesign.Client.Tests.DesignerSession;
-using static Uno.UI.HotDesign.Client.Tests.ExampleMainPage;
 
 namespace Uno.UI.HotDesign.Client.Tests;
 
@@ -17,13 +16,13 @@ namespace Uno.UI.HotDesign.Client.Tests;
 public sealed class AIGenerationTests
 {
 	private const string Prompt = "Add a title";
+	private readonly string _path = Path.Combine(Directory.CreateTempSubdirectory("AIGenerationTests").FullName, "MainPage.xaml");
 	private readonly TestTool _tool = new(nameof(GenerateXamlResponseMessage), nameof(GenerateXamlProgressMessage), nameof(ContextOptionChangedMessage));
 
 	[Fact]
 	public async Task Without_a_licence_token_a_generation_request_gets_the_licence_error_and_nothing_is_generated()
 	{
-		var (session, _) = await StartDesigner();
-		await using var __ = session;
+		await using var session = await StartDesigner();
 
 		var response = await Generate(session, Guid.NewGuid());
 
@@ -32,14 +31,14 @@ public sealed class AIGenerationTests
 		Assert.Null(response.ProposedXamlContent);
 		await session.WaitFor(() => _tool.Received.OfType<ContextOptionChangedMessage>().Any());
 		Assert.Equal(0, _tool.Received.OfType<ContextOptionChangedMessage>().Last().XamlGeneratorCost);
-		Assert.Equal(Original, File.ReadAllText(FilePath));
+		Assert.Equal(ExampleMainPage, File.ReadAllText(_path));
 	}
 
 	[Fact]
 	public async Task Behind_the_licence_a_prompt_generates_XAML_with_progress_that_is_previewed_then_inserted_into_the_page_and_its_file()
 	{
-		var (session, page) = await StartDesigner();
-		await using var _ = session;
+		await using var session = await StartDesigner();
+		var page = (Page)session.AppContent;
 		// The licence token, as the dev server of a licensed developer hands it to the app features.
 		session.Features.LicenseToken = $"licence-{Guid.NewGuid()}";
 
@@ -74,12 +73,10 @@ public sealed class AIGenerationTests
 
 		// Inserted into the page once the user confirms: the live page and its file gain the TextBlock, the preview goes.
 		await OnUi(() => _tool.Send(new InsertGeneratedXamlMessage(response.ProposedXamlContent!)));
-		await session.WaitFor(() => Descendants(session.Host.XamlRoot!.PopupRoot).OfType<ContentDialog>().Any());
-		var dialog = Descendants(session.Host.XamlRoot!.PopupRoot).OfType<ContentDialog>().Single();
-		await OnUi(() => Descendants(dialog).OfType<Button>().Single(b => b.Name == "SecondaryButton").PerformClick());
+		await session.Confirm();
 
-		var expected = Original.Replace("\t\t</StackPanel>\n", $"\t\t</StackPanel>\n\t\t<TextBlock Text=\"{Prompt}\" />\n");
-		Assert.Equal(expected, await FileText(expected));
+		var expected = ExampleMainPage.Replace("\t\t</StackPanel>\n", $"\t\t</StackPanel>\n\t\t<TextBlock Text=\"{Prompt}\" />\n");
+		Assert.Equal(expected, await FileText(_path, expected));
 		await OnUi(() =>
 		{
 			var grid = (Grid)page.Content;
@@ -107,13 +104,11 @@ public sealed class AIGenerationTests
 		=> [.. _tool.Received.OfType<GenerateXamlProgressMessage>().Where(p => p.GenerationRequestId == requestId).Select(p => p.Text)];
 
 	/// <summary>The designer on the example's page; its dev-server connection asks for the licence, which the dev server refuses (no token).</summary>
-	private static async Task<(DesignerSession session, ExampleMainPage page)> StartDesigner()
+	private async Task<DesignerSession> StartDesigner()
 	{
-		var (session, page) = await Launch();
+		File.WriteAllText(_path, ExampleMainPage);
+		var session = await LaunchOnExampleMainPage(_path);
 		await session.WaitFor(() => session.Features.Status == HotDesignStatus.Unlicensed);
-		return (session, page);
+		return session;
 	}
-
-	private static IEnumerable<DependencyObject> Descendants(DependencyObject root)
-		=> Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(root)).Select(i => VisualTreeHelper.GetChild(root, i)).SelectMany(c => Descendants(c).Prepend(c));
 }

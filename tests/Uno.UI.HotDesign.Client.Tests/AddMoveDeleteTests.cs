@@ -2,7 +2,6 @@ using Microsoft.UI.Xaml.Controls;
 using Uno.UI.HotDesign.Messages;
 using Xunit;
 using static Uno.UI.HotDesign.Client.Tests.DesignerSession;
-using static Uno.UI.HotDesign.Client.Tests.ExampleMainPage;
 
 namespace Uno.UI.HotDesign.Client.Tests;
 
@@ -15,9 +14,10 @@ public sealed class AddMoveDeleteTests
 	[Fact]
 	public async Task A_Button_added_to_the_root_Grid_moved_before_its_first_child_then_deleted_changes_the_live_tree_and_the_file_each_time()
 	{
-		var (session, page) = await Launch();
-		await using var _ = session;
-		var grid = (Grid)page.Content;
+		var path = Path.Combine(Directory.CreateTempSubdirectory("AddMoveDeleteTests").FullName, "MainPage.xaml");
+		File.WriteAllText(path, ExampleMainPage);
+		await using var session = await LaunchOnExampleMainPage(path);
+		var grid = (Grid)((Page)session.AppContent).Content!;
 		var tool = new TestTool();
 		var panel = grid.Children.Single();
 
@@ -27,36 +27,37 @@ public sealed class AddMoveDeleteTests
 		var button = Assert.IsType<Button>(grid.Children[1]);
 		Assert.Equal("New", button.Content);
 		Assert.Same(button, session.Host.CurrentSelection.Single().Element);
-		var added = Original.Replace("\t\t</StackPanel>\n", "\t\t</StackPanel>\n\t\t<Button Content=\"New\" />\n");
-		Assert.Equal(added, await FileText(added));
+		var added = ExampleMainPage.Replace("\t\t</StackPanel>\n", "\t\t</StackPanel>\n\t\t<Button Content=\"New\" />\n");
+		Assert.Equal(added, await FileText(path, added));
 
 		// Dragged in the tree before the Grid's first child.
 		var gridId = new ElementIdentifierWithPath(grid.ToElementIdentifier());
 		await OnUi(() => tool.Send(new MoveElementsMessage([gridId + new ElementSelectionPath(index: 1)], gridId + new ElementSelectionPath(index: 0))));
 		await session.WaitFor(() => grid.Children[0] == button);
 		Assert.Equal([button, panel], grid.Children);
-		var moved = Original.Replace("\t\t<StackPanel", "\t\t<Button Content=\"New\" />\n\t\t<StackPanel");
-		Assert.Equal(moved, await FileText(moved));
+		var moved = ExampleMainPage.Replace("\t\t<StackPanel", "\t\t<Button Content=\"New\" />\n\t\t<StackPanel");
+		Assert.Equal(moved, await FileText(path, moved));
 
 		// Deleted: gone from the app and the file, and its parent is selected.
 		await OnUi(() => tool.Send(new DeleteElementMessage(button.ToElementIdentifier())));
 		await session.WaitFor(() => grid.Children.Count == 1);
 		Assert.Same(panel, grid.Children.Single());
-		Assert.Equal(Original, await FileText(Original));
+		Assert.Equal(ExampleMainPage, await FileText(path, ExampleMainPage));
 		await session.WaitFor(() => session.Host.CurrentSelection.SingleOrDefault()?.Element == grid);
 	}
 
 	[Fact]
 	public async Task Deleting_an_element_that_is_no_longer_there_reports_the_dev_server_failure_and_changes_nothing()
 	{
-		var (session, page) = await Launch();
-		await using var _ = session;
+		var path = Path.Combine(Directory.CreateTempSubdirectory("AddMoveDeleteTests").FullName, "MainPage.xaml");
+		File.WriteAllText(path, ExampleMainPage);
+		await using var session = await LaunchOnExampleMainPage(path);
 		var tool = new TestTool(nameof(UserInformationMessage));
-		var panel = (StackPanel)((Grid)page.Content).Children.Single();
+		var panel = (StackPanel)((Grid)((Page)session.AppContent).Content!).Children.Single();
 		var id = panel.Children.OfType<Button>().Single().ToElementIdentifier();
 		await OnUi(() => tool.Send(new DeleteElementMessage(id)));
-		var deleted = Original.Replace("\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\" />\n", "");
-		Assert.Equal(deleted, await FileText(deleted));
+		var deleted = ExampleMainPage.Replace("\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\" />\n", "");
+		Assert.Equal(deleted, await FileText(path, deleted));
 
 		await OnUi(() => tool.Send(new DeleteElementMessage(id)));
 
@@ -64,6 +65,6 @@ public sealed class AddMoveDeleteTests
 		Assert.Contains($"Could not find the element '{id.ShadowIdentifier}'", tool.Received.OfType<UserInformationMessage>().Last().Message);
 		Assert.Equal(["Button deleted."], tool.Received.OfType<UserInformationMessage>().Select(m => m.Message).Where(m => m.EndsWith(" deleted.")));
 		Assert.Equal([typeof(TextBlock), typeof(TextBox)], panel.Children.Select(c => c.GetType()));
-		Assert.Equal(deleted, File.ReadAllText(FilePath));
+		Assert.Equal(deleted, File.ReadAllText(path));
 	}
 }

@@ -89,15 +89,18 @@ internal sealed class DesignerSession : IAsyncDisposable
 	/// </summary>
 	public static async Task<DesignerSession> LaunchOnExampleMainPage(string path)
 	{
-		var page = await OnUi(() =>
-		{
-			var page = new Page();
-			XamlReader.LoadInto(page, XamlReader.AddShadowIds(ExampleMainPage, path));
-			return Task.FromResult(page);
-		});
-		var session = await Launch(page);
+		MainPage.Path = path;
+		var session = await Launch(await OnUi(() => Task.FromResult(new MainPage())));
 		await OnUi(() => ((AppUpdater)session.Host.AppUpdater).TrackXamlFileContents(path, ExampleMainPage.Split('\n')));
 		return session;
+	}
+
+	/// <summary>The example's page type: its InitializeComponent loads the page's XAML, as LoadComponent loads an app source embedded under its full path (here the copy's).</summary>
+	private sealed class MainPage : Page
+	{
+		public static string Path = "";
+
+		public MainPage() => XamlReader.LoadInto(this, XamlReader.AddShadowIds(ExampleMainPage, Path));
 	}
 
 	/// <summary>Closes the app: its handlers leave the message broker and the next app gets a dev-server connection of its own.</summary>

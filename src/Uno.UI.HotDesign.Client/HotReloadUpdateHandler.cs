@@ -15,7 +15,7 @@ internal static class HotReloadUpdateHandler
 	internal static void UpdateApplication(Type[]? updatedTypes)
 	{
 		UpdatedTypes.AddRange(updatedTypes ?? []);
-		if (AppUpdater is { XamlUpdateService.UIUpdatesEnabled: false } appUpdater)
+		if (AppUpdater is { XamlUpdateService.UIUpdatesEnabled: false } appUpdater and not Client.AppUpdater { UpdateInProgress: true })
 		{
 			_ = appUpdater.ProcessAllXamlUpdateMessagesAndUpdateRunningApp();
 		}

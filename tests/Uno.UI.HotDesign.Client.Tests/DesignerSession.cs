@@ -33,7 +33,7 @@ internal sealed class DesignerSession : IAsyncDisposable
 
 	public Window Window { get; }
 
-	public FrameworkElement AppContent { get; }
+	public FrameworkElement AppContent { get; private set; }
 
 	public HostingService Hosting { get; }
 
@@ -80,8 +80,9 @@ internal sealed class DesignerSession : IAsyncDisposable
 		return session;
 	}
 
-	/// <summary>The XAML of the example's MainPage.</summary>
-	public static string ExampleMainPage { get; } = new StreamReader(typeof(DesignerSession).Assembly.GetManifestResourceStream("SampleApp/MainPage.xaml")!).ReadToEnd();
+	/// <summary>The XAML of the example's MainPage, its x:Class naming the page type here (as the example's names its own).</summary>
+	public static string ExampleMainPage { get; } = new StreamReader(typeof(DesignerSession).Assembly.GetManifestResourceStream("SampleApp/MainPage.xaml")!).ReadToEnd()
+		.Replace("SampleApp.MainPage", typeof(MainPage).FullName);
 
 	/// <summary>
 	/// Launches the designer on the example's MainPage, loaded as the app loads it (Application.LoadComponent: its elements get their shadow ids)
@@ -91,16 +92,28 @@ internal sealed class DesignerSession : IAsyncDisposable
 	{
 		MainPage.Path = path;
 		var session = await Launch(await OnUi(() => Task.FromResult(new MainPage())));
-		await OnUi(() => ((AppUpdater)session.Host.AppUpdater).TrackXamlFileContents(path, ExampleMainPage.Split('\n')));
+		var updater = (AppUpdater)session.Host.AppUpdater;
+		await OnUi(() => updater.TrackXamlFileContents(path, ExampleMainPage.Split('\n')));
+		if (File.Exists(path))
+		{
+			// The dev server reports the file: the designer's XAML sources hold it as they hold the files an app embeds; the page reloads from it.
+			var reloaded = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+			updater.UpdatingXamlRequiringHotReloadCompleted += (_, _) => reloaded.TrySetResult();
+			session.Server.FileChanged(path);
+			await reloaded.Task.WaitAsync(Timeout);
+			await session.WaitFor(() => session.Host.Find<MainPage>() is { } page && page != session.AppContent);
+			session.AppContent = await OnUi(() => Task.FromResult<FrameworkElement>(session.Host.Find<MainPage>()!));
+		}
 		return session;
 	}
 
-	/// <summary>The example's page type: its InitializeComponent loads the page's XAML, as LoadComponent loads an app source embedded under its full path (here the copy's).</summary>
-	private sealed class MainPage : Page
+	/// <summary>The example's page type: its InitializeComponent loads the page's XAML as LoadComponent loads an app source embedded under its full path
+	/// (here the copy's): the text hot reload last gave that file, else the build's.</summary>
+	internal sealed class MainPage : Page
 	{
 		public static string Path = "";
 
-		public MainPage() => XamlReader.LoadInto(this, XamlReader.AddShadowIds(ExampleMainPage, Path));
+		public MainPage() => XamlReader.LoadInto(this, XamlReader.AddShadowIds(Application.UpdatedXaml.GetValueOrDefault(Path, ExampleMainPage), Path));
 	}
 
 	/// <summary>Closes the app: its handlers leave the message broker and the next app gets a dev-server connection of its own.</summary>

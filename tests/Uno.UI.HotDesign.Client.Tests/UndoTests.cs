@@ -1,6 +1,8 @@
+using Microsoft.UI;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Client.Controls;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
@@ -66,6 +68,41 @@ public class UndoTests
 		}
 
 		Task<(double, string)> Live() => OnUi(() => Task.FromResult((textBox.Width, textBlock.Text)));
+	}
+
+	[Fact]
+	public async Task Undoing_a_brush_edit_reloads_the_page_from_the_rewritten_file_and_the_next_edit_applies_to_that_text()
+	{
+		var path = Path.Combine(Directory.CreateTempSubdirectory("UndoTests").FullName, "MainPage.xaml");
+		File.WriteAllText(path, ExampleMainPage);
+		await using var session = await LaunchOnExampleMainPage(path);
+		var tool = new TestTool(nameof(ChangeHistoryChangedMessage));
+		var grid = (Grid)((Page)session.AppContent).Content!;
+		var textBlock = ((StackPanel)grid.Children.Single()).Children.OfType<TextBlock>().Single();
+		var hiThere = ExampleMainPage.Replace("Text=\"Hello from the sample app\"", "Text=\"Hi there\"");
+		var red = hiThere.Replace("<Grid Background=\"White\">", "<Grid Background=\"Red\">");
+
+		await Edit(textBlock, "Text", "Hi there", hiThere);
+		await Edit(grid, "Background", "Red", red);
+		await session.WaitFor(() => tool.Received.OfType<ChangeHistoryChangedMessage>().LastOrDefault()?.RevertStack.Length == 2);
+		Assert.Equal(Colors.Red, await OnUi(() => Task.FromResult(((SolidColorBrush)grid.Background!).Color)));
+
+		// Undone from the file as it was: the dev server hot reloads it and the page is built anew from it, white again and still saying "Hi there".
+		await OnUi(() => tool.Send(new ApplyChangesFromHistoryMessage(tool.Received.OfType<ChangeHistoryChangedMessage>().Last().RevertStack[1].Identifier, IsRevert: true)));
+		Assert.Equal(hiThere, await FileText(path, hiThere));
+		await session.WaitFor(() => Live<Grid>() is { Background: SolidColorBrush { Color: var color } } reloaded && reloaded != grid && color == Colors.White);
+		Assert.Equal("Hi there", await OnUi(() => Task.FromResult(Live<TextBlock>()!.Text)));
+
+		// The next edit, on the new page, applies to the file's text as it is now.
+		await Edit(Live<TextBlock>()!, "FontSize", "30", hiThere.Replace("FontSize=\"24\"", "FontSize=\"30\""));
+
+		T? Live<T>() where T : DependencyObject => session.Host.Find<MainPage>()?.Find<T>();
+
+		async Task Edit(DependencyObject element, string property, string value, string expected)
+		{
+			await OnUi(() => tool.Send(new ChangeMultiplePropertiesMessage([new(element.ToElementIdentifier(), property, new SinglePropertyValue(value))])));
+			Assert.Equal(expected, await FileText(path, expected));
+		}
 	}
 
 	[Fact]

@@ -1,5 +1,6 @@
 // Stand-in for Uno Platform's hot-reload client (Uno.UI.RemoteControl.HotReload.ClientHotReloadProcessor), written from the calls in src/.
-// TryUpdateFileAsync asks the dev server to write a file ("UpdateFile" frame) and waits for its "UpdateFileResponse".
+// TryUpdateFileAsync asks the dev server to write a file ("UpdateFile" frame) and waits for its "UpdateFileResponse" and, when
+// WaitForHotReload, for the hot reload of that file that the server sends after it ("FileChanged") to be applied.
 // A "FileChanged" frame is a hot reload (standing in for .NET's metadata update of the code built from that file), applied on the UI
 // thread: the types named by the XAML's x:Class load its new text, the app's [MetadataUpdateHandler]s are told of them (ClearCache,
 // then UpdateApplication), then, unless UI updates are paused (TypeMappings), the window's UI is reloaded.
@@ -19,7 +20,8 @@ public sealed class ClientHotReloadProcessor : IClientProcessor
 {
 	internal const string HotReloadScope = "HotReload";
 	private readonly RemoteControlClient _client;
-	private readonly ConcurrentDictionary<Guid, TaskCompletionSource<UpdateResult>> _pending = new();
+	private readonly ConcurrentDictionary<Guid, (TaskCompletionSource<UpdateResult> Completion, bool WaitForHotReload)> _pending = new();
+	private readonly ConcurrentDictionary<string, TaskCompletionSource<UpdateResult>> _awaitingHotReload = new(StringComparer.OrdinalIgnoreCase);
 
 	internal ClientHotReloadProcessor(RemoteControlClient client) => _client = client;
 
@@ -44,7 +46,7 @@ public sealed class ClientHotReloadProcessor : IClientProcessor
 	{
 		var id = Guid.NewGuid();
 		var completion = new TaskCompletionSource<UpdateResult>(TaskCreationOptions.RunContinuationsAsynchronously);
-		_pending[id] = completion;
+		_pending[id] = (completion, request.WaitForHotReload);
 		try
 		{
 			await _client.SendFrame(Frame.Create(Scope, "UpdateFile", new UpdateFileRequest(id, request.FilePath, request.FilePathContent, request.NewContent, request.WaitForHotReload)));
@@ -65,17 +67,42 @@ public sealed class ClientHotReloadProcessor : IClientProcessor
 	{
 		if (frame.Name == "UpdateFileResponse"
 			&& frame.GetContent<UpdateFileResponse>() is { } response
-			&& _pending.TryGetValue(response.RequestId, out var completion))
+			&& _pending.TryGetValue(response.RequestId, out var pending))
 		{
-			completion.TrySetResult(new UpdateResult(response.Succeeded ? null : new IOException(response.Error)));
+			if (response.Succeeded && pending.WaitForHotReload)
+			{
+				_awaitingHotReload[response.FilePath] = pending.Completion;
+			}
+			else
+			{
+				pending.Completion.TrySetResult(new UpdateResult(response.Succeeded ? null : new IOException(response.Error)));
+			}
 		}
-		else if (frame.Name == "FileChanged" && frame.GetContent<FileChanged>() is { } change && change.FilePath.EndsWith(".xaml", StringComparison.OrdinalIgnoreCase))
+		else if (frame.Name == "FileChanged" && frame.GetContent<FileChanged>() is { } change)
 		{
 			DispatcherQueue.Main.Post(() => _ = HotReload(change));
 		}
 	}
 
-	private static async Task HotReload(FileChanged change)
+	private async Task HotReload(FileChanged change)
+	{
+		try
+		{
+			if (change.FilePath.EndsWith(".xaml", StringComparison.OrdinalIgnoreCase))
+			{
+				await HotReloadXaml(change);
+			}
+		}
+		finally
+		{
+			if (_awaitingHotReload.TryRemove(change.FilePath, out var completion))
+			{
+				completion.TrySetResult(new UpdateResult(null));
+			}
+		}
+	}
+
+	private static async Task HotReloadXaml(FileChanged change)
 	{
 		Application.UpdatedXaml[change.FilePath] = change.Content;
 		var xClass = (string?)XElement.Parse(change.Content).Attribute(XNamespace.Get("http://schemas.microsoft.com/winfx/2006/xaml") + "Class");

@@ -1,7 +1,7 @@
 // Stand-in for the Uno Platform dev server (the process the app's RemoteControlClient talks to), run in-process.
 // It knows the frames only by their scope, name and JSON content, never by the client's types:
-// - "UpdateFile" (scope HotReload) {RequestId, FilePath, NewContent}: writes NewContent to FilePath, answers "UpdateFileResponse"
-//   {RequestId, FilePath, Succeeded, Error}.
+// - "UpdateFile" (scope HotReload) {RequestId, FilePath, NewContent, WaitForHotReload}: writes NewContent to FilePath, answers "UpdateFileResponse"
+//   {RequestId, FilePath, Succeeded, Error}, then, when written and WaitForHotReload (the last file of a change), hot reloads it as FileChanged does.
 // - "LicenseRequestMessage": answers "LicenseResponseMessage" {Status: "Unlicensed", TrialDaysLeft: 0, LicenseToken: null}, always:
 //   there is no licence and no trial here.
 // - "ServerAddStoryRequestMessage": writes each file of the request (its properties ending in "Path", paired in order with those
@@ -87,6 +87,10 @@ internal sealed class DevServer(Action<Frame> send)
 			["Succeeded"] = error is null,
 			["Error"] = error,
 		});
+		if (error is null && (bool?)request["WaitForHotReload"] == true)
+		{
+			FileChanged(path);
+		}
 	}
 
 	private void AddStory(Frame frame)

@@ -10,4 +10,15 @@ internal partial class AdornmentViewModel
 
 	/// <summary>The adorned element moved or changed size: the adornment is drawn again.</summary>
 	private void OnAdornedElementLayoutUpdated(object? sender, object e) => RequireRedraw();
+
+	/// <summary>The adornment leaves its element (no longer adorned): it stops following it.</summary>
+	partial void OnAdornedElementChanged(FrameworkElement? oldValue, FrameworkElement? newValue)
+	{
+		if (oldValue is not null)
+		{
+			oldValue.LayoutUpdated -= OnAdornedElementLayoutUpdated;
+			oldValue.Loaded -= OnLoaded;
+			oldValue.Unloaded -= OnUnloaded;
+		}
+	}
 }

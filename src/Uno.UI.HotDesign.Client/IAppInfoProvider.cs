@@ -10,6 +10,8 @@ internal interface IAppInfoProvider
 {
 	IReadOnlyList<ElementSelection> CurrentSelection { get; }
 
+	event EventHandler<SelectedCollectionChangedEventArgs>? SelectedElementsCollectionChanged;
+
 	bool AddToSelection(bool clearPrevious, IReadOnlyCollection<ElementSelection> selection);
 
 	bool RemoveFromSelection(Func<ElementSelection, bool> predicate);

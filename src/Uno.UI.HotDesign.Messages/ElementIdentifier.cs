@@ -30,7 +30,7 @@ internal sealed record ElementIdentifier(
 	{
 		var fileName = XamlFileLocationHelper.GetFileName(shadowIdentifier);
 		XamlFileLocationHelper.TryGetLineAndColumn(shadowIdentifier, out var line, out var column);
-		return new(fileName.Length > 0 ? fileName : null, line, column, type.Name, type.FullName, shadowIdentifier, 0);
+		return new(fileName.Length > 0 ? fileName : null, line, column, type.Name, type.AssemblyQualifiedName, shadowIdentifier, 0);
 	}
 
 	public static string StripLocationDataFromFileName(string location) => XamlFileLocationHelper.GetFileName(location);

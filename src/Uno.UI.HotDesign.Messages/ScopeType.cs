@@ -5,6 +5,7 @@ internal enum ScopeType
 	Invalid,
 	Element,
 	DataTemplate,
-	Template,
+	/// <summary>The data template scope, as the message handler names it when it opens the scopes' editors.</summary>
+	Template = DataTemplate,
 	UserControl,
 }

@@ -39,7 +39,8 @@ internal record HierarchyItem(
 	bool HasDesignTimeData,
 	HierarchyItem[] Children)
 {
-	public ElementIdentifier? ElementIdentifier => ElementIdentifierWithPath?.Id;
+	/// <summary>The element of the item: the last one its path reaches (the owner, for a property or a template).</summary>
+	public ElementIdentifier? ElementIdentifier => ElementIdentifierWithPath?.Path.LastOrDefault(p => p.ElementIdentifier is not null)?.ElementIdentifier ?? ElementIdentifierWithPath?.Id;
 
 	/// <summary>This item and its descendants that match the predicate, leaving out the collapsed items and their descendants.</summary>
 	public IEnumerable<HierarchyItem> VisibleDescendants(Func<HierarchyItem, bool> predicate)

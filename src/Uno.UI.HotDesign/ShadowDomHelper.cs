@@ -46,7 +46,7 @@ public static class ShadowDomHelper
 		var type = element.GetType();
 		return element.GetShadowDetails() is { Length: > 0 } details
 			? ElementIdentifier.FromShadowIdentifier(details, type) with { HashCode = element.GetHashCode() }
-			: new(null, -1, -1, type.Name, type.FullName, null, element.GetHashCode());
+			: new(null, -1, -1, type.Name, type.AssemblyQualifiedName, null, element.GetHashCode());
 	}
 
 	/// <summary>The identifier of a framework element (other objects are not selectable).</summary>

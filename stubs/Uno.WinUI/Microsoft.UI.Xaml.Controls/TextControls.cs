@@ -34,6 +34,13 @@ public partial class TextBox : Control
 
 	public event TextChangedEventHandler? TextChanged;
 
+	/// <summary>Without a template of its own, a text box is one line of text high.</summary>
+	protected override Windows.Foundation.Size MeasureOverride(Windows.Foundation.Size availableSize)
+	{
+		var size = base.MeasureOverride(availableSize);
+		return new(size.Width, Math.Max(size.Height, Math.Ceiling(FontSize * 1.33)));
+	}
+
 	public void SelectAll() => (SelectionStart, SelectionLength) = (0, Text.Length);
 	public void Select(int start, int length) => (SelectionStart, SelectionLength) = (start, length);
 }

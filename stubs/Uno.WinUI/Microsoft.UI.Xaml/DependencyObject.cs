@@ -335,6 +335,10 @@ public class DependencyObject
 				{
 					child.RaisePropertyChanged(dp, oldValue, newValue);
 				}
+				else if (dp == FrameworkElement.DataContextProperty && child._bindings.TryGetValue(dp, out var binding))
+				{
+					binding.Refresh(); // a data context bound to a path of its parent's follows it
+				}
 			}
 		}
 	}

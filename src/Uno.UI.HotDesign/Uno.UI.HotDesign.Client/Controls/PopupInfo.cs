@@ -25,7 +25,7 @@ internal class PopupInfo
 	{
 		get
 		{
-			_popupPanel ??= Popup.GetType().GetProperty("PopupPanel", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Popup) as FrameworkElement;
+			_popupPanel ??= Popup.GetType().GetProperty("PopupPanel", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Popup) as FrameworkElement;
 			return _popupPanel;
 		}
 	}

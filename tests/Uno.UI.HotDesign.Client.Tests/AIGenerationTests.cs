@@ -210,7 +210,7 @@ public sealed class AIGenerationTests : IDisposable
 
 	private static string ReadExampleMainPage()
 	{
-		using var stream = typeof(AIGenerationTests).Assembly.GetManifestResourceStream(typeof(AIGenerationTests).Assembly.GetManifestResourceNames().Single(n => Path.GetFileName(n) == "MainPage.xaml"))!;
+		using var stream = typeof(AIGenerationTests).Assembly.GetManifestResourceStream("SampleApp/MainPage.xaml")!;
 		return new StreamReader(stream).ReadToEnd();
 	}
 

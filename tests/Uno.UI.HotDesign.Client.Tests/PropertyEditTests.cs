@@ -193,7 +193,7 @@ public sealed class PropertyEditTests : IDisposable
 
 	private static string ReadExampleMainPage()
 	{
-		using var stream = typeof(PropertyEditTests).Assembly.GetManifestResourceStream(typeof(PropertyEditTests).Assembly.GetManifestResourceNames().Single(n => Path.GetFileName(n) == "MainPage.xaml"))!;
+		using var stream = typeof(PropertyEditTests).Assembly.GetManifestResourceStream("SampleApp/MainPage.xaml")!;
 		return new StreamReader(stream).ReadToEnd();
 	}
 

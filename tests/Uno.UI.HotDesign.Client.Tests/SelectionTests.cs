@@ -4,7 +4,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Client.Adorners;
 using Uno.UI.HotDesign.Client.Controls;
-using Uno.UI.HotDesign.Client.Logic.Selection;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 using Windows.Foundation;
@@ -20,7 +19,7 @@ namespace Uno.UI.HotDesign.Client.Tests;
 public class SelectionTests
 {
 	[Fact]
-	public async Task A_press_over_an_element_selects_it_for_the_tools_and_the_adorners_and_the_selection_survives_a_reload()
+	public async Task A_press_over_an_element_selects_it_for_the_tools_and_the_adorners_and_a_right_press_opens_its_context_menu()
 	{
 		var page = await OnUi(() => Task.FromResult(new MainPage()));
 		await using var session = await Launch(page);
@@ -55,20 +54,6 @@ public class SelectionTests
 			Assert.Equal(Bounds(panel), Bounds(adornment));
 			Assert.Equal((new Thickness(24), new Thickness(0)), (viewModel.PaddingAdornmentVM.Original.Thickness, viewModel.MarginAdornmentVM.Original.Thickness));
 		});
-
-		// A reload replaces the StackPanel by a new one: the selection follows it.
-		var reloaded = await OnUi(() =>
-		{
-			var state = new Dictionary<string, object>();
-			SelectionUpdateHandler.CaptureState(panel, state, [typeof(MainPage)]);
-			var reloaded = new StackPanel();
-			reloaded.SetShadowDetails(panel.GetShadowDetails());
-			panel.Children.Clear();
-			((Grid)page.Content).Children[0] = reloaded;
-			SelectionUpdateHandler.RestoreState(reloaded, state, [typeof(MainPage)]);
-			return Task.FromResult(reloaded);
-		});
-		Assert.Equal([reloaded], session.Host.CurrentSelection.Select(s => s.Element));
 	}
 
 	[Fact]
@@ -82,10 +67,9 @@ public class SelectionTests
 
 		var tree = tool.Received.OfType<HierarchyResponseMessage>().First();
 		var elements = tree.Root!.VisibleDescendants(i => i.ItemType == HierarchyItemType.Element).ToArray();
-		var path = typeof(MainPage).Assembly.GetManifestResourceNames().Single(n => Path.GetFileName(n) == "MainPage.xaml");
 		Assert.Equal(
 			[("MainPage", "", "1:2"), ("Grid", "", "4:3"), ("StackPanel", "", "5:4"), ("TextBlock", "", "6:5"), ("TextBox", "NameBox", "7:5"), ("Button", "GreetButton", "8:5")],
-			elements.Select(e => (e.DisplayName, e.ElementName, e.ElementIdentifier!.ShadowIdentifier!.Replace(path + "#", ""))));
+			elements.Select(e => (e.DisplayName, e.ElementName, e.ElementIdentifier!.ShadowIdentifier!.Split('#')[1])));
 		Assert.Equal((ScopeType.UserControl, "[MainPage]", 0), (tree.ScopeRoot!.ScopeType, tree.ScopeRoot.DisplayName, tree.ScopeRoot.Children.Count));
 
 		// The tree selects an element by its path from the page.

@@ -260,13 +260,13 @@ public class Application
 
 	/// <summary>Loads the XAML embedded with <paramref name="component"/>'s assembly at <paramref name="resourceLocator"/> into it
 	/// (named after its file, or after its full path as an app embeds its XAML sources for Hot Design: then its elements get their
-	/// shadow ids), or the text hot reload gave that file.</summary>
+	/// shadow ids; an app source is taken first), or the text hot reload gave that file.</summary>
 	public static void LoadComponent(object component, Uri resourceLocator)
 	{
 		var assembly = component.GetType().Assembly;
 		var path = resourceLocator.AbsolutePath.TrimStart('/');
 		var fileName = path.Split('/').Last();
-		var resource = assembly.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith("." + fileName, StringComparison.OrdinalIgnoreCase) || n == fileName || Path.GetFileName(n) == fileName)
+		var resource = assembly.GetManifestResourceNames().OrderBy(n => !Path.IsPathRooted(n)).FirstOrDefault(n => n.EndsWith("." + fileName, StringComparison.OrdinalIgnoreCase) || n == fileName || Path.GetFileName(n) == fileName)
 			?? throw new InvalidOperationException($"No embedded XAML for {resourceLocator}.");
 		if (!UpdatedXaml.TryGetValue(resource, out var xaml))
 		{

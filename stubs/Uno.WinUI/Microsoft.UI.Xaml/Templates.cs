@@ -41,6 +41,9 @@ public class FrameworkTemplate : DependencyObject
 
 	private static void SetTemplatedParent(UIElement element, DependencyObject templatedParent)
 	{
+		// The template's own elements: not what its bindings to the templated parent then bring in (the templated parent's content).
+		var children = element.VisualChildren.ToArray();
+		var content = (element as Controls.ContentControl)?.Content as UIElement;
 		if (element is FrameworkElement { TemplatedParent: null } fe)
 		{
 			fe.TemplatedParent = templatedParent;
@@ -50,12 +53,12 @@ public class FrameworkTemplate : DependencyObject
 				binding.Refresh();
 			}
 		}
-		foreach (var child in element.VisualChildren)
+		foreach (var child in children)
 		{
 			SetTemplatedParent(child, templatedParent);
 		}
 		// The content of a content control of the template is part of the template too (before that control shows it).
-		if (element is Controls.ContentControl { Content: UIElement content })
+		if (content is not null)
 		{
 			SetTemplatedParent(content, templatedParent);
 		}

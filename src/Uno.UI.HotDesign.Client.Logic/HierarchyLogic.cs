@@ -31,7 +31,7 @@ internal sealed partial class HierarchyLogic
 		IReadOnlyList<ElementIdentifierWithPath> selectedElements,
 		IList<object>? hierarchyElements,
 		ElementIdentifierWithPath? selectableIdentifier)
-		=> CreateElementItem(element, forTemplate, parentElement, selectedElements, selectableIdentifier,
+		=> CreateElementItem(element, forTemplate, parentElement, selectedElements, selectableIdentifier: null, // a scope is opened by its element's own identifier
 			identifier => CreateScopeHierarchyChildren(element, identifier, forTemplate, selectedElements, hierarchyElements));
 
 	/// <summary>The root of the tree of a data template being edited: the template, holding the content it produced.</summary>

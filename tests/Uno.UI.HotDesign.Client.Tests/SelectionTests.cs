@@ -106,6 +106,28 @@ public class SelectionTests
 		Assert.Equal([textBlock], session.Host.CurrentSelection.Select(s => s.Element));
 	}
 
+	[Fact]
+	public async Task The_scope_tree_leads_into_a_user_control_of_the_page_and_back_out()
+	{
+		var page = await OnUi(() => Task.FromResult(new ScopePage()));
+		await using var session = await Launch(page);
+		var tool = new TestTool(nameof(HierarchyResponseMessage));
+		await OnUi(() => tool.Send(new HierarchyRequestMessage(RequestIsFromTool: true, FlushCache: true)));
+		await session.WaitFor(() => tool.Received.Any());
+		var scopes = ((HierarchyResponseMessage)tool.Received[0]).ScopeRoot!;
+		var badge = Assert.Single(scopes.Children);
+		Assert.Equal((ScopeType.UserControl, "Badge - [Badge]"), (badge.ScopeType, badge.DisplayName));
+		var editors = session.ViewModel.AppModeManager.CurrentEditorsManager;
+
+		await OnUi(() => tool.Send(new ChangeScopeMessage(scopes with { Children = [badge] })));
+		await session.WaitFor(() => editors.CurrentItem.OverlayMode == OverlayMode.InPlaceUserControl);
+		Assert.Same(page.FindName("Badge"), session.ViewModel.AppModeManager.GetRootElement());
+
+		await OnUi(() => tool.Send(new ChangeScopeMessage(scopes with { Children = [] })));
+		await session.WaitFor(() => editors.EditorsCount == 1);
+		Assert.Same(page, session.ViewModel.AppModeManager.GetRootElement());
+	}
+
 	/// <summary>Raises a pointer event on the designer overlay, over the middle of <paramref name="element"/>, as the input arrives there (at a window position).</summary>
 	private static void Raise(DesignerSession session, RoutedEvent routedEvent, FrameworkElement element)
 	{
@@ -123,9 +145,21 @@ public class SelectionTests
 	private static IEnumerable<DependencyObject> Descendants(DependencyObject element)
 		=> Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(element)).Select(i => VisualTreeHelper.GetChild(element, i)).SelectMany(c => Descendants(c).Prepend(c));
 
+	/// <summary>A page of the app holding a user control (Pages/ScopePage.xaml).</summary>
+	private sealed class ScopePage : Page
+	{
+		public ScopePage() => Application.LoadComponent(this, new Uri("ms-appx:///Pages/ScopePage.xaml"));
+	}
+
 	/// <summary>The example's MainPage, loaded as the example loads it (its XAML source comes with the assembly, named by its full path).</summary>
 	private sealed class MainPage : Page
 	{
 		public MainPage() => Application.LoadComponent(this, new Uri("ms-appx:///MainPage.xaml"));
 	}
+}
+
+/// <summary>A user control of the app.</summary>
+public sealed partial class Badge : UserControl
+{
+	public Badge() => Content = new TextBlock { Text = "New" };
 }

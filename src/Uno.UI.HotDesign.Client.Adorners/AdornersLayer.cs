@@ -23,9 +23,6 @@ public partial class AdornersLayer : Canvas
 
 	internal IAppInfoProvider? Host { get; private set; }
 
-	/// <summary>The adornments shown.</summary>
-	internal IReadOnlyList<AdornmentViewModel> Adornments => [.. Children.Select(a => (AdornmentViewModel)((Adornment)a).DataContext)];
-
 	internal void Initialize(DesignerOverlayViewModel viewModel, IAppInfoProvider host)
 	{
 		if (ViewModel is not null && Host is not null)

@@ -136,9 +136,9 @@ public class SelectionTests
 		overlay.RaiseEvent(routedEvent, routedEvent == UIElement.RightTappedEvent ? new RightTappedRoutedEventArgs(point) : new PointerRoutedEventArgs(point));
 	}
 
-	/// <summary>The elements the adorners layer shows, with their kind of adornment.</summary>
+	/// <summary>The elements the adornments of the designer show, with their kind of adornment.</summary>
 	private static Task<(FrameworkElement?, AdornmentType)[]> Adornments(DesignerSession session)
-		=> OnUi(() => Task.FromResult(Descendants(session.Host).OfType<AdornersLayer>().Single().Adornments.Select(a => (a.AdornedElement, a.AdornmentType)).ToArray()));
+		=> OnUi(() => Task.FromResult(Descendants(session.Host).OfType<Adornment>().Select(a => (AdornmentViewModel)a.DataContext).Select(a => (a.AdornedElement, a.AdornmentType)).ToArray()));
 
 	private static Rect Bounds(FrameworkElement element) => element.TransformToVisual(null).TransformBounds(new Rect(0, 0, element.ActualWidth, element.ActualHeight));
 

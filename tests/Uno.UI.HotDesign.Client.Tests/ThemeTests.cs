@@ -1,12 +1,10 @@
-using Microsoft.UI.Dispatching;
-using Xunit;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
 using Uno.UI.HotDesign.Client.Adorners;
 using Uno.UI.HotDesign.Client.Controls;
 using Uno.UI.HotDesign.Controls;
-using Xunit;
+using static Uno.UI.HotDesign.Client.Tests.DesignerSession;
 
 namespace Uno.UI.HotDesign.Client.Tests;
 
@@ -56,34 +54,17 @@ public sealed class ThemeTests
 	[Fact]
 	public async Task ControlWithDefaultStyleFromTheThemeAppliesItsTemplate()
 	{
-		var (template, adorners, designer, editor) = await OnUiThread(() =>
+		var (template, adorners, designer, editor) = await OnUi(() =>
 		{
 			var overlays = new ApplicationOverlays();
 			var window = new Window { Content = overlays };
 			window.Activate();
-			return (overlays.Template, overlays.AdornersLayer, overlays.DesignerOverlay, overlays.InPlaceEditor);
+			return Task.FromResult((overlays.Template, overlays.AdornersLayer, overlays.DesignerOverlay, overlays.InPlaceEditor));
 		});
 
 		Assert.NotNull(template);
 		Assert.IsType<AdornersLayer>(adorners);
 		Assert.IsType<DesignerOverlay>(designer);
 		Assert.IsType<InPlaceEditor>(editor);
-	}
-
-	private static Task<T> OnUiThread<T>(Func<T> work)
-	{
-		var completion = new TaskCompletionSource<T>();
-		DispatcherQueue.GetForCurrentThread().TryEnqueue(() =>
-		{
-			try
-			{
-				completion.SetResult(work());
-			}
-			catch (Exception e)
-			{
-				completion.SetException(e);
-			}
-		});
-		return completion.Task;
 	}
 }

@@ -11,7 +11,7 @@ namespace Uno.UI.HotDesign.Client.Tests;
 public sealed class ThemeTests
 {
 	[Fact]
-	public void XamlReaderGivesTheTreeWithItsValues()
+	public void The_XAML_reader_gives_the_tree_with_its_values()
 	{
 		var root = (Grid)XamlReader.Load("""
 			<Grid xmlns="http://schemas.microsoft.com/winfx/2006/xaml/presentation"
@@ -39,7 +39,7 @@ public sealed class ThemeTests
 	}
 
 	[Fact]
-	public void InitializeComponentLoadsTheEmbeddedXaml()
+	public void InitializeComponent_loads_the_embedded_XAML()
 	{
 		var intro = new StoryIntro();
 
@@ -52,7 +52,7 @@ public sealed class ThemeTests
 	}
 
 	[Fact]
-	public async Task ControlWithDefaultStyleFromTheThemeAppliesItsTemplate()
+	public async Task A_control_styled_by_the_generated_theme_applies_its_template_and_finds_its_parts()
 	{
 		var (template, adorners, designer, editor) = await OnUi(() =>
 		{

@@ -234,30 +234,20 @@ public class DependencyObject
 	public void UnregisterPropertyChangedCallback(DependencyProperty dp, long token)
 		=> _callbacks?.RemoveAll(c => c.token == token);
 
-	internal void SetStyleValue(DependencyProperty dp, object? value)
-	{
-		var old = GetValue(dp);
-		if (value == DependencyProperty.UnsetValue)
-		{
-			_styled.Remove(dp);
-		}
-		else
-		{
-			_styled[dp] = Coerce(dp, value);
-		}
-		RaiseIfChanged(dp, old);
-	}
+	internal void SetStyleValue(DependencyProperty dp, object? value) => SetLayerValue(_styled, dp, value);
 
-	internal void SetAnimatedValue(DependencyProperty dp, object? value)
+	internal void SetAnimatedValue(DependencyProperty dp, object? value) => SetLayerValue(_animated, dp, value);
+
+	private void SetLayerValue(Dictionary<DependencyProperty, object?> layer, DependencyProperty dp, object? value)
 	{
 		var old = GetValue(dp);
 		if (value == DependencyProperty.UnsetValue)
 		{
-			_animated.Remove(dp);
+			layer.Remove(dp);
 		}
 		else
 		{
-			_animated[dp] = Coerce(dp, value);
+			layer[dp] = Coerce(dp, value);
 		}
 		RaiseIfChanged(dp, old);
 	}

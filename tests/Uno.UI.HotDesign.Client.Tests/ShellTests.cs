@@ -138,6 +138,9 @@ public class ShellTests
 		var tool = new TestTool();
 
 		Assert.Equal("HotDesignIntroVisibleState", await OnUi(() => Task.FromResult(session.State("HotDesignIntroStates"))));
+		// Signed out (the dev server gives no licence): the intro's states show its sign-in button.
+		var signIn = await OnUi(() => Task.FromResult((Button)Descendants(session.Host).OfType<HotDesignIntro>().Single().FindName("RequestLicenseButton")!));
+		Assert.Equal((Visibility.Visible, "Sign in / Sign up"), await OnUi(() => Task.FromResult((signIn.Visibility, signIn.Content))));
 		await OnUi(() => tool.Send(new DismissFirstLaunchPromptMessage()));
 		await session.WaitFor(() => !session.ViewModel.HotDesignIntroViewModel.HotDesignIntroVisible);
 		Assert.True(new HotDesignSettingsManager(session.Features.Current).FirstLaunchPromptDismissed);

@@ -373,9 +373,9 @@ public static class XamlReader
 
 		private void SetName(object instance, string name)
 		{
-			if (instance is FrameworkElement fe)
+			if (instance.GetType().GetProperty("Name", typeof(string)) is { CanWrite: true } nameProperty)
 			{
-				fe.Name = name;
+				nameProperty.SetValue(instance, name); // an element's, a visual state's or a group's name
 			}
 			_scope.RegisterName(name, instance);
 			if (_root is not null && _root != instance
@@ -594,8 +594,8 @@ public static class XamlReader
 		{
 			if (instance is DependencyObject d && FindProperty(type, name) is { } dp)
 			{
-				// an attached collection is created by its owner's getter (Interaction.GetBehaviors)
-				return d.GetValue(dp) ?? dp.OwnerType.GetMethod("Get" + dp.Name, BindingFlags.Public | BindingFlags.Static, [typeof(DependencyObject)])?.Invoke(null, [d]);
+				// an attached collection is created by its owner's getter (Interaction.GetBehaviors, VisualStateManager.GetVisualStateGroups)
+				return d.GetValue(dp) ?? dp.OwnerType.GetMethod("Get" + dp.Name, BindingFlags.Public | BindingFlags.Static, [d.GetType()])?.Invoke(null, [d]);
 			}
 			return type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance)?.GetValue(instance);
 		}

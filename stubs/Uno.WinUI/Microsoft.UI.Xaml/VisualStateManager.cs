@@ -13,10 +13,20 @@ public class VisualStateManager : DependencyObject
 	{
 		if (obj.GetValue(VisualStateGroupsProperty) is not IList<VisualStateGroup> groups)
 		{
-			groups = new List<VisualStateGroup>();
+			groups = new GroupCollection(obj);
 			obj.SetValue(VisualStateGroupsProperty, groups);
 		}
 		return groups;
+	}
+
+	/// <summary>The groups of an element, each joining it as it is added (its triggers read the element's data context).</summary>
+	private sealed class GroupCollection(FrameworkElement owner) : System.Collections.ObjectModel.Collection<VisualStateGroup>
+	{
+		protected override void InsertItem(int index, VisualStateGroup item)
+		{
+			base.InsertItem(index, item);
+			item.Attach(owner);
+		}
 	}
 
 	public static void SetVisualStateGroups(DependencyObject obj, IList<VisualStateGroup> value) => obj.SetValue(VisualStateGroupsProperty, value);

@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Client.ApplicationMode;
 using Uno.UI.HotDesign.Client.Controls;
@@ -149,14 +150,24 @@ public class ShellTests
 		await session.WaitFor(() => session.ViewModel.IsNotificationVisible);
 		Assert.Equal("Could not save.", session.ViewModel.NotificationMessage);
 
-		var menu = await OnUi(() => Task.FromResult(Descendants(session.Host).OfType<ShellToolbarMenu>().Single().ViewModel!));
+		// The toolbar menu's items, reached as a user taps through its sub-menus.
 		await OnUi(() =>
 		{
-			menu.LaunchWebsiteCommand.Execute("https://platform.uno/");
-			menu.LaunchStudioAppCommand.Execute(null);
+			Choose("Help", "Documentation", "Overview");
+			Choose("License and legal info", "Open Example Studio");
 		});
 		await session.WaitFor(() => session.Received(nameof(LaunchAuthenticationPortalMessage)).Count > 0);
-		Assert.Contains(session.Received(nameof(LaunchWebsiteMessage)), m => m.Contains("https://platform.uno/"));
+		Assert.Contains(session.Received(nameof(LaunchWebsiteMessage)), m => m.Contains("\"https://links.example/hot-design\""));
+
+		void Choose(params string[] texts)
+		{
+			Descendants(Descendants(session.Host).OfType<ShellToolbarMenu>().Single()).OfType<Button>().Single().PerformClick();
+			foreach (var text in texts)
+			{
+				Descendants(session.Host.XamlRoot!.PopupRoot).OfType<MenuFlyoutItemBase>().Single(i => text == ((i as MenuFlyoutItem)?.Text ?? (i as MenuFlyoutSubItem)?.Text))
+					.RaiseEvent(UIElement.TappedEvent, new TappedRoutedEventArgs(default));
+			}
+		}
 	}
 
 	/// <summary>A page of the app (its XAML comes with the app's assembly).</summary>

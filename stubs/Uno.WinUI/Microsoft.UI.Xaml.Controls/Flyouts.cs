@@ -117,6 +117,18 @@ public class MenuFlyoutSubItem : MenuFlyoutItemBase
 	public static DependencyProperty TextProperty { get; } = DependencyProperty.Reg<MenuFlyoutSubItem, string>(nameof(Text), "");
 	public static DependencyProperty IconProperty { get; } = DependencyProperty.Reg<MenuFlyoutSubItem, IconElement?>(nameof(Icon));
 
+	/// <summary>A tap opens the item's sub-menu (its items) at it; the sub-menu's items take the item's data context, as a menu's items take their owner's.</summary>
+	public MenuFlyoutSubItem() => AddHandler(TappedEvent, new TappedEventHandler((_, e) =>
+	{
+		e.Handled = true;
+		var menu = new MenuFlyout { MenuFlyoutPresenterStyle = OwnerFlyout?.MenuFlyoutPresenterStyle };
+		foreach (var item in Items)
+		{
+			menu.Items.Add(item);
+		}
+		menu.ShowAt(this);
+	}), false);
+
 	public string Text { get => (string)GetValue(TextProperty)!; set => SetValue(TextProperty, value); }
 	public IconElement? Icon { get => (IconElement?)GetValue(IconProperty); set => SetValue(IconProperty, value); }
 	public IList<MenuFlyoutItemBase> Items { get; } = new List<MenuFlyoutItemBase>();

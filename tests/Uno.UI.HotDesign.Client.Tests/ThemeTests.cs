@@ -1,9 +1,11 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Client.Adorners;
 using Uno.UI.HotDesign.Client.Controls;
 using Uno.UI.HotDesign.Controls;
+using Windows.UI;
 using static Uno.UI.HotDesign.Client.Tests.DesignerSession;
 
 namespace Uno.UI.HotDesign.Client.Tests;
@@ -67,4 +69,27 @@ public sealed class ThemeTests
 		Assert.IsType<DesignerOverlay>(designer);
 		Assert.IsType<InPlaceEditor>(editor);
 	}
+
+	[Fact]
+	public async Task An_app_page_gets_its_theme_resources_and_named_colours_at_load()
+	{
+		// Pages/GardenPage.xaml: a Grid whose background is a theme resource of the page's own theme dictionaries, holding a navy TextBlock.
+		var page = await OnUi(() =>
+		{
+			var page = new GardenPage();
+			Application.LoadComponent(page, new Uri("ms-appx:///Pages/GardenPage.xaml"));
+			return Task.FromResult(page);
+		});
+		await using var session = await Launch(page);
+
+		await OnUi(() =>
+		{
+			var grid = Assert.IsType<Grid>(page.Content);
+			Assert.Equal(Color.FromArgb(255, 0x22, 0x8B, 0x22), Assert.IsType<SolidColorBrush>(grid.Background).Color);
+			Assert.Equal(Color.FromArgb(255, 0, 0, 0x80), Assert.IsType<SolidColorBrush>(Assert.IsType<TextBlock>(grid.Children[0]).Foreground).Color);
+		});
+	}
+
+	/// <summary>A page of the app (its XAML comes with the app's assembly).</summary>
+	private sealed class GardenPage : Page;
 }

@@ -225,6 +225,7 @@ public partial class FrameworkElement : UIElement
 	private protected override void OnLoaded()
 	{
 		IsLoaded = true;
+		Uno.UI.ResourceResolverSingleton.Instance.UpdateThemeResources(this, unsetOnly: true);
 		Loaded?.Invoke(this, new RoutedEventArgs(this));
 	}
 

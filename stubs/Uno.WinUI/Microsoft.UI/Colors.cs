@@ -1,6 +1,5 @@
 // Stand-in for Uno Platform's Microsoft.UI.Colors and ColorHelper, written from the calls in src/.
 using System.Globalization;
-using System.Reflection;
 using Windows.UI;
 
 namespace Microsoft.UI;
@@ -10,7 +9,7 @@ public static class ColorHelper
 	public static Color FromArgb(byte a, byte r, byte g, byte b) => Color.FromArgb(a, r, g, b);
 	public static Color FromARGB(byte a, byte r, byte g, byte b) => Color.FromArgb(a, r, g, b);
 
-	/// <summary>Parses "#RGB", "#ARGB", "#RRGGBB", "#AARRGGBB" or a color name of <see cref="Colors"/>.</summary>
+	/// <summary>Parses "#RGB", "#ARGB", "#RRGGBB", "#AARRGGBB" or one of XAML's color names (the named colors of System.Drawing).</summary>
 	internal static bool TryParse(string text, out Color color)
 	{
 		color = default;
@@ -33,9 +32,9 @@ public static class ColorHelper
 			color = Color.FromArgb((byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v);
 			return true;
 		}
-		if (typeof(Colors).GetProperty(text, BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase)?.GetValue(null) is Color named)
+		if (System.Drawing.Color.FromName(text) is { IsKnownColor: true, IsSystemColor: false } named)
 		{
-			color = named;
+			color = Color.FromArgb(named.A, named.R, named.G, named.B);
 			return true;
 		}
 		return false;

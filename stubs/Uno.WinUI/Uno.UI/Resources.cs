@@ -1,7 +1,7 @@
 // Stand-in for Uno Platform's resource resolution used by generated XAML code (Uno.UI.ResourceResolverSingleton, IXamlResourceDictionaryProvider,
 // Uno.UI.Xaml.WeakResourceInitializer, XamlParseContext), written from the calls in src/.
 // A resource is looked up from the element up through its ancestors' resources, the application's resources, then the dictionary of the
-// generated code that asks; theme resources are looked up again when the element loads or its theme changes.
+// generated code that asks; theme resources are looked up again when the element loads (those not found yet) or its theme changes.
 using Microsoft.UI.Xaml;
 
 namespace Uno.UI
@@ -40,12 +40,12 @@ namespace Uno.UI
 				? Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(type, value)
 				: null;
 
-		/// <summary>Looks up again every theme resource of <paramref name="owner"/> (on load, or when its theme changes).</summary>
-		internal void UpdateThemeResources(DependencyObject owner)
+		/// <summary>Looks up again every theme resource of <paramref name="owner"/> when its theme changes; on load, those not found yet (<paramref name="unsetOnly"/>).</summary>
+		internal void UpdateThemeResources(DependencyObject owner, bool unsetOnly = false)
 		{
 			if (owner.GetValue(ResourceReferencesProperty) is List<ResourceReference> references)
 			{
-				foreach (var reference in references.Where(r => r.IsTheme).ToArray())
+				foreach (var reference in references.Where(r => r.IsTheme && !(unsetOnly && owner.HasLocalValue(r.Property))).ToArray())
 				{
 					Resolve(owner, reference);
 				}

@@ -36,6 +36,13 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		private global::Microsoft.UI.Xaml.VisualStateGroup? ToolbuttonStates { get => (global::Microsoft.UI.Xaml.VisualStateGroup?)_ToolbuttonStatesSubject.ElementInstance; set => _ToolbuttonStatesSubject.ElementInstance = value; }
 		private global::Microsoft.UI.Xaml.VisualState? AgentButtonHidden { get => (global::Microsoft.UI.Xaml.VisualState?)_AgentButtonHiddenSubject.ElementInstance; set => _AgentButtonHiddenSubject.ElementInstance = value; }
 		private global::Microsoft.UI.Xaml.VisualState? AgentButtonVisible { get => (global::Microsoft.UI.Xaml.VisualState?)_AgentButtonVisibleSubject.ElementInstance; set => _AgentButtonVisibleSubject.ElementInstance = value; }
-		public global::Microsoft.UI.Xaml.UIElement? Build(object? __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings) => null;
+		/// <summary>The template's tree (ControlTemplateRoot), its names in the template's name scope.</summary>
+		public global::Microsoft.UI.Xaml.UIElement? Build(object? __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+		{
+			var root = ControlTemplateRoot(__ResourceOwner_1);
+			global::Microsoft.UI.Xaml.NameScope.SetNameScope(root, __nameScope);
+			__nameScope.Owner = root;
+			return root;
+		}
 	}
 }

@@ -84,9 +84,9 @@ internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewMod
 	[RelayCommand]
 	public void StopHotDesign() => BrokerRegistration.SendMessage(HotDesignToolingRequestMessage.HotDesignInactive);
 
-	/// <summary>Switches between the design mode and the interactive mode.</summary>
+	/// <summary>Switches between the design mode and the interactive mode (the host echoes only a refused switch, with the mode it keeps).</summary>
 	[RelayCommand]
-	private void SelectVisualMode() => BrokerRegistration.SendMessage(new ToolWindowMessage(!IsVisualMode, null, null, null, null));
+	private void SelectVisualMode() => BrokerRegistration.SendMessage(new ToolWindowMessage(IsVisualMode = !IsVisualMode, null, null, null, null));
 
 	/// <summary>Undoes the last change of the history (the Undo button).</summary>
 	[RelayCommand]

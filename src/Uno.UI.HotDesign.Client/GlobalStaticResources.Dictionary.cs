@@ -50,6 +50,7 @@ public sealed partial class GlobalStaticResources
 			Add(typeof(StoryInteractionOverlay), Get_70);
 			Add("DefaultThicknessAdornmentStyle", Get_71);
 			Add(typeof(ThicknessAdornment), Get_72);
+			Add("HDMessageTemplate", Get_75);
 			Add("DefaultToolWindowDialogStyle", Get_76);
 			Add(typeof(ToolWindowDialog), Get_77);
 			Add("DefaultTopToolbarStyle", Get_78);

@@ -245,7 +245,8 @@ public partial class ContentPresenter : FrameworkElement
 		}
 		else
 		{
-			child = null;
+			// No content: the template, if any, shows with the data context the presenter inherits.
+			child = ContentTemplate?.LoadContent(null);
 		}
 		if (ReferenceEquals(child, _child))
 		{

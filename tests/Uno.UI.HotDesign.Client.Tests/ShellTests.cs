@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Client.ApplicationMode;
 using Uno.UI.HotDesign.Client.Controls;
@@ -154,6 +155,27 @@ public class ShellTests
 		});
 		await session.WaitFor(() => session.Received(nameof(LaunchAuthenticationPortalMessage)).Count > 0);
 		Assert.Contains(session.Received(nameof(LaunchWebsiteMessage)), m => m.Contains("https://platform.uno/"));
+	}
+
+	[Fact]
+	public async Task The_control_panel_built_from_its_template_toggles_the_design_mode_both_ways_and_exits_and_a_confirmation_shows_its_text()
+	{
+		await using var session = await Launch();
+		var panel = await OnUi(() => Task.FromResult((FrameworkElement)VisualTreeHelper.GetChild(Descendants(session.Host).OfType<ShellControlPanel>().Single(), 0)));
+		ButtonBase Part(string name) => (ButtonBase)panel.FindName(name)!;
+
+		await OnUi(() => Part("VisualButton").PerformClick());
+		await session.WaitFor(() => !session.ViewModel.DesignMode && ((CheckBox)Part("InteractiveModeButton")).IsChecked == true);
+		await OnUi(() => Part("InteractiveModeButton").PerformClick());
+		await session.WaitFor(() => session.ViewModel.DesignMode);
+
+		// A confirmation (undoing a change the dev server refused) shows its question; Cancel closes it.
+		await OnUi(() => new TestTool().Send(new UndoChangeRequestMessage("none")));
+		await session.WaitFor(() => Descendants(session.Host.XamlRoot!.PopupRoot).OfType<TextBlock>().Any(t => t.Text == "Do you want to undo the last change?"));
+		await OnUi(() => Descendants(session.Host.XamlRoot!.PopupRoot).OfType<Button>().Single(b => b.Name == "PrimaryButton").PerformClick());
+
+		await OnUi(() => Part("PART_ExitHotDesignButton").PerformClick());
+		await session.WaitFor(() => !session.ViewModel.HotDesignActive);
 	}
 
 	/// <summary>A page of the app (its XAML comes with the app's assembly).</summary>

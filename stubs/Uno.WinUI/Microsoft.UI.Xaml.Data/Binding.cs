@@ -201,7 +201,7 @@ public sealed class BindingExpression
 			value = d.GetValue(dp);
 			return true;
 		}
-		if (owner.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.FlattenHierarchy) is { } property)
+		if (owner.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.FlattenHierarchy) is { } property)
 		{
 			value = property.GetValue(owner);
 			return true;

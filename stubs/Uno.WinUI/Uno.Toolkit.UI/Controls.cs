@@ -1,5 +1,5 @@
 // Stand-in for Uno Toolkit's controls that src/ names or puts in the toolbox XAML (Uno.Toolkit.UI: TabBar, TabBarItem, NavigationBar,
-// Chip, ChipGroup, AutoLayout, Divider), written from the calls in src/. They hold their properties; AutoLayout stacks like a StackPanel.
+// Chip, ChipGroup, AutoLayout, Divider), written from the calls in src/. They hold their properties; a TabBar shows its items in TabBarItems; AutoLayout stacks like a StackPanel.
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -11,6 +11,10 @@ public class TabBar : Selector
 	public static DependencyProperty OrientationProperty { get; } = DependencyProperty.Reg<TabBar, Orientation>(nameof(Orientation), Orientation.Horizontal);
 
 	public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty)!; set => SetValue(OrientationProperty, value); }
+
+	protected override DependencyObject GetContainerForItemOverride() => new TabBarItem();
+
+	protected override bool IsItemItsOwnContainerOverride(object item) => item is TabBarItem;
 }
 
 public class TabBarItem : SelectorItem

@@ -1,6 +1,7 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Client.ApplicationMode;
 using Uno.UI.HotDesign.Client.Controls;
@@ -168,6 +169,18 @@ public class ShellTests
 		await session.WaitFor(() => !session.ViewModel.DesignMode && ((CheckBox)Part("InteractiveModeButton")).IsChecked == true);
 		await OnUi(() => Part("InteractiveModeButton").PerformClick());
 		await session.WaitFor(() => session.ViewModel.DesignMode);
+
+		// The zoom flyout shows its form factors in one row; the phone's tab, tapped, sizes the designer's canvas.
+		await OnUi(() => Part("ZoomFlyoutButton").PerformClick());
+		var tabs = await OnUi(() => Task.FromResult(Descendants(session.Host.XamlRoot!.PopupRoot).OfType<Uno.Toolkit.UI.TabBar>().Single()));
+		await OnUi(() =>
+		{
+			var cells = tabs.ItemsPanelRoot!.Children.Select(c => (c.TransformToVisual(tabs).TransformPoint(default), c.RenderSize)).ToList();
+			Assert.Equal(4, cells.Select(c => c.Item1.X).Distinct().Count());
+			Assert.Single(cells.Select(c => (c.Item1.Y, c.RenderSize)).Distinct());
+			((UIElement)tabs.ContainerFromIndex(0)!).RaiseEvent(UIElement.TappedEvent, new TappedRoutedEventArgs(default));
+		});
+		await session.WaitFor(() => (session.AppContent.ActualWidth, session.AppContent.ActualHeight) == (360, 640));
 
 		// A confirmation (undoing a change the dev server refused) shows its question; Cancel closes it.
 		await OnUi(() => new TestTool().Send(new UndoChangeRequestMessage("none")));

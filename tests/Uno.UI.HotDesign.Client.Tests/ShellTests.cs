@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Client.ApplicationMode;
@@ -168,6 +169,39 @@ public class ShellTests
 					.RaiseEvent(UIElement.TappedEvent, new TappedRoutedEventArgs(default));
 			}
 		}
+	}
+
+	[Fact]
+	public async Task The_control_panel_built_from_its_template_toggles_the_design_mode_both_ways_and_exits_and_a_confirmation_shows_its_text()
+	{
+		await using var session = await Launch();
+		var panel = await OnUi(() => Task.FromResult((FrameworkElement)VisualTreeHelper.GetChild(Descendants(session.Host).OfType<ShellControlPanel>().Single(), 0)));
+		ButtonBase Part(string name) => (ButtonBase)panel.FindName(name)!;
+
+		await OnUi(() => Part("VisualButton").PerformClick());
+		await session.WaitFor(() => !session.ViewModel.DesignMode && ((CheckBox)Part("InteractiveModeButton")).IsChecked == true);
+		await OnUi(() => Part("InteractiveModeButton").PerformClick());
+		await session.WaitFor(() => session.ViewModel.DesignMode);
+
+		// The zoom flyout shows its form factors in one row; the phone's tab, tapped, sizes the designer's canvas.
+		await OnUi(() => Part("ZoomFlyoutButton").PerformClick());
+		var tabs = await OnUi(() => Task.FromResult(Descendants(session.Host.XamlRoot!.PopupRoot).OfType<Uno.Toolkit.UI.TabBar>().Single()));
+		await OnUi(() =>
+		{
+			var cells = tabs.ItemsPanelRoot!.Children.Select(c => (c.TransformToVisual(tabs).TransformPoint(default), c.RenderSize)).ToList();
+			Assert.Equal(4, cells.Select(c => c.Item1.X).Distinct().Count());
+			Assert.Single(cells.Select(c => (c.Item1.Y, c.RenderSize)).Distinct());
+			((UIElement)tabs.ContainerFromIndex(0)!).RaiseEvent(UIElement.TappedEvent, new TappedRoutedEventArgs(default));
+		});
+		await session.WaitFor(() => (session.AppContent.ActualWidth, session.AppContent.ActualHeight) == (360, 640));
+
+		// A confirmation (undoing a change the dev server refused) shows its question; Cancel closes it.
+		await OnUi(() => new TestTool().Send(new UndoChangeRequestMessage("none")));
+		await session.WaitFor(() => Descendants(session.Host.XamlRoot!.PopupRoot).OfType<TextBlock>().Any(t => t.Text == "Do you want to undo the last change?"));
+		await OnUi(() => Descendants(session.Host.XamlRoot!.PopupRoot).OfType<Button>().Single(b => b.Name == "PrimaryButton").PerformClick());
+
+		await OnUi(() => Part("PART_ExitHotDesignButton").PerformClick());
+		await session.WaitFor(() => !session.ViewModel.HotDesignActive);
 	}
 
 	/// <summary>A page of the app (its XAML comes with the app's assembly).</summary>

@@ -9,7 +9,8 @@ namespace Uno.UI.HotDesign.Client.Logic.DevServer;
 
 /// <summary>
 /// Hot Design's link to the dev server: it asks for the licence, relays to the server (and through it to the IDE) the broker's
-/// messages meant for them, and hands the server's answers to the broker.
+/// messages meant for them (while the tools are in the IDE's external window, all those meant for the tools), and hands the server's
+/// Hot Design frames (its answers, the external tools' messages) to the broker.
 /// </summary>
 internal sealed class RemoteControlService : IRemoteControlService, IHotDesignMessageHandler
 {
@@ -30,11 +31,16 @@ internal sealed class RemoteControlService : IRemoteControlService, IHotDesignMe
 		nameof(UserInformationMessage),
 	];
 
-	private static readonly Type[] _fromServer = [typeof(LicenseResponseMessage), typeof(ServerAddStoryResponseMessage)];
+	/// <summary>The Hot Design messages, which the dev server's frames name by their type's name.</summary>
+	private static readonly Type[] _messageTypes = [.. typeof(HotDesignMessage).Assembly.GetTypesSafe().Where(t => t.IsSubclassOf(typeof(HotDesignMessage)) && !t.IsAbstract)];
+
+	/// <summary>While the tools are in the external window: also what the designer sends to the tools (every message but those it handles).</summary>
+	private static readonly string[] _toExternalTools = [.. _toServer.Union(_messageTypes.Select(t => t.Name).Except(HotDesignClientMessageHandler.NamesOfSupportedMessages))];
 
 	private readonly IMessageBrokerRegistration _broker;
 	private readonly TaskCompletionSource<LicenseResponseMessage> _licenseResponse = new(TaskCreationOptions.RunContinuationsAsynchronously);
 	private bool _registered;
+	private bool _toolsAreExternal;
 
 	public RemoteControlService(IAppFeatures appFeatures, IRemoteControlClientProxy clientProxy)
 	{
@@ -65,7 +71,7 @@ internal sealed class RemoteControlService : IRemoteControlService, IHotDesignMe
 
 	public string HotDesignHandlerName => nameof(RemoteControlService);
 
-	public string[] SupportedMessageNames => _toServer;
+	public string[] SupportedMessageNames => _toolsAreExternal ? _toExternalTools : _toServer;
 
 	/// <summary>Registers Hot Design with the dev server: from now on the server's frames reach it; the first thing it asks is the licence.</summary>
 	public Task RegisterProcessor()
@@ -88,11 +94,18 @@ internal sealed class RemoteControlService : IRemoteControlService, IHotDesignMe
 	public async Task<bool> WaitForLicenseResponse(CancellationToken cancellationToken = default)
 		=> (await _licenseResponse.Task.WaitAsync(cancellationToken)).Status is HotDesignStatus.Ready or HotDesignStatus.TrialPeriod;
 
-	public Task ProcessMessage(IHotDesignMessage message) => ClientProxy.SendMessage(message);
+	public Task ProcessMessage(IHotDesignMessage message)
+	{
+		if (message is ExternalToolingMessage or CloseExternalToolingMessage)
+		{
+			_toolsAreExternal = message is ExternalToolingMessage;
+		}
+		return ClientProxy.SendMessage(message);
+	}
 
 	private void OnFrameReceived(object? sender, Frame frame)
 	{
-		if (_fromServer.FirstOrDefault(t => t.Name == frame.Name) is not { } type
+		if (_messageTypes.FirstOrDefault(t => t.Name == frame.Name) is not { } type
 			|| frame.GetContent(type) is not IHotDesignMessage message)
 		{
 			return;

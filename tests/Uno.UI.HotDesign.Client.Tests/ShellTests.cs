@@ -6,6 +6,7 @@ using Uno.UI.HotDesign.Client.Controls;
 using Uno.UI.HotDesign.Client.Logic.Settings;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.RemoteControl;
+using Frame = Uno.UI.RemoteControl.HotReload.Messages.Frame;
 using Xunit;
 using static Uno.UI.HotDesign.Client.Tests.DesignerSession;
 
@@ -57,7 +58,9 @@ public class ShellTests
 	public async Task The_tools_move_between_the_app_and_the_external_window_and_the_choice_is_kept()
 	{
 		await using var session = await Launch();
-		var tool = new TestTool(nameof(HotDesignToolingResponseMessage));
+		var tool = new TestTool(nameof(HotDesignToolingResponseMessage), nameof(HierarchyResponseMessage));
+		// The launch's in-app answer closes the IDE's external window a moment later.
+		await session.WaitFor(() => session.Received(nameof(CloseExternalToolingMessage)).Count > 0);
 
 		await OnUi(() => tool.Send(HotDesignToolingRequestMessage.External));
 		await session.WaitFor(() => !session.ViewModel.ShowsToolsInApp);
@@ -66,10 +69,25 @@ public class ShellTests
 		Assert.Equal("HotDesignActiveNoZoom", await OnUi(() => Task.FromResult(session.State("HotDesignStates"))));
 		Assert.False(new HotDesignSettingsManager(session.Features.Current).ShowToolingInApp);
 
+		// The external window's tree asks through the dev server; the answer goes back through it.
+		var treeRequest = Frame.Create(HotDesignMessage.HotDesignScope, nameof(HierarchyRequestMessage), new HierarchyRequestMessage(true, false));
+		session.Server.FromTooling(treeRequest);
+		await session.WaitFor(() => session.Received(nameof(HierarchyResponseMessage)).Count > 0);
+		Assert.Contains("\"DisplayName\":\"Grid\"", session.Received(nameof(HierarchyResponseMessage))[0]);
+
 		await OnUi(() => tool.Send(HotDesignToolingRequestMessage.InApp));
 		await session.WaitFor(() => session.ViewModel.ShowsToolsInApp && tool.Received.Any(m => m is HotDesignToolingResponseMessage { Option: ToolingOption.InApp }));
 		Assert.True(new HotDesignSettingsManager(session.Features.Current).ShowToolingInApp);
-		await session.WaitFor(() => session.Received(nameof(CloseExternalToolingMessage)).Count > 0);
+		await session.WaitFor(() => session.Received(nameof(CloseExternalToolingMessage)).Count > 1);
+
+		// Back in the app: the IDE's frames still reach the designer, whose answers stay in the app.
+		var (inApp, sent) = (tool.Received.OfType<HierarchyResponseMessage>().Count(), session.Received(nameof(HierarchyResponseMessage)).Count);
+		session.Server.FromTooling(treeRequest);
+		await session.WaitFor(() => tool.Received.OfType<HierarchyResponseMessage>().Count() > inApp);
+		Assert.True(session.ViewModel.ToolboxVisible);
+		session.Server.FromTooling(Frame.Create(HotDesignMessage.HotDesignScope, nameof(ToolWindowMessage), new ToolWindowMessage(null, ToolboxVisible: false, null, null, null)));
+		await session.WaitFor(() => !session.ViewModel.ToolboxVisible);
+		Assert.Equal(sent, session.Received(nameof(HierarchyResponseMessage)).Count);
 	}
 
 	[Fact]

@@ -22,7 +22,7 @@ namespace Uno.UI.HotDesign.Client;
 
 internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, IDisposable
 {
-	private static readonly string[] NamesOfSupportedMessages = new[]
+	internal static readonly string[] NamesOfSupportedMessages = new[]
 	{
 		nameof(AddElementMessage),
 		nameof(AddParentToElementMessage),

@@ -9,6 +9,7 @@
 // - FileChanged(path), its file watcher noticing an edit made outside the app: it sends the file's new text to the app as a hot reload,
 //   "FileChanged" (scope HotReload) {FilePath, Content}.
 // - any other frame is what the server would forward to the IDE or the tooling: it is recorded, in order, in Forwarded.
+// - FromTooling(frame), the IDE's tooling (e.g. the tool windows of its external window) sending a frame to the app: the server forwards it to the app.
 // Every frame it receives, handled or not, is recorded, in order, in Received.
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -74,6 +75,9 @@ internal sealed class DevServer(Action<Frame> send)
 	/// <summary>The file at <paramref name="path"/> was changed on disk: the server hot reloads the app with its new text.</summary>
 	internal void FileChanged(string path)
 		=> send(new Frame(HotReload.ClientHotReloadProcessor.HotReloadScope, "FileChanged", new JsonObject { ["FilePath"] = path, ["Content"] = File.ReadAllText(path) }.ToJsonString()));
+
+	/// <summary>The IDE's tooling sent <paramref name="frame"/> to the app: the server forwards it.</summary>
+	internal void FromTooling(Frame frame) => send(frame);
 
 	private void UpdateFile(Frame frame)
 	{

@@ -124,7 +124,10 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 	public async Task<DependencyObject?> CreateFromXaml(string xaml, IReadOnlyDictionary<string, string>? namespaces = null)
 	{
-		XamlParser.TryParseIntoTree(XamlParser.EnrichWithNamespaces(xaml, namespaces), out var tree, out _);
+		if (!XamlParser.TryParseIntoTree(XamlParser.EnrichWithNamespaces(xaml, namespaces), out var tree, out _))
+		{
+			return null;
+		}
 		var fileName = "placehol.der";
 		return (await CreateItemAndChildren(null, fileName, -1, tree)).Item2;
 	}

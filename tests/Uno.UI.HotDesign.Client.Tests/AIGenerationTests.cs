@@ -86,6 +86,18 @@ public sealed class AIGenerationTests
 		});
 	}
 
+	[Fact]
+	public async Task A_preview_of_generated_XAML_that_is_not_valid_is_answered_with_an_error()
+	{
+		await using var session = await StartDesigner();
+		var requestId = Guid.NewGuid();
+
+		await OnUi(() => _tool.Send(new PreviewGeneratedXamlMessage(Guid.NewGuid(), "<Grid><TextBlock></Grid>", requestId)));
+
+		await session.WaitFor(() => Progress(requestId).Length > 0);
+		Assert.Equal(["Can't preview element. The generated xaml is not valid."], Progress(requestId));
+	}
+
 	private static XamlGenerationOptions Options => XamlGenerationOptions.Empty with { UserPrompt = Prompt, ExistingXaml = true };
 
 	private async Task<GenerateXamlResponseMessage> Generate(DesignerSession session, Guid requestId)

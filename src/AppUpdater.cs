@@ -65,7 +65,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 					var propertyName = message.Property;
 					propertyName ??= _objectDescriptor.GetContentProperty(parent)?.Metadata.Name;
 
-					var xaml = XamlParser.XamlWithoutWhitespace(XamlParser.EnrichWithNamespaces(message.XamlToAdd, message.Namespaces));
+					var xaml = XamlParser.XamlWithoutWhitespace(XamlParser.EnsureIncludeRequiredNamespaces(message.XamlToAdd, message.Namespaces));
 					var doc = new CodeDocument(xaml.AsMemory(), parentId.FileName ?? "element-addition.xaml", xaml.GetHashCode().ToString());
 					doc = ShadowXamlDom.AddShadowIdsFromLineAndPosition(doc, true);
 					doc = new CodeDocument(doc.ToString().ReplaceSxidWithAttachedProperty().AsMemory(), doc.Path, doc.Hash);

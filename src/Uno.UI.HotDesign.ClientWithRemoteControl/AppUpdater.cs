@@ -124,7 +124,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 	public async Task<DependencyObject?> CreateFromXaml(string xaml, IReadOnlyDictionary<string, string>? namespaces = null)
 	{
-		if (!XamlParser.TryParseIntoTree(XamlParser.EnrichWithNamespaces(xaml, namespaces), out var tree, out _))
+		if (!XamlParser.TryParseIntoTree(XamlParser.EnsureIncludeRequiredNamespaces(xaml, namespaces), out var tree, out _))
 		{
 			return null;
 		}

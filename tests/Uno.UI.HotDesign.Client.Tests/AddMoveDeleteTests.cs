@@ -47,6 +47,27 @@ public sealed class AddMoveDeleteTests
 	}
 
 	[Fact]
+	public async Task The_toolboxs_CheckBox_dropped_on_a_panel_is_added_with_its_design_time_content_and_written_without_it()
+	{
+		var path = Path.Combine(Directory.CreateTempSubdirectory("AddMoveDeleteTests").FullName, "MainPage.xaml");
+		File.WriteAllText(path, ExampleMainPage);
+		await using var session = await LaunchOnExampleMainPage(path);
+		var panel = (StackPanel)((Grid)((Page)session.AppContent).Content!).Children.Single();
+		var tool = new TestTool(nameof(ToolboxItemsResponseMessage));
+		await OnUi(() => tool.Send(new ToolboxItemsRequestMessage(RequestIsFromTool: true)));
+		await session.WaitFor(() => tool.Received.Count > 0);
+		var item = tool.Received.OfType<ToolboxItemsResponseMessage>().Single().Items.Single(i => i.TypeName == nameof(CheckBox));
+
+		// As the canvas drop sends it: the item's XAML (<CheckBox d:Content="CheckBox" />) and namespaces.
+		await OnUi(() => tool.Send(new AddElementMessage(panel.ToElementIdentifier(), null, item.Xaml!, item.XamlNamespaces!, -1)));
+
+		await session.WaitFor(() => panel.Children.Count == 4);
+		Assert.Equal("CheckBox", Assert.IsType<CheckBox>(panel.Children[3]).Content);
+		var added = ExampleMainPage.Replace("\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\" />\n", "\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\" />\n\t\t\t<CheckBox />\n");
+		Assert.Equal(added, await FileText(path, added));
+	}
+
+	[Fact]
 	public async Task Deleting_an_element_that_is_no_longer_there_reports_the_dev_server_failure_and_changes_nothing()
 	{
 		var path = Path.Combine(Directory.CreateTempSubdirectory("AddMoveDeleteTests").FullName, "MainPage.xaml");

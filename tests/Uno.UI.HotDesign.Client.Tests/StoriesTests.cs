@@ -68,6 +68,21 @@ public sealed class StoriesTests
 	}
 
 	[Fact]
+	public async Task The_story_of_the_toolboxs_CheckBox_opens_it_with_its_design_time_content()
+	{
+		await using var session = await Launch();
+		var tool = new TestTool(nameof(StoriesResponseMessage));
+		await OnUi(() => tool.Send(new StoriesRequestMessage(RequestIsFromTool: true)));
+		await session.WaitFor(() => tool.Received.Count > 0);
+		var checkBox = tool.Received.OfType<StoriesResponseMessage>().Single().Stories.Single(s => s.IsToolBoxItem && s.DisplayName == nameof(CheckBox));
+
+		await OnUi(() => tool.Send(new OpenStoryMessage(checkBox)));
+
+		await session.WaitFor(() => session.ViewModel.AppModeManager.StoryEditor.CurrentStory is Story { Content: CheckBox });
+		Assert.Equal("CheckBox", ((CheckBox)((Story)session.ViewModel.AppModeManager.StoryEditor.CurrentStory!).Content!).Content);
+	}
+
+	[Fact]
 	public async Task Adding_a_story_for_Button_without_a_story_group_has_the_dev_server_create_the_group_then_updates_the_app()
 	{
 		await using var session = await Launch();

@@ -98,9 +98,9 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 				var document = new CodeDocument(xamlWithoutWhitespace.AsMemory(), "property-addition.xaml", xamlWithoutWhitespace.GetHashCode().ToString());
 				if (XamlParser.TryParseIntoTree(document, out var tree, xamlNs) && newElementId is not null)
 				{
-					if ((await CreateItemAndChildren(parentElementWithChange!, newElementId.FileName ?? String.Empty, -1, tree, null, property)) is { newObject: not null, insertIndex: >= 0 } element)
+					if ((await CreateItemAndChildren(parentElementWithChange!, newElementId.FileName ?? String.Empty, -1, tree, null, property)) is { newObject: not null, insertIndex: null or >= 0 } element)
 					{
-						addedElementPath = message.ElementIdentifier + new ElementSelectionPath(parentElementWithChange!.ToElementIdentifier(), null, element.insertIndex);
+						addedElementPath = element.insertIndex is null ? message.ElementIdentifier : message.ElementIdentifier + new ElementSelectionPath(parentElementWithChange!.ToElementIdentifier(), null, element.insertIndex);
 
 						if (!string.IsNullOrWhiteSpace(element.memberPath))
 						{

@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml.Controls;
 using Uno.UI.HotDesign.Messages;
+using Uno.UI.HotDesign.Models;
 using Xunit;
 using static Uno.UI.HotDesign.Client.Tests.DesignerSession;
 
@@ -65,6 +66,27 @@ public sealed class AddMoveDeleteTests
 		Assert.Equal("CheckBox", Assert.IsType<CheckBox>(panel.Children[3]).Content);
 		var added = ExampleMainPage.Replace("\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\" />\n", "\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\" />\n\t\t\t<CheckBox />\n");
 		Assert.Equal(added, await FileText(path, added));
+	}
+
+	[Fact]
+	public async Task A_MenuFlyout_added_to_a_Buttons_Flyout_sets_it_live_and_in_the_file()
+	{
+		var path = Path.Combine(Directory.CreateTempSubdirectory("AddMoveDeleteTests").FullName, "MainPage.xaml");
+		File.WriteAllText(path, ExampleMainPage);
+		await using var session = await LaunchOnExampleMainPage(path);
+		var button = ((StackPanel)((Grid)((Page)session.AppContent).Content!).Children.Single()).Children.OfType<Button>().Single();
+
+		// As the property grid adds a new value of its type to the Flyout property.
+		var flyout = new ElementIdentifierWithPath(button.ToElementIdentifier()) + new ElementSelectionPath(propertyName: new PropertyName("Flyout"));
+		var tool = new TestTool(nameof(UserInformationMessage));
+		await OnUi(() => tool.Send(new AddPropertyElementMessage(flyout, TypeOnlyPropertyValue.Create(typeof(MenuFlyout)))));
+
+		await session.WaitFor(() => button.Flyout is MenuFlyout);
+		var added = ExampleMainPage.Replace("\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\" />\n",
+			"\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\">\n\t\t\t\t<Button.Flyout>\n\t\t\t\t\t<MenuFlyout/>\n\t\t\t\t</Button.Flyout>\n\t\t\t</Button>\n");
+		Assert.Equal(added, await FileText(path, added));
+		await session.WaitFor(() => tool.Received.Count > 0);
+		Assert.Equal("MenuFlyout added to Button.Flyout.", ((UserInformationMessage)tool.Received.Single()).Message);
 	}
 
 	[Fact]

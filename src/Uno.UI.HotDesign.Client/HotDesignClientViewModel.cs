@@ -58,7 +58,7 @@ internal sealed partial class HotDesignClientViewModel
 					.OfType<ElementIdentifierWithPath>()]));
 				break;
 			case (VirtualKey.Delete, false, false):
-				foreach (var selected in selection)
+				foreach (var selected in selection.ToArray())
 				{
 					_brokerRegistration.SendMessage(new DeleteElementMessage(selected.ToElementIdentifierWithPath()));
 				}

@@ -152,15 +152,16 @@ public class UndoTests
 		await Press(VirtualKey.D, ctrlShift);
 		Assert.True(session.ViewModel.DesignMode);
 
-		// Shift+Enter selects the parent of the selected element; Delete deletes the selection (from the page's file).
+		// Shift+Enter selects the parent of the selected element; Delete deletes the selected elements (from the page's file).
 		await OnUi(() => tool.Send(new SelectElementsMessage(true, textBox.ToElementIdentifier())));
 		await session.WaitFor(() => session.Host.CurrentSelection.SingleOrDefault()?.Element == textBox);
 		await Press(VirtualKey.Enter, VirtualKeyModifiers.Shift);
 		await session.WaitFor(() => session.Host.CurrentSelection.SingleOrDefault()?.Element == panel);
-		await OnUi(() => tool.Send(new SelectElementsMessage(true, textBox.ToElementIdentifier())));
-		await session.WaitFor(() => session.Host.CurrentSelection.SingleOrDefault()?.Element == textBox);
+		await OnUi(() => tool.Send(new SelectElementsMessage(true, textBox.ToElementIdentifier(), panel.Children.OfType<Button>().Single().ToElementIdentifier())));
+		await session.WaitFor(() => session.Host.CurrentSelection.Count == 2);
 		await Press(VirtualKey.Delete, VirtualKeyModifiers.None);
-		var deleted = edited.Replace("\t\t\t<TextBox x:Name=\"NameBox\" PlaceholderText=\"Your name\" Width=\"300\" HorizontalAlignment=\"Left\" />\n", "");
+		var deleted = edited.Replace("\t\t\t<TextBox x:Name=\"NameBox\" PlaceholderText=\"Your name\" Width=\"300\" HorizontalAlignment=\"Left\" />\n", "")
+			.Replace("\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\" />\n", "");
 		Assert.Equal(deleted, await FileText(path, deleted));
 
 		// A key pressed in the app bubbles up to the designer's host, whose keyboard accelerators apply the shortcut.

@@ -15,7 +15,7 @@ namespace Uno.UI.HotDesign.Client.Tests;
 public class ZoomTests
 {
 	[Fact]
-	public async Task A_form_factor_and_a_zoom_size_and_scale_the_app_drive_its_breakpoints_and_are_kept_for_the_next_launch()
+	public async Task A_form_factor_and_a_zoom_size_and_scale_the_app_drive_its_breakpoints_until_the_designer_exits_and_are_kept_for_the_next_launch()
 	{
 		var text = new TextBlock();
 		await using (var session = await Launch(new Grid { Children = { text } }))
@@ -36,6 +36,19 @@ public class ZoomTests
 				Assert.Equal("narrow", text.Text);
 				Assert.Equal((FormFactor.Phone, 200), (flyout.SelectedFormFactorOption.FormFactor, flyout.ZoomPercentage));
 			});
+
+			// Out of the designer, the app's breakpoints follow its window again, no longer the designer's content area: also for
+			// content the app then puts in its window, once the window narrows.
+			await OnUi(session.Hosting.ExitHotDesign);
+			await session.WaitFor(() => text.Text == "wide" && !session.Hosting.HotDesignIsActive);
+			var other = new TextBlock();
+			await OnUi(() =>
+			{
+				session.Window.Content = new Grid { Children = { other } };
+				session.Window.AppWindow.Resize(new(500, 800));
+				ResponsiveExtension.Install(other, other, null, nameof(TextBlock.Text), new ResponsiveExtension { Narrowest = "narrow", Wide = "wide" });
+			});
+			Assert.Equal("narrow", other.Text);
 		}
 
 		await using var next = await Launch(keepSettings: true);
@@ -49,6 +62,25 @@ public class ZoomTests
 		// Zoom to fit: the 640 high canvas in the 752 high viewport.
 		await OnUi(() => Flyout(next).ZoomToFitCommand.Execute(null));
 		await next.WaitFor(() => Zoom(next).ZoomLevel == 752d / 640);
+	}
+
+	[Fact]
+	public async Task A_custom_size_typed_in_the_flyout_comes_back_when_Custom_is_picked_again_after_another_form_factor()
+	{
+		await using var session = await Launch();
+		var flyout = await OnUi(() => Task.FromResult(Flyout(session)));
+		var custom = Array.FindIndex(ZoomFlyoutViewModel.FormFactors, f => f.FormFactor == FormFactor.Custom);
+
+		// Typed in the size fields: the Custom form factor, the app 500 x 700.
+		await OnUi(() => (flyout.ContentWidthText, flyout.ContentHeightText) = ("500", "700"));
+		await session.WaitFor(() => flyout.SelectedFormFactorOptionIndex == custom && Shows(session, flyout, 500, 700));
+
+		// Phone, then Custom again.
+		await OnUi(() => flyout.SelectedFormFactorOptionIndex = 0);
+		await session.WaitFor(() => Shows(session, flyout, 360, 640));
+		await OnUi(() => flyout.SelectedFormFactorOptionIndex = custom);
+
+		await session.WaitFor(() => Shows(session, flyout, 500, 700));
 	}
 
 	[Fact]
@@ -77,6 +109,10 @@ public class ZoomTests
 		await session.WaitFor(() => app.ActualTheme == ElementTheme.Light);
 		Assert.Equal(Colors.White, ((SolidColorBrush)app.Background).Color);
 	}
+
+	/// <summary>Whether the app has this size and the flyout's size fields show it.</summary>
+	private static bool Shows(DesignerSession session, ZoomFlyoutViewModel flyout, double width, double height)
+		=> (session.AppContent.ActualWidth, session.AppContent.ActualHeight) == (width, height) && (flyout.ContentWidthText, flyout.ContentHeightText) == ($"{width}", $"{height}");
 
 	private static ZoomFlyoutViewModel Flyout(DesignerSession session)
 		=> Descendants(session.Host).OfType<ShellControlPanel>().Single().ViewModel!.ZoomFlyoutViewModel;

@@ -9,6 +9,7 @@ using Microsoft.Extensions.Logging;
 using Uno.Extensions;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
+using Uno.UI.HotDesign.Models;
 using Uno.UI.RemoteControl;
 
 namespace Uno.UI.HotDesign.Client.Controls
@@ -381,8 +382,9 @@ namespace Uno.UI.HotDesign.Client.Controls
 			if (SelectedFormFactorOption?.FormFactor == FormFactor.Custom)
 			{
 				var key = _currentEditorKeyString;
-				if (key != null)
+				if (key != null && _currentSettings is HotDesignSettings settings)
 				{
+					_currentSettings = settings with { CustomDesignSize = new Size((int)ContentWidth, (int)ContentHeight) };
 				}
 			}
 		}

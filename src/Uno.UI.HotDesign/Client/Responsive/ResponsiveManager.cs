@@ -47,5 +47,12 @@ internal sealed class ResponsiveManager : IResponsiveManager
 		{
 			return;
 		}
+
+		if (_overrideElement is not null)
+		{
+			_overrideElement.SizeChanged -= OnOverrideElementSizeChanged;
+			_overrideElement = null;
+		}
+		ResponsiveHelper.SetOverrideSizeProvider(null);
 	}
 }

@@ -125,7 +125,15 @@ internal sealed partial class XamlFileModifier
 			RemoveIfAny(FindAttribute(name));
 			if (_element.Elements.FirstOrDefault(e => e.Name == PropertyElementName(name)) is { } propertyElement)
 			{
-				RemoveElement(propertyElement);
+				if (_element.Elements.Count == 1 && !_element.HasText)
+				{
+					// It was all the element held: the element closes itself again, as it was before the property element opened it (InsertElement).
+					Patch(_element.StartTagEnd - 1, _element.End, _source[_element.StartTagEnd - 2] is ' ' ? "/>" : " />");
+				}
+				else
+				{
+					RemoveElement(propertyElement);
+				}
 			}
 			if (type == PropertyType.Content && (_element.HasText || _element.ContentElements.Any()))
 			{

@@ -78,15 +78,20 @@ public sealed class AddMoveDeleteTests
 
 		// As the property grid adds a new value of its type to the Flyout property.
 		var flyout = new ElementIdentifierWithPath(button.ToElementIdentifier()) + new ElementSelectionPath(propertyName: new PropertyName("Flyout"));
-		var tool = new TestTool(nameof(UserInformationMessage));
+		var tool = new TestTool(nameof(UserInformationMessage), nameof(ChangeHistoryChangedMessage));
 		await OnUi(() => tool.Send(new AddPropertyElementMessage(flyout, TypeOnlyPropertyValue.Create(typeof(MenuFlyout)))));
 
 		await session.WaitFor(() => button.Flyout is MenuFlyout);
 		var added = ExampleMainPage.Replace("\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\" />\n",
 			"\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\">\n\t\t\t\t<Button.Flyout>\n\t\t\t\t\t<MenuFlyout/>\n\t\t\t\t</Button.Flyout>\n\t\t\t</Button>\n");
 		Assert.Equal(added, await FileText(path, added));
-		await session.WaitFor(() => tool.Received.Count > 0);
-		Assert.Equal("MenuFlyout added to Button.Flyout.", ((UserInformationMessage)tool.Received.Single()).Message);
+		await session.WaitFor(() => tool.Received.OfType<UserInformationMessage>().Any() && tool.Received.OfType<ChangeHistoryChangedMessage>().LastOrDefault()?.RevertStack.Length == 1);
+		Assert.Equal("MenuFlyout added to Button.Flyout.", tool.Received.OfType<UserInformationMessage>().Single().Message);
+
+		// Undone as the designer's Undo asks it: the flyout is gone, live and from the file.
+		await OnUi(() => tool.Send(new ApplyChangesFromHistoryMessage(tool.Received.OfType<ChangeHistoryChangedMessage>().Last().RevertStack[0].Identifier, IsRevert: true)));
+		Assert.Equal(ExampleMainPage, await FileText(path, ExampleMainPage));
+		await session.WaitFor(() => button.Flyout is null);
 	}
 
 	[Fact]

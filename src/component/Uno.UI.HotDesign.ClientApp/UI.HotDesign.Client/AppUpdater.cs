@@ -401,14 +401,14 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		if (TryGetObjectFromPath(message.ElementIdWithPath, out var targetOutput))
 		{
 			var element = targetOutput as FrameworkElement;
-			if(element.FindTreeVisualParent<SelectionView>() is {} selection)
+			if(element?.FindTreeVisualParent<SelectionView>() is {} selection)
 			{
 				await selection.RemoveFromParentAsync();
 			}
 
-			var controlModel = element!.GetShadowDetails();
+			var controlModel = element?.GetShadowDetails();
 
-			if (element.Parent is not null)
+			if (element?.Parent is not null)
 			{
 				var initialSelectedElement = _appModeManager.CurrentEditorsManager.CurrentSelection.FirstOrDefault()?.Element;
 				reselectParent = initialSelectedElement is FrameworkElement fe && fe.GetShadowDetails() == controlModel;
@@ -484,6 +484,11 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	/// <summary>Deletes the element from its XAML file (queuing the file's update) and from the running app.</summary>
 	private async Task<bool> InternalDeleteElement(DeleteElementMessage message, string revertIdentifier)
 	{
+		if (!message.ElementIdWithPath.IsEmptyPath)
+		{
+			return await InternalDeletePropertyValue(message.ElementIdWithPath, revertIdentifier);
+		}
+
 		var change = new XamlChange(message.ElementIdWithPath.Id.GetShadowSourceLocationIdentifier(), UpdateSourceAction.DeleteElement);
 		if (await ChangeXamlAndSendXamlUpdatedMessage(change, revertIdentifier) == ChangeInfo.Failed)
 		{
@@ -496,6 +501,32 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		{
 			TryRemoveFromProperty(parent, content.Metadata.Name, element);
 		}
+		return true;
+	}
+
+	/// <summary>
+	/// Removes the object <paramref name="path"/> reaches from the property of its owner, in the file and in the running app: the value of a property
+	/// is cleared (its property removed from the file, as a reset in the property grid does), an item of a collection property is removed (its element deleted).
+	/// </summary>
+	private async Task<bool> InternalDeletePropertyValue(ElementIdentifierWithPath path, string revertIdentifier)
+	{
+		var isItem = path.Path[^1].Property is null;
+		var property = isItem ? path.Path.ElementAtOrDefault(path.Path.Count - 2)?.Property : path.Path[^1].Property;
+		if (property is null || !TryGetObjectFromPath(path, out var value) || !TryGetObjectFromPath(path - (isItem ? 2 : 1), out var owner))
+		{
+			return false;
+		}
+
+		var change = isItem
+			? new XamlChange(value.ToElementIdentifier().GetShadowSourceLocationIdentifier(), UpdateSourceAction.DeleteElement)
+			: XamlChange.DeleteProperty(owner.ToElementIdentifier().GetShadowSourceLocationIdentifier(), property,
+				_objectDescriptor.GetPropertyByName(owner, property)?.Metadata.IsXamlContent == true ? PropertyType.Content : PropertyType.Standard);
+		if (await ChangeXamlAndSendXamlUpdatedMessage(change, revertIdentifier) == ChangeInfo.Failed)
+		{
+			return false;
+		}
+
+		TryRemoveFromProperty(owner, property, value);
 		return true;
 	}
 }

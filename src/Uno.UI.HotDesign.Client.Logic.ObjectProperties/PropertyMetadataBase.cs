@@ -48,7 +48,7 @@ internal abstract class PropertyMetadataBase : IPropertyMetadata
 
 	public bool IsCollection => Self.Type.IsCollection();
 
-	public bool IsEditableCollection => IsCollection && (typeof(IList).IsAssignableFrom(Self.Type) || Self.Type.GetInterfaces().Any(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>)));
+	public bool IsEditableCollection => IsCollection && (typeof(IList).IsAssignableFrom(Self.Type) || Self.Type.GetInterfaces().Append(Self.Type).Any(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>)));
 
 	/// <summary>The value is an object written as XAML elements (not as an attribute text).</summary>
 	public bool IsComplexType => IsCollection || typeof(DependencyObject).IsAssignableFrom(Self.Type);

@@ -125,15 +125,7 @@ internal sealed partial class XamlFileModifier
 			RemoveIfAny(FindAttribute(name));
 			if (_element.Elements.FirstOrDefault(e => e.Name == PropertyElementName(name)) is { } propertyElement)
 			{
-				if (_element.Elements.Count == 1 && !_element.HasText)
-				{
-					// It was all the element held: the element closes itself again, as it was before the property element opened it (InsertElement).
-					Patch(_element.StartTagEnd - 1, _element.End, _source[_element.StartTagEnd - 2] is ' ' ? "/>" : " />");
-				}
-				else
-				{
-					RemoveElement(propertyElement);
-				}
+				RemoveElementOrClose(propertyElement);
 			}
 			if (type == PropertyType.Content && (_element.HasText || _element.ContentElements.Any()))
 			{
@@ -149,7 +141,7 @@ internal sealed partial class XamlFileModifier
 			{
 				return "The root element of a file cannot be deleted.";
 			}
-			RemoveElement(_element);
+			RemoveElementOrClose(_element);
 			return null;
 		}
 
@@ -298,6 +290,17 @@ internal sealed partial class XamlFileModifier
 				start--;
 			}
 			Patch(start, element.End, string.Empty);
+		}
+
+		private void RemoveElementOrClose(XamlNode element)
+		{
+			if (element.Parent is { Elements.Count: 1, HasText: false } parent)
+			{
+				// It was all its parent held: the parent closes itself again, as it was before the element opened it (InsertElement).
+				Patch(parent.StartTagEnd - 1, parent.End, _source[parent.StartTagEnd - 2] is ' ' ? "/>" : " />");
+				return;
+			}
+			RemoveElement(element);
 		}
 
 		private void RemoveIfAny(XamlAttribute? attribute)

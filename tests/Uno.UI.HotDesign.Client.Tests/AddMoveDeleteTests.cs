@@ -88,6 +88,20 @@ public sealed class AddMoveDeleteTests
 		await session.WaitFor(() => tool.Received.OfType<UserInformationMessage>().Any() && tool.Received.OfType<ChangeHistoryChangedMessage>().LastOrDefault()?.RevertStack.Length == 1);
 		Assert.Equal("MenuFlyout added to Button.Flyout.", tool.Received.OfType<UserInformationMessage>().Single().Message);
 
+		// An item into the menu's Items (declared IList<MenuFlyoutItemBase>), with the path the element tree gives the flyout.
+		var menu = (MenuFlyout)button.Flyout!;
+		var items = new ElementIdentifierWithPath(button.ToElementIdentifier()) + new ElementSelectionPath(menu.ToElementIdentifier(), new PropertyName("Flyout")) + new ElementSelectionPath(propertyName: new PropertyName("Items"));
+		await OnUi(() => tool.Send(new AddPropertyElementMessage(items, TypeOnlyPropertyValue.Create(typeof(MenuFlyoutItem)))));
+		await session.WaitFor(() => menu.Items.Count == 1 && menu.Items[0] is MenuFlyoutItem);
+		var withItem = added.Replace("<MenuFlyout/>", "<MenuFlyout>\n\t\t\t\t\t\t<MenuFlyoutItem />\n\t\t\t\t\t</MenuFlyout>");
+		Assert.Equal(withItem, await FileText(path, withItem));
+		await session.WaitFor(() => tool.Received.OfType<ChangeHistoryChangedMessage>().LastOrDefault()?.RevertStack.Length == 2);
+		await OnUi(() => tool.Send(new ApplyChangesFromHistoryMessage(tool.Received.OfType<ChangeHistoryChangedMessage>().Last().RevertStack[1].Identifier, IsRevert: true)));
+		await session.WaitFor(() => menu.Items.Count == 0);
+		var closed = added.Replace("<MenuFlyout/>", "<MenuFlyout />");
+		Assert.Equal(closed, await FileText(path, closed));
+		await session.WaitFor(() => tool.Received.OfType<ChangeHistoryChangedMessage>().LastOrDefault()?.RevertStack.Length == 1);
+
 		// Undone as the designer's Undo asks it: the flyout is gone, live and from the file.
 		await OnUi(() => tool.Send(new ApplyChangesFromHistoryMessage(tool.Received.OfType<ChangeHistoryChangedMessage>().Last().RevertStack[0].Identifier, IsRevert: true)));
 		Assert.Equal(ExampleMainPage, await FileText(path, ExampleMainPage));

@@ -51,6 +51,8 @@ internal sealed partial class ShadowXamlModifier : IXamlFileActions
 		if (!_xamlFileModifier.TryAddXaml(XamlQuerier.InMemoryPathRootLocation, childXaml, _namespaces, out var errors))
 		{
 			this.Log().LogError($"Failed to add child in ShadowXamlModifier({childXaml}) : {errors}");
+
+			return _originalXaml;
 		}
 		return ModifiedXaml;
 	}

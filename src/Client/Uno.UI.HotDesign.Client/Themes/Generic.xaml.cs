@@ -349,6 +349,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 						__nameScope.RegisterName("RootGrid", grid);
 						RootGrid = grid;
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
+						grid.CreationComplete();
 					}));
 				if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement fe)
 				{

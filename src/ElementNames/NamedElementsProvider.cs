@@ -21,6 +21,7 @@ namespace Uno.UI.HotDesign.Client.Logic.ElementNames
 		public void Clear()
 		{
 			_rootElements.Clear();
+			CurrentRootElement = null;
 		}
 
 		public void PushRootElement(FrameworkElement rootElement)

@@ -19,10 +19,12 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 
 	private WUX.FrameworkElement? _cachedRootElement;
 	private ElementHierarchyItem? _cachedHierarchy;
+	private ElementIdentifierWithPath[]? _cachedSelectedElements;
 	private WUX.FrameworkElement? _cachedTemplateRootElement;
 	private string? _cachedTemplateOwner;
 	private PropertyName? _cachedTemplateName;
 	private ElementHierarchyItem? _cachedTemplateHierarchy;
+	private ElementIdentifierWithPath[]? _cachedTemplateSelectedElements;
 
 	public HierarchyLogic(
 		IObjectDescriptor? objectDescriptor = null,
@@ -46,8 +48,9 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 
 	public ElementHierarchyItem CreateHierarchy(WUX.FrameworkElement element, IReadOnlyList<ElementIdentifierWithPath> selectedElements)
 	{
-		// Return cached version if element is the same
-		if (ReferenceEquals(_cachedRootElement, element) && _cachedHierarchy is not null)
+		// Return cached version if element and selection are the same
+		if (ReferenceEquals(_cachedRootElement, element) && _cachedHierarchy is not null
+			&& _cachedSelectedElements is not null && _cachedSelectedElements.SequenceEqual(selectedElements))
 		{
 			return _cachedHierarchy;
 		}
@@ -57,6 +60,7 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 
 		_cachedRootElement = element;
 		_cachedHierarchy = hierarchy;
+		_cachedSelectedElements = selectedElements.ToArray();
 
 		return hierarchy;
 	}
@@ -67,7 +71,8 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 		if (ReferenceEquals(_cachedTemplateRootElement, element) &&
 			_cachedTemplateOwner == templateOwner &&
 			_cachedTemplateName == templateName &&
-			_cachedTemplateHierarchy is not null)
+			_cachedTemplateHierarchy is not null &&
+			_cachedTemplateSelectedElements is not null && _cachedTemplateSelectedElements.SequenceEqual(selectedElements))
 		{
 			return _cachedTemplateHierarchy;
 		}
@@ -78,6 +83,7 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 		_cachedTemplateOwner = templateOwner;
 		_cachedTemplateName = templateName;
 		_cachedTemplateHierarchy = hierarchy;
+		_cachedTemplateSelectedElements = selectedElements.ToArray();
 
 		return hierarchy;
 	}

@@ -283,7 +283,7 @@ namespace Uno.UI.HotDesign.Client.Logic.PropertyProviders.KnownAttachedPropertie
 				throw new ArgumentException("Type must be a DependencyObject", nameof(elementType));
 			}
 
-			var childDescriptor = new KnownAttachedPropertiesDescriptorBuilder(parentType);
+			var childDescriptor = new KnownAttachedPropertiesDescriptorBuilder(elementType);
 
 			parentDescriptors.Add((elementType, null, childDescriptor));
 

@@ -25,7 +25,22 @@ internal abstract class PlacementData(FrameworkElement? container, int index) : 
 	}
 
 	public virtual bool TryMoveElementInsideContainer(FrameworkElement? element, PointerMovement pointerMovement)
-		=> element is not null && Container is not null && Detach(element) && Insert(element, null);
+	{
+		if (element is null || Container is null)
+		{
+			return false;
+		}
+		var oldIndex = Container switch { Panel panel => panel.Children.IndexOf(element), ItemsControl itemsControl => itemsControl.Items.IndexOf(element), _ => -1 };
+		if (!Detach(element))
+		{
+			return false;
+		}
+		if (oldIndex >= 0 && oldIndex < Index)
+		{
+			Index--;
+		}
+		return Insert(element, null);
+	}
 
 	/// <summary>Puts <paramref name="element"/> in the container at this place.</summary>
 	protected abstract bool Insert(FrameworkElement element, IObjectDescriptor? objectDescriptor);

@@ -229,6 +229,16 @@ internal sealed partial class XamlFileModifier
 				{
 					RemoveElement(child);
 				}
+				var at = _element.StartTagEnd;
+				foreach (var (start, end) in _element.Elements.Select(e => (e.Start, e.End)).Append((_element.ContentEnd, _element.ContentEnd)))
+				{
+					var text = _source[at..start];
+					if (text.Trim().Length > 0)
+					{
+						Patch(at + text.Length - text.TrimStart().Length, start - (text.Length - text.TrimEnd().Length), string.Empty);
+					}
+					at = end;
+				}
 				if (value.Length > 0)
 				{
 					InsertElement(_element, isXaml ? value : EscapeText(value), null);

@@ -224,9 +224,12 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 						var content = await CreateItemAndChildren(fe, targetElementId.FileName!, 0, targetTree, resourceDictionaries, null);
 
-						contentProperty.TrySetValue(fe, content.newObject!);
+						if (content.newObject is not null && !string.IsNullOrWhiteSpace(content.memberPath))
+						{
+							contentProperty.TrySetValue(fe, content.newObject!);
 
-						xamlChanges.Add(XamlChange.SetProperty(fileLocationIdentifier, contentProperty.Metadata.Name, content.memberPath, message.TemplateToApply.XamlNamespaces, PropertyType.Content));
+							xamlChanges.Add(XamlChange.SetProperty(fileLocationIdentifier, contentProperty.Metadata.Name, content.memberPath, message.TemplateToApply.XamlNamespaces, PropertyType.Content));
+						}
 					}
 				}
 			}

@@ -69,6 +69,10 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		// Take reverse message off the first entry.
 		// Apply reverse message
 		var innerStack = RevertStack;
+		if (!innerStack.Any(e => e.RevertIdentifier == identifier))
+		{
+			return ChangeInfo.None;
+		}
 		var entry = innerStack.Pop();
 		var appliedEntries = new List<HistoryEntry>();
 		while (entry.RevertIdentifier != identifier)

@@ -553,6 +553,10 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		}
 
 		var restoreStack = RestoreStack;
+		if (!restoreStack.Any(e => e.RestoreIdentifier == identifier))
+		{
+			return ChangeInfo.None;
+		}
 
 		// Building the set of messages that might be restored.
 		restoreStack.TryPop(out var entry);

@@ -17,6 +17,10 @@ internal sealed class CodeGenerator
 		var children = Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(element)).Select(i => Write(VisualTreeHelper.GetChild(element, i))).ToArray();
 		return element is Panel && children.Length > 0
 			? $"new {element.GetType().FullName} {{ Children = {{ {string.Join(", ", children)} }} }}"
+			: element is Border && children.Length > 0
+			? $"new {element.GetType().FullName} {{ Child = {children[0]} }}"
+			: element is ContentPresenter && children.Length > 0
+			? $"new {element.GetType().FullName} {{ Content = {children[0]} }}"
 			: $"new {element.GetType().FullName}()";
 	}
 }

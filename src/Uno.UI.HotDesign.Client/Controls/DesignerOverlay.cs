@@ -450,7 +450,7 @@ internal partial class DesignerOverlay : ContentControl
 			var overlaysRemoved = overlaysRemovedResult.ToString();
 			//add Xamlnamespaces if not included
 			var updatedText = XamlParser.EnsureIncludeRequiredNamespaces(overlaysRemoved, designItem.XamlNamespaces);
-			newElement = Microsoft.UI.Xaml.Markup.XamlReader.Load(updatedText);
+			newElement = XamlParser.TryParseIntoTree(updatedText, out _, out _) ? Microsoft.UI.Xaml.Markup.XamlReader.Load(updatedText) : null;
 			SetPreviewContentTag(newElement);
 			if (newElement is FrameworkElement element && ViewModel != null && xamlTree != null)
 			{

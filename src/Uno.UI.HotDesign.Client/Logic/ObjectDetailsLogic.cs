@@ -453,14 +453,14 @@ internal sealed class ObjectDetailsLogic : IObjectDetailsLogic
 		propValue = null;
 
 		// try to get properties from dependency property
-		if (obj is UIElement)
+		if (obj is UIElement uiElement)
 		{
-			var propDescrFromName = _objectDescriptor?.GetPropertyByName(element, info.Name);
+			var propDescrFromName = _objectDescriptor?.GetPropertyByName(uiElement, info.Name);
 			if (propDescrFromName is not null)
 			{
 				try
 				{
-					var val = propDescrFromName.GetValue(element);
+					var val = propDescrFromName.GetValue(uiElement);
 					if (ObjectDetailsLogicHelper.AllowedTypesForDisplayValue.Any(x => info.PropertyType.IsAssignableTo(x)))
 					{
 						propValue = val.GetXamlRepresentation()!.ToString()?.Replace("{x:Null}", string.Empty, StringComparison.OrdinalIgnoreCase);

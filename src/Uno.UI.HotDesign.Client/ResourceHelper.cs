@@ -19,8 +19,8 @@ internal static class ResourceHelper
 			.SelectMany(e => GetDetails(e.Resources, e.ActualTheme == ElementTheme.Dark ? "Dark" : "Light"))];
 
 	private static IEnumerable<ResourceDetails> GetDetails(ResourceDictionary dictionary, string theme)
-		=> dictionary.MergedDictionaries.SelectMany(d => GetDetails(d, theme))
+		=> dictionary.Select(p => new ResourceDetails(p.Key?.ToString(), p.Value?.GetType() ?? typeof(object), (p.Value as Style)?.TargetType, p.Value))
 			.Concat((dictionary.ThemeDictionaries.TryGetValue(theme, out var themed) || dictionary.ThemeDictionaries.TryGetValue("Default", out themed))
 				&& themed is ResourceDictionary themeDictionary ? GetDetails(themeDictionary, theme).Select(d => d with { IsThemeResource = true }) : [])
-			.Concat(dictionary.Select(p => new ResourceDetails(p.Key?.ToString(), p.Value?.GetType() ?? typeof(object), (p.Value as Style)?.TargetType, p.Value)));
+			.Concat(dictionary.MergedDictionaries.SelectMany(d => GetDetails(d, theme)));
 }

@@ -20,6 +20,7 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		private global::Microsoft.UI.Xaml.VisualState? BottomRightWithMirrorSpacing { get => (global::Microsoft.UI.Xaml.VisualState?)_BottomRightWithMirrorSpacingSubject.ElementInstance; set => _BottomRightWithMirrorSpacingSubject.ElementInstance = value; }
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BottomRightWithMirrorSpacingSubject = new();
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Part_MirrorScrollVSubject = new();
+		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Part_MirrorScrollHSubject = new();
 		private global::Microsoft.UI.Xaml.VisualState? Overlay { get => (global::Microsoft.UI.Xaml.VisualState?)_OverlaySubject.ElementInstance; set => _OverlaySubject.ElementInstance = value; }
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _OverlaySubject = new();
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_ViewportSubject = new();

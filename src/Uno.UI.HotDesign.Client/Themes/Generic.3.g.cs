@@ -232,7 +232,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 							() => {
 								__p1.Name = @"BottomRightWithMirrorSpacing";
 								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fpt._Part_MirrorScrollVSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")), Value = "Visible" });
-								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fpt._Part_MirrorScrollVSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")), Value = "Visible" });
+								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fpt._Part_MirrorScrollHSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")), Value = "Visible" });
 							}
 						);
 				}

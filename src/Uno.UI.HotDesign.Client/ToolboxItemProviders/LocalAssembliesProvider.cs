@@ -59,6 +59,7 @@ internal sealed class LocalAssembliesProvider : IAssemblyProvider
 					.Where(assemblyName => assemblyName.Name is { } assemblyNameString
 						&& applicationAssembly.FullName?.StartsWith(assemblyNameString, StringComparison.OrdinalIgnoreCase) is false
 						&& !assemblyNameString.StartsWith("Uno.UI.HotDesign")
+						&& !assemblyNameString.StartsWith(applicationAssemblyName, StringComparison.OrdinalIgnoreCase)
 						&& explicitRefs.Contains(assemblyNameString))
 					.Select(AssemblyLoadContext.Default.LoadFromAssemblyName)
 			];

@@ -100,6 +100,10 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 			_messageQueueEvent.TrySetResult();
 		}
+		else
+		{
+			operation.TaskCompletion.TrySetResult();
+		}
 	}
 
 	private bool CheckValidXamlSource(FileUpdateOperationItem item)

@@ -226,6 +226,7 @@ internal class ShadowXamlDom
 		XamlFileModifier fileModifier = new XamlFileModifier(_fileActions);
 		errorMessage = null;
 		var result = true;
+		string? firstError = null;
 
 		var xamlChanges = changes.Select(c => ElementIdentifier.StripLocationDataFromFileName(c.FileLocationIdentifier)).Distinct();
 
@@ -307,8 +308,13 @@ internal class ShadowXamlDom
 
 				// remember failure across a list of changes
 				result &= fileUpdated;
+				if (!fileUpdated)
+				{
+					firstError ??= errorMessage;
+				}
 			}
 		}
+		errorMessage = firstError ?? errorMessage;
 		return result;
 	}
 }

@@ -440,9 +440,14 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		}
 
 		TryGetIndexFromProperty(owner, content.Metadata.Name, element, out var index, out _, out _);
-		if (!TryRemoveFromProperty(owner, content.Metadata.Name, element)
-			|| await CreateItemAndChildren(owner, message.ElementIdentifier.FileName ?? string.Empty, index ?? -1, tree) is not { newObject: { } newParent, memberPath: { } parentXaml })
+		if (!TryRemoveFromProperty(owner, content.Metadata.Name, element))
 		{
+			return (ChangeInfo.Canceled, null!, null!);
+		}
+
+		if (await CreateItemAndChildren(owner, message.ElementIdentifier.FileName ?? string.Empty, index ?? -1, tree) is not { newObject: { } newParent, memberPath: { } parentXaml })
+		{
+			TryAddToProperty(owner, content.Metadata.Name, element, index ?? -1);
 			return (ChangeInfo.Canceled, null!, null!);
 		}
 

@@ -40,7 +40,8 @@ internal sealed record BindingExpressionValue(string Expression) : PropertyValue
 		var ancestorType = itemsControl ? "ItemsControl" : Argument("AncestorType")?.Split(':').Last();
 		if (target is not DependencyObject element
 			|| ancestorType is null
-			|| target.GetType().GetField(propertyName + "Property", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)?.GetValue(null) is not DependencyProperty property)
+			|| (target.GetType().GetField(propertyName + "Property", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)?.GetValue(null)
+				?? target.GetType().GetProperty(propertyName + "Property", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)?.GetValue(null)) is not DependencyProperty property)
 		{
 			return false;
 		}

@@ -85,7 +85,7 @@ internal sealed class XamlNode
 			{
 				node.IsSelfClosing = s[i] == '/';
 				i += node.IsSelfClosing ? 2 : 1;
-				if (node.IsSelfClosing && s[i - 1] != '>')
+				if (node.IsSelfClosing && (i > s.Length || s[i - 1] != '>'))
 				{
 					throw Error(s, i - 1, "Expected '>'.");
 				}

@@ -371,9 +371,10 @@ internal abstract class EditorItem : IEditorItem
 				var (xaml, updatedNamespaces) = (storiesItem.Xaml, storiesItem.Namespaces);
 				// update style key with the real xaml from resource dictionaries
 
-				if (string.IsNullOrEmpty(xaml) || !string.IsNullOrEmpty(storiesItem.StyleKey))
+				if ((string.IsNullOrEmpty(xaml) || !string.IsNullOrEmpty(storiesItem.StyleKey)) &&
+					TryGetXamlFromStyleStory(storiesItem, out var styledXaml, out var styledNamespaces) is true)
 				{
-					TryGetXamlFromStyleStory(storiesItem, out xaml, out updatedNamespaces);
+					(xaml, updatedNamespaces) = (styledXaml, styledNamespaces);
 				}
 
 				if (xaml is not { Length: > 0 })

@@ -54,7 +54,7 @@ internal static class TypeExtensions
 	/// <summary>The name of the type as written in C# (e.g. "List&lt;String&gt;").</summary>
 	public static string GetDisplayName(this Type type)
 		=> type.IsGenericType
-			? $"{type.Name[..type.Name.IndexOf('`')]}<{string.Join(", ", type.GetGenericArguments().Select(GetDisplayName))}>"
+			? $"{type.Name.Split('`')[0]}<{string.Join(", ", type.GetGenericArguments().Select(GetDisplayName))}>"
 			: type.Name;
 
 	/// <summary>The XAML of a new element of the type (e.g. &lt;utu:Chip /&gt;), with the namespace its prefix needs.</summary>

@@ -287,9 +287,15 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			// Add XAML back - in the new location
 			if (xamlModifier.TryAddXaml(message.NewPlacement.Container.GetFileLocationIdentifier(), deleteResultXaml, message.NewPlacement.Index, elementToMoveXamlNamespaces, message.IsContentProperty == true ? string.Empty : message.NewPlacement.PropertyName?.Name ?? string.Empty, false, out deleteFailureReason))
 			{
-				var updatedFilesLines = shadowXamlDom.GetFileContents(fileName);
+				var updatedFilesLines = shadowXamlDom.GetFileContents(message.NewPlacement.Container.GetFileLocationIdentifier());
 
-				var op = FileUpdateOperation.Create([FileUpdateOperationItem.Create(message.NewPlacement.Container.FileName ?? string.Empty, updatedFilesLines)], revertIdentifier,sendMessages);
+				var updateItems = new List<FileUpdateOperationItem> { FileUpdateOperationItem.Create(message.NewPlacement.Container.FileName ?? string.Empty, updatedFilesLines) };
+				if (!string.Equals(message.ElementToMove.FileName, message.NewPlacement.Container.FileName, StringComparison.Ordinal))
+				{
+					updateItems.Add(FileUpdateOperationItem.Create(message.ElementToMove.FileName ?? string.Empty, shadowXamlDom.GetFileContents(fileName)));
+				}
+
+				var op = FileUpdateOperation.Create([.. updateItems], revertIdentifier,sendMessages);
 
 				return op;
 			}

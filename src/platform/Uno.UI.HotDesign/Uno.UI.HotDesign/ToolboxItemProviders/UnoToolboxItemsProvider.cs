@@ -301,7 +301,7 @@ internal sealed partial class UnoToolboxItemsProvider : IToolboxItemsProvider
 				        <TextBlock d:Text="Three" FontSize="24" HorizontalAlignment="Center" VerticalAlignment="Center" />
 				      </Grid>
 				      </Grid>
-				      <utu:TabBar Grid.Row="1" VerticalAlignment="Bottom" Height="120" Visibility="{utu:Responsive Narrow=Visible, Normal=Collapsed}">
+				      <utu:TabBar Grid.Row="1" VerticalAlignment="Bottom" Height="120" uen:Region.Attached="True" Visibility="{utu:Responsive Narrow=Visible, Normal=Collapsed}">
 				        <utu:TabBarItem d:Content="One" uen:Region.Name="One" utu:TabBarItemExtensions.OnClickBehaviors="BackNavigation">
 				          <utu:TabBarItem.Icon>
 				            {{ToSymbolIconXaml(SymbolHome, "Foreground=\"{ThemeResource OnSecondaryContainerBrush}\"")}}

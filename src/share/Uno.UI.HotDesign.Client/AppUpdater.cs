@@ -266,7 +266,18 @@ namespace Uno.UI.HotDesign.Client
 					containerXaml = modifier2.AddChild(xaml!);
 
 					var content = parentDependencyObject as FrameworkElement;
-					var dataTemplate = content is not null ? new DataTemplate(() => content) : new DataTemplate();
+					var elementXaml = XamlParser.EnsureIncludeRequiredNamespaces(HotDesignConstants.ReplaceSxidWithAttachedProperty(xaml!), namespaces, isFramework: false);
+					var firstUse = true;
+					var dataTemplate = content is not null ? new DataTemplate(() =>
+					{
+						if (firstUse)
+						{
+							firstUse = false;
+							return content;
+						}
+
+						return XamlReader.Load(elementXaml) as FrameworkElement;
+					}) : new DataTemplate();
 					ShadowDomHelper.SetShadowDetails(dataTemplate, shadowId);
 
 					return (containerXaml, dataTemplate);

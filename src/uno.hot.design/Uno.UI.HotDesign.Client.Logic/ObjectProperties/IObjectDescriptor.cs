@@ -83,12 +83,13 @@ interface IObjectDescriptor
 		var contentProperty = GetContentProperty(owner);
 		if (contentProperty != null)
 		{
-			if (contentProperty.GetValue(owner) is IEnumerable value)
+			var contentValue = contentProperty.GetValue(owner);
+			if (!contentProperty.Metadata.IsCollection && index == 0)
 			{
-				if (!contentProperty.Metadata.IsCollection && index == 0)
-				{
-					return value;
-				}
+				return contentValue;
+			}
+			if (contentValue is IEnumerable value)
+			{
 				var currentObject = value.OfType<object>().Skip(index).FirstOrDefault();
 				if (currentObject != null)
 				{

@@ -96,6 +96,13 @@ public sealed class AIGenerationTests
 
 		await session.WaitFor(() => Progress(requestId).Length > 0);
 		Assert.Equal(["Can't preview element. The generated xaml is not valid."], Progress(requestId));
+
+		// Cut off right after the slash of a self-closing tag, as a generation stopped while writing it.
+		var cutOffId = Guid.NewGuid();
+		await OnUi(() => _tool.Send(new PreviewGeneratedXamlMessage(Guid.NewGuid(), "<Grid><TextBlock /", cutOffId)));
+
+		await session.WaitFor(() => Progress(cutOffId).Length > 0);
+		Assert.Equal(["Can't preview element. The generated xaml is not valid."], Progress(cutOffId));
 	}
 
 	private static XamlGenerationOptions Options => XamlGenerationOptions.Empty with { UserPrompt = Prompt, ExistingXaml = true };

@@ -1,6 +1,9 @@
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Input;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
+using Windows.Foundation;
 using Xunit;
 using static Uno.UI.HotDesign.Client.Tests.DesignerSession;
 
@@ -66,6 +69,34 @@ public sealed class AddMoveDeleteTests
 		Assert.Equal("CheckBox", Assert.IsType<CheckBox>(panel.Children[3]).Content);
 		var added = ExampleMainPage.Replace("\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\" />\n", "\t\t\t<Button x:Name=\"GreetButton\" Content=\"Greet\" />\n\t\t\t<CheckBox />\n");
 		Assert.Equal(added, await FileText(path, added));
+	}
+
+	[Fact]
+	public async Task An_element_dragged_on_the_canvas_below_its_next_sibling_lands_right_after_it_live_and_in_the_file()
+	{
+		var path = Path.Combine(Directory.CreateTempSubdirectory("AddMoveDeleteTests").FullName, "MainPage.xaml");
+		File.WriteAllText(path, ExampleMainPage);
+		await using var session = await LaunchOnExampleMainPage(path);
+		var panel = (StackPanel)((Grid)((Page)session.AppContent).Content!).Children.Single();
+		var (textBlock, nameBox, button) = (panel.Children[0], panel.Children[1], panel.Children[2]);
+		var overlay = await OnUi(() => Task.FromResult(Descendants(session.Host).OfType<Canvas>().Single(c => c.Name == "PART_OverlayBackground")));
+
+		// Pressed on the TextBlock, dragged, and dropped on the lower half of the TextBox: it goes between the TextBox and the Button.
+		var start = await OnUi(() => Task.FromResult(textBlock.TransformToVisual(null).TransformPoint(new Point(10, 10))));
+		var drop = await OnUi(() => Task.FromResult(nameBox.TransformToVisual(null).TransformPoint(new Point(10, ((FrameworkElement)nameBox).ActualHeight - 2))));
+		await OnUi(() =>
+		{
+			overlay.RaiseEvent(UIElement.PointerPressedEvent, new PointerRoutedEventArgs(start));
+			overlay.RaiseEvent(UIElement.PointerMovedEvent, new PointerRoutedEventArgs(new Point(start.X + 20, start.Y + 20)));
+		});
+		await OnUi(() => overlay.RaiseEvent(UIElement.DragOverEvent, new DragEventArgs(drop)));
+		await session.WaitFor(() => panel.Children[1] == textBlock);
+		await OnUi(() => overlay.RaiseEvent(UIElement.DropEvent, new DragEventArgs(drop)));
+
+		Assert.Equal([nameBox, textBlock, button], panel.Children);
+		var lines = ExampleMainPage.Split('\n');
+		var moved = string.Join('\n', lines[..5].Concat([lines[6], lines[5]]).Concat(lines[7..]));
+		Assert.Equal(moved, await FileText(path, moved));
 	}
 
 	[Fact]

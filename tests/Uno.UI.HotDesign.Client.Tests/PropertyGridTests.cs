@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Uno.UI.HotDesign.Client.ApplicationMode;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml.Values;
@@ -39,7 +40,7 @@ public class PropertyGridTests
 	}
 
 	[Fact]
-	public async Task The_names_of_the_page_are_listed()
+	public async Task The_names_of_the_page_are_listed_a_binding_to_one_reads_its_own_values_and_the_Stories_mode_drops_them()
 	{
 		await using var session = await Launch(await OnUi(() => Task.FromResult(new PropertyGridPage())));
 		var tool = new TestTool(nameof(ElementNamesResponseMessage));
@@ -50,6 +51,22 @@ public class PropertyGridTests
 		await session.WaitFor(() => tool.Received.Count == 2);
 
 		Assert.All(tool.Received, m => Assert.Equal(["Go", "Root", "Title"], ((ElementNamesResponseMessage)m).Names));
+
+		// A binding to one of them (ElementName) offers its properties with its own values, whatever element is selected.
+		var page = (PropertyGridPage)session.AppContent;
+		var nested = new TestTool(nameof(NestedPropertiesResponseMessage));
+		await OnUi(() => session.Host.SelectElement((TextBlock)page.FindName("Title")!));
+		await OnUi(() => nested.Send(new NestedPropertiesRequestMessage(string.Empty, "Go", null)));
+		await session.WaitFor(() => nested.Received.Any());
+		var go = Assert.Single(((NestedPropertiesResponseMessage)nested.Received.Single()).Properties);
+		Assert.Equal(("Go (Button)", "Go"), (go.Name, go.Children.Single(p => p.Path == "Name").Value));
+
+		// In the Stories mode, the names are those of the design surface, no longer the page's.
+		await OnUi(() => Descendants(session.Host).OfType<Uno.Toolkit.UI.TabBar>().Single().SelectedIndex = 1);
+		await session.WaitFor(() => session.ViewModel.AppModeManager.CurrentAppMode == AppMode.Design);
+		await OnUi(() => tool.Send(new ElementNamesRequestMessage()));
+		await session.WaitFor(() => tool.Received.Count == 3);
+		Assert.Empty(((ElementNamesResponseMessage)tool.Received[2]).Names);
 	}
 
 	/// <summary>A page of the app (Pages/PropertyGridPage.xaml: a Grid "Root" holding a Button "Go" and, in row 1, a TextBlock "Title" with Text and Margin).</summary>

@@ -1,4 +1,4 @@
-// Generated-code support: the XAML part of HotDesignIntro (Client/Controls/HotDesignIntro.xaml, embedded), loaded the way WinUI's generated
+// Generated-code support: the XAML part of HotDesignIntro (HotDesignIntro.xaml, embedded), loaded the way WinUI's generated
 // InitializeComponent does; its named elements are set into these fields.
 namespace Uno.UI.HotDesign.Client.Controls;
 
@@ -19,5 +19,5 @@ internal sealed partial class HotDesignIntro
 	private Button? RequestLicenseButton;
 
 	private void InitializeComponent()
-		=> Application.LoadComponent(this, new Uri("ms-appx:///Uno.UI.HotDesign.Client/Client/Controls/HotDesignIntro.xaml"));
+		=> Application.LoadComponent(this, new Uri("ms-appx:///Uno.UI.HotDesign.Client/Uno.UI.HotDesign.Client.Controls/HotDesignIntro.xaml"));
 }

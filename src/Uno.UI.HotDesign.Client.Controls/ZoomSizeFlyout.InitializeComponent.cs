@@ -1,4 +1,4 @@
-// Generated-code support: the XAML part of ZoomSizeFlyout (Controls/ZoomSizeFlyout.xaml, embedded), loaded the way WinUI's generated
+// Generated-code support: the XAML part of ZoomSizeFlyout (ZoomSizeFlyout.xaml, embedded), loaded the way WinUI's generated
 // InitializeComponent does; its named elements are set into these fields.
 namespace Uno.UI.HotDesign.Client.Controls;
 
@@ -14,5 +14,5 @@ internal sealed partial class ZoomSizeFlyout
 	private Slider? ZoomSlider;
 
 	private void InitializeComponent()
-		=> Application.LoadComponent(this, new Uri("ms-appx:///Uno.UI.HotDesign.Client/Controls/ZoomSizeFlyout.xaml"));
+		=> Application.LoadComponent(this, new Uri("ms-appx:///Uno.UI.HotDesign.Client/Uno.UI.HotDesign.Client.Controls/ZoomSizeFlyout.xaml"));
 }

@@ -40,7 +40,7 @@ internal static class BindingHelper
 		}
 		else if (extension == "x:Bind")
 		{
-			binding.Source = ((DependencyObject)context).AncestorsAndSelf().FirstOrDefault(e => e is Page or UserControl) ?? context;
+			binding.Source = context.AncestorsAndSelf().FirstOrDefault(e => e is Page or UserControl) ?? context;
 		}
 
 		cleanExpression = expression.CleanDefaultValues();

@@ -26,7 +26,7 @@ internal static class DataTemplateSelectorExtensions
 			return default;
 		}
 
-		return ((DependencyObject)id).ToElementIdentifier();
+		return id.ToElementIdentifier();
 	}
 	public static DataTemplate? GetTemplateByPropertyName(
 		this DataTemplateSelector selector,

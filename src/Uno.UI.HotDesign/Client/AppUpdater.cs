@@ -204,7 +204,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			}
 
 			if (newPropertyValue is SinglePropertyValue spv
-				&& MarkupExpressionHelper.TryParseNullExpression((object?)spv.UntypedValue, out _))
+				&& MarkupExpressionHelper.TryParseNullExpression(spv.UntypedValue, out _))
 			{
 				return true;
 			}

@@ -136,7 +136,7 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 			var childCollectionProperty = props.property.Metadata.IsCollection;
 			var propertyIdentifier = !childCollectionProperty
 				? selectableIdentifier + new ElementSelectionPath(props.elements.FirstOrDefault()?.ToElementIdentifier(), props.property.Metadata.Name)
-				: selectableIdentifier + new ElementSelectionPath((ElementIdentifier?)null, props.property.Metadata.Name);
+				: selectableIdentifier + new ElementSelectionPath(null, props.property.Metadata.Name);
 
 			var childHierarchyItems = props
 				.elements
@@ -154,7 +154,7 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 			var propertyType = GetDropTargetType(props.property);
 			var displayName = elementIdentifier.IsValid
 				? string.Empty
-				: ((object)element).GetType()?.Name;
+				: element.GetType()?.Name;
 			var properties =
 				new ElementHierarchyItem(
 					element,
@@ -189,7 +189,7 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 			return $"{element.Name} - {property.Metadata.Name}";
 		}
 
-		return $"[{((object)element).GetType().Name}] - {property.Metadata.Name}";
+		return $"[{element.GetType().Name}] - {property.Metadata.Name}";
 	}
 
 	public bool TryFindInChildren(WUX.FrameworkElement parent, WUX.FrameworkElement child, [NotNullWhen(true)] out IProperty? parentProperty, out int index)
@@ -276,7 +276,7 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 		IList<object>? hierarchyElements)
 	{
 		var displayName = GenerateTemplateDisplayName(element, property, dataTemplate);
-		var propertyIdentifier = selectableIdentifier + new ElementSelectionPath((ElementIdentifier?)null, property.Metadata.Name);
+		var propertyIdentifier = selectableIdentifier + new ElementSelectionPath(null, property.Metadata.Name);
 
 		// Find the content that uses this template
 		WUX.FrameworkElement? contentElement = null;
@@ -371,7 +371,7 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 		IList<object>? hierarchyElements)
 	{
 		var templateSelectorNodes = new List<(IProperty, ElementHierarchyItem)>();
-		var selectorIdentifier = selectableIdentifier + new ElementSelectionPath((ElementIdentifier?)null, selectorProperty.Metadata.Name);
+		var selectorIdentifier = selectableIdentifier + new ElementSelectionPath(null, selectorProperty.Metadata.Name);
 		var templateSelectorProperties = templateSelector.GetDataTemplateProperties(_objectDescriptor);
 		var templateItems = new List<ElementHierarchyItem>();
 
@@ -400,7 +400,7 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 			var elementIdentifier = element.ToElementIdentifier();
 			var displayName = elementIdentifier.IsValid
 				? string.Empty
-				: ((object)element).GetType()?.Name;
+				: element.GetType()?.Name;
 
 			var selectorNode = new ElementHierarchyItem(
 				element,
@@ -449,7 +449,7 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 			var childCollectionProperty = props.property.Metadata.IsCollection;
 			var propertyIdentifier = !childCollectionProperty
 				? selectableIdentifier + new ElementSelectionPath(props.elements.FirstOrDefault()?.ToElementIdentifier(), props.property.Metadata.Name)
-				: selectableIdentifier + new ElementSelectionPath((ElementIdentifier?)null, props.property.Metadata.Name);
+				: selectableIdentifier + new ElementSelectionPath(null, props.property.Metadata.Name);
 
 			var childHierarchyItems = props
 				.elements
@@ -466,7 +466,7 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 			var propertyType = GetDropTargetType(props.property);
 			var displayName = elementIdentifier.IsValid
 				? string.Empty
-				: ((object)element).GetType()?.Name;
+				: element.GetType()?.Name;
 			var properties = new ElementHierarchyItem(
 				element,
 				HierarchyItemType.Property,

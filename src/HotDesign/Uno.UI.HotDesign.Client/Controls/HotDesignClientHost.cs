@@ -1066,7 +1066,7 @@ namespace Uno.UI.HotDesign.Client
 		{
 			SelectedElementsCollectionChanged?.Invoke(this, new SelectedCollectionChangedEventArgs(ViewModel.AppModeManager.GetRootElement(), newItems));
 			SendMessage<SelectedElementsRequestMessage>();
-			_selectionService?.UpdateSelection((IReadOnlyList<ElementSelection>)newItems);
+			_selectionService?.UpdateSelection(newItems);
 		}
 
 		public void UpdateBreadcrumbNavigation()
@@ -1516,7 +1516,7 @@ namespace Uno.UI.HotDesign.Client
 		public Page? GetMostInnerPage()
 		{
 			var currentHierarchy = GetCurrentHierarchy();
-			var innermostPage = ((currentHierarchy?.VisibleDescendants(hi => hi is ElementHierarchyItem { Element: Page }) as IEnumerable<HierarchyItem> ?? [])
+			var innermostPage = ((currentHierarchy?.VisibleDescendants(hi => hi is ElementHierarchyItem { Element: Page }) ?? [])
 				.LastOrDefault() as ElementHierarchyItem)?.Element as Page;
 
 			return innermostPage;

@@ -115,8 +115,7 @@ interface IObjectDescriptor
 
 	public IProperty? GetContentProperty(object owner)
 	{
-		var property = GetTreeProperties(owner).FirstOrDefault(x => x.Metadata.IsXamlContent);
-		return property;
+		return GetTreeProperties(owner).FirstOrDefault(x => x.Metadata.IsXamlContent);
 	}
 
 	public (object? value, IProperty? property) GetValueOfPropertyByName(object owner, PropertyName propertyName)

@@ -53,10 +53,9 @@ internal sealed class ObjectDetailsLogic : IObjectDetailsLogic
 			var fonts = (await fontFilesTask).Select(f => new FontFamilyDisplay(f));
 			var detailsList = new List<ResourceDetails>();
 			detailsList.AddRange(ResourceHelper.AppResourceDetails.OrderBy(x => x.Key, StringComparer.OrdinalIgnoreCase));
-			var resources = detailsList;
 			var filteredOutUnoAssets = new List<string>();
 			filteredOutUnoAssets.AddRange((await imageFilesTask).Where(res => !res.Contains("Uno.UI.HotDesign", StringComparison.OrdinalIgnoreCase)));
-            _appResources = AppDataResponseMessage.Create(resources, filteredOutUnoAssets, fonts.ToList(), isResponsiveExtensionsAvailable);
+            _appResources = AppDataResponseMessage.Create(detailsList, filteredOutUnoAssets, fonts.ToList(), isResponsiveExtensionsAvailable);
 		}
 
 		return _appResources;

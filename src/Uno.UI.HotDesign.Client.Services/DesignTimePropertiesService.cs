@@ -147,9 +147,7 @@ internal class DesignTimePropertiesService : IDesignTimePropertiesService
 				return false;
 			}
 
-			var xamlValue = value;
-
-			var successfullyApplied = _valueService.SetDesignTimeValue(element, property, xamlValue);
+			var successfullyApplied = _valueService.SetDesignTimeValue(element, property, value);
 
 			if (!successfullyApplied)
 			{

@@ -29,8 +29,7 @@ internal static partial class FrameworkElementExtensions
 			return new Point(0, 0);
 		}
 		var t = element.TransformToVisual(rootElement);
-		var p = t.TransformPoint(new Point(element.ActualWidth / 2, element.ActualHeight / 2));
-		return p;
+		return t.TransformPoint(new Point(element.ActualWidth / 2, element.ActualHeight / 2));
 	}
 
 	/// <summary>
@@ -170,8 +169,7 @@ internal static partial class FrameworkElementExtensions
 
 		xaml = XamlParser.AddNamespaces(xaml, resources);
 
-		var selection = objectDescriptor.ConvertElementIdToElementSelection(element, elementIdentifier, path, xaml);
-		return selection;
+		return objectDescriptor.ConvertElementIdToElementSelection(element, elementIdentifier, path, xaml);
 	}
 
 	public static IEnumerable<(IProperty property, IEnumerable<FrameworkElement> elements)> FindDirectChildrenByDescriptor(this FrameworkElement element, IObjectDescriptor objectDescriptor, IList<object> hierarchyElements)

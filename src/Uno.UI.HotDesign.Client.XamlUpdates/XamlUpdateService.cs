@@ -120,9 +120,7 @@ internal sealed class XamlUpdateService : IXamlUpdateService
 				UIUpdatesEnabled = uiUpdates;
 			});
 
-			var result = await completion.Task;
-
-			return result;
+			return await completion.Task;
 		}
 		catch
 		{

@@ -201,12 +201,9 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 				if (valueOfProperty != null)
 				{
-					var list = valueOfProperty;
-					var result = insertIndex < 0 ?
-						TryAddElementToList(list, element) :
-						TryInsertElementToList(list, element, insertIndex);
-
-					return result;
+					return insertIndex < 0 ?
+						TryAddElementToList(valueOfProperty, element) :
+						TryInsertElementToList(valueOfProperty, element, insertIndex);
 				}
 			}
 			else

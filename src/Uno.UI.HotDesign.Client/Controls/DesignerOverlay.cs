@@ -614,9 +614,7 @@ internal partial class DesignerOverlay : ContentControl
 
 
 		var transform = element.TransformToVisual(ViewModel.RootElement);
-		var origin = transform.TransformPoint(new Point(0, 0));
-
-		return origin;
+		return transform.TransformPoint(new Point(0, 0));
 	}
 
 	private IPlacementData? GetPlacementAtPosition(Point pointerPoint, Type containerType)

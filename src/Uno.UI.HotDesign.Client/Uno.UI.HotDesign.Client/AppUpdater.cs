@@ -206,9 +206,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 	public async Task<(ChangeInfo Change, ElementIdentifierWithPath? ParentElement)> ChangeApplication(BaseRevertibleMessage message)
 	{
-		var result = await ChangeApplication(message, addToRevertStack: true);
-
-		return result;
+		return await ChangeApplication(message, addToRevertStack: true);
 	}
 
 	private async Task<(ChangeInfo Change, ElementIdentifierWithPath? ParentElement)> ChangeApplication(BaseRevertibleMessage message, bool addToRevertStack)

@@ -212,9 +212,7 @@ internal sealed partial class ClrPropertiesProvider : IPropertiesProvider
         public object GetValue(object owner)
         {
             ValidateOwnerType(owner);
-            var value = Getter?.Invoke(owner);
-
-            return value;
+            return Getter?.Invoke(owner);
         }
 
         public bool TryGetDefaultUnsetValue(object owner, out object value)

@@ -24,9 +24,7 @@ internal sealed partial class EventsProvider : IPropertiesProvider
         protected override IReadOnlyCollection<IProperty> GetPropertiesForType(Type objectType)
         {
             var eventInfos = objectType.GetEvents(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public);
-            var properties = eventInfos.Select(ei => new EventProperty(objectType, ei)).ToArray();
-
-            return properties;
+            return eventInfos.Select(ei => new EventProperty(objectType, ei)).ToArray();
         }
     }
     [DebuggerDisplay("{Metadata.Name}")]

@@ -101,9 +101,7 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	}
 
 	public async Task<GenerateXamlResponseMessage> GenerateXaml(XamlGenerationOptions options, Guid generationRequestId, CancellationToken ct) {
-		var messageBody = await _aIService.GenerateXaml(ReportGenerationProgress, options, generationRequestId, ct);
-
-		return messageBody;
+		return await _aIService.GenerateXaml(ReportGenerationProgress, options, generationRequestId, ct);
 	}
 
 	public Task<double> RetrieveCreditsUsed(CancellationToken ct)
@@ -208,8 +206,7 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
 		var namespaceName = dataTypeProperty.Value.Namespaces?.FirstOrDefault().Value ?? string.Empty;
 
-		var i = NamespaceHelper.ResolveTypeFromTypeAndNamespace(namespaceName, dataTypeProperty.Value.ToString()!);
-		return i;
+		return NamespaceHelper.ResolveTypeFromTypeAndNamespace(namespaceName, dataTypeProperty.Value.ToString()!);
 	}
 
 	private bool InternalMoveElementInXaml(MoveElementInXamlMessage message, string revertIdentifier)
@@ -295,9 +292,7 @@ sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 					updateItems.Add(FileUpdateOperationItem.Create(message.ElementToMove.FileName ?? string.Empty, shadowXamlDom.GetFileContents(fileName)));
 				}
 
-				var op = FileUpdateOperation.Create([.. updateItems], revertIdentifier,sendMessages);
-
-				return op;
+				return FileUpdateOperation.Create([.. updateItems], revertIdentifier,sendMessages);
 			}
 			else
 			{

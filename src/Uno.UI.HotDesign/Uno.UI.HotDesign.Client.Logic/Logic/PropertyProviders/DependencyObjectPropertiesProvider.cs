@@ -289,18 +289,16 @@ internal sealed partial class DependencyObjectPropertiesProvider : IPropertiesPr
 			/// <param name="overrideType">An alternate to be used as the <see cref="PropertyMetadata.Type"/>.</param>
 			internal PropertyMetadata(Type propertyOwner, DependencyProperty dependencyProperty, bool isReadOnly, Type? overrideType)
 			{
-				var dependencyPropertyLocal = dependencyProperty;
-
-				DependencyProperty = dependencyPropertyLocal;
-				Name = dependencyPropertyLocal.GetPropertyName();
-				OwnerType = dependencyPropertyLocal.GetOwnerType();
-				Type = overrideType ?? dependencyPropertyLocal.GetValueType();
+				DependencyProperty = dependencyProperty;
+				Name = dependencyProperty.GetPropertyName();
+				OwnerType = dependencyProperty.GetOwnerType();
+				Type = overrideType ?? dependencyProperty.GetValueType();
 				IsReadOnly = isReadOnly;
 
 				IsXamlContent = propertyOwner.GetContentPropertyName() == Name.Name;
-				IsNullable = dependencyPropertyLocal.GetIsTypeNullable();
+				IsNullable = dependencyProperty.GetIsTypeNullable();
 
-				dependencyPropertyLocal.GetDefaultValue(OwnerType);
+				dependencyProperty.GetDefaultValue(OwnerType);
 			}
 			#endregion
 		}

@@ -127,9 +127,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 				if (newValue is RowDefinitionCollection typedValue)
 				{
 					var collection = AsOwnerType(owner).RowDefinitions;
-					var updated = collection.UpdateCollections(typedValue.ToArray());
-
-					return updated;
+					return collection.UpdateCollections(typedValue.ToArray());
 				}
 
 				return false;
@@ -164,9 +162,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 				if (newValue is ColumnDefinitionCollection typedValue)
 				{
 					var collection = AsOwnerType(owner).ColumnDefinitions;
-					var updated = collection.UpdateCollections(typedValue.ToArray());
-
-					return updated;
+					return collection.UpdateCollections(typedValue.ToArray());
 				}
 
 				return false;
@@ -199,9 +195,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 				if (newValue is ItemCollection typedValue)
 				{
 					var collection = AsOwnerType(owner).Items;
-					var updated = collection.UpdateCollections(typedValue.ToArray());
-
-					return updated;
+					return collection.UpdateCollections(typedValue.ToArray());
 				}
 
 				return false;

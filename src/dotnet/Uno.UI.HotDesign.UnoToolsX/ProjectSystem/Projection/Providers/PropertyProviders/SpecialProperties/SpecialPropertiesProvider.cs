@@ -118,8 +118,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 			if (newValue is InlineCollection newValues)
 			{
 				var list = Inlines(tElement);
-				var result = SerializationHelper.UpdateCollections(list, newValues.ToArray());
-				return result;
+				return SerializationHelper.UpdateCollections(list, newValues.ToArray());
 			}
 
 			return false;

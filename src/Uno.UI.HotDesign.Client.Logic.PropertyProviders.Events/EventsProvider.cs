@@ -1,25 +1,71 @@
+using Microsoft.Extensions.Logging;
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
+using Uno.Extensions;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
+using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
+using Uno.UI.HotDesign.Hierarchy;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
-
 namespace Uno.UI.HotDesign.Client.Logic.PropertyProviders.Events;
 
-/// <summary>Describes the public events of an object, shown in the property grid as properties of the "Events" category.</summary>
-internal sealed partial class EventsProvider
+internal sealed partial class EventsProvider : IPropertiesProvider
 {
-	public void Clear(Type? type = null) => BaseCachedTypeDescriptor<EventProperty>.Clear(type);
+    private sealed class Descriptor(object forObject) : BaseCachedTypeDescriptor<EventProperty>
+    {
+        public override object Owner => forObject;
 
-	public void ProvideDescriptors(object forObject, IPropertiesDescriptorSubject subject) => subject.PushDescriptor(new Descriptor(forObject));
+        protected override Type OwnerType => forObject.GetType();
 
-	public void UpdateAppFeatures(IAppFeatures appFeatures)
-	{
-	}
+        protected override IReadOnlyCollection<IProperty> GetPropertiesForType(Type objectType)
+        {
+            var eventInfos = objectType.GetEvents(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public);
+            return eventInfos.Select(ei => new EventProperty(objectType, ei)).ToArray();
+        }
+    }
+    [DebuggerDisplay("{Metadata.Name}")]
+    internal sealed partial class EventProperty : IProperty
+    {
 
-	internal sealed partial class EventProperty
-	{
-		private readonly EventInfo _eventInfo;
+        public EventProperty(Type ownerType, EventInfo eventInfo)
+        {
+            _eventInfo = eventInfo;
+            Metadata = new GenericPropertyMetadata
+            {
+                Name = eventInfo.Name,
+                Type = eventInfo.EventHandlerType ?? typeof(Delegate),
+                OwnerType = ownerType,
+                IsReadOnly = true,
+                DisplayPriority = DisplayPriority.UserProperty,
+                Category = "Events",
+                IsEvent = true,
+            };
+        }
 
-		public IPropertyMetadata Metadata { get; }
-	}
+        public bool TrySetValue(object owner, object newValue)
+        {
+            return false;
+        }
+
+        public bool TryClearValue(object owner)
+        {
+            return false;
+        }
+
+        public object GetValue(object owner)
+        {
+            return null;
+        }
+
+        public bool TryGetDefaultUnsetValue(object owner, out object value)
+        {
+            value = null;
+            return true;
+        }
+    }
+
 }

@@ -1,580 +1,533 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Collections.Frozen;
 using System.Collections.Immutable;
-using System.Collections.ObjectModel;
-using System.Diagnostics;
-using System.Linq;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using System.Windows.Input;
+using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
 using System.IO;
-using System.Linq.Expressions;
-using System.Reflection;
-using System.Text.Json;
-using Microsoft.UI.Xaml;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Logging.Abstractions;
 using Microsoft.UI.Xaml.Controls;
-using Microsoft.UI.Xaml.Markup;
-using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml;
+using Microsoft.UI;
+using Uno;
 using Uno.Extensions;
-using Uno.UI.HotDesign.Client.ApplicationMode;
+using Uno.Logging;
+using Uno.UI.HotDesign;
+using Uno.UI.HotDesign.Client.Abstractions;
+using Uno.UI.HotDesign.CommunityToolkit;
+using Uno.UI.HotDesign.Client.Core.XamlProvider;
+using Uno.UI.HotDesign.Client.Logic.AI;
 using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
-using Uno.UI.HotDesign.Logic;
+using Uno.UI.HotDesign.Client.ApplicationMode;
 using Uno.UI.HotDesign.Logic.Abstractions;
+using Uno.UI.HotDesign.Client.Logic.Abstractions;
+using Uno.UI.HotDesign.Logic;
+using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
+using Uno.UI.HotDesign.PropertyGrid;
+using Uno.UI.HotDesign.Hierarchy;
+using Uno.UI.HotDesign.Stories;
+using Uno.UI.HotDesign.Client.XamlUpdates;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
-using Uno.UI.HotDesign.Client.XamlUpdates;
-using System.Text.Json.Serialization;
-using System.Xml.Linq;
-using Uno.UI.HotDesign.Client.Logic.AppFeatures;
-using Uno.UI.HotDesign.Client.Logic.Abstractions;
-using Uno.UI.HotDesign.Client.Abstractions;
-using Uno.UI.HotDesign.Messages;
-using Uno.UI.RemoteControl;
-using Microsoft.UI.Dispatching;
-using Uno.UI.HotDesign.Client.Logic;
-using Uno.UI.HotDesign.Client.AssemblyProviders;
-using Uno.UI.HotDesign.Client.ToolboxItemProviders;
 using Uno.UI.HotDesign.Client.Services;
-using Microsoft.Extensions.Logging;
-using Uno.UI.Toolkit.Extensions;
+using CommunityToolkit.Mvvm.DependencyInjection;
+using Uno.UI.RemoteControl;
+using XAttribute = System.Xml.Linq.XAttribute;
+using XElement = System.Xml.Linq.XElement;
+using Uno.Toolkit;
+using Uno.Toolkit.UI;
+using Uno.UI.Lottie;
 
 namespace Uno.UI.HotDesign.Client;
 
-internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
+
+/// <summary>
+/// This class is responsible of updating the running application with the updated XAML.
+/// It's also responsible of updating the XAML file with the changes made in the application.
+/// </summary>
+sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 {
-	public async Task<ChangeInfo> RevertToEntry(string identifier = null, bool forceHotReload = false)
+	private readonly IObjectDescriptor _objectDescriptor;
+	private readonly IHierarchyLogic _hierarchyLogic;
+	private readonly IStoriesLogic _storiesLogic;
+	private readonly INamedElementsProvider _namedElementsProvider;
+	private readonly IAppModeManager _appModeManager;
+
+	private IAppFeaturesProvider _appFeaturesProvider;
+	private readonly IDesignTimeValueService _designTimeService;
+	private readonly IDesignTimePropertiesService _designTimePropertiesService;
+	private readonly IAIService _aIService;
+
+	private readonly InMemoryXamlActions _xamlFileActions;
+	private readonly ShadowXamlDom _shadowDom;
+	private readonly ShadowIdsAnnotatedXamlProvider _xamlProviderWithAnnotatedFiles;
+	private readonly ITypeResolver _typeResolver;
+	private readonly IAnalyticsService _analyticsService;
+	private readonly IMessageBrokerRegistration _messageBrokerRegistration;
+	private readonly IXamlUpdateService _xamlUpdateService;
+	private ImmutableQueue<FileUpdateOperation> _messageQueue = ImmutableQueue<FileUpdateOperation>.Empty;
+	private TaskCompletionSource? _messageQueueEvent = new();
+
+	private readonly List<HistoryEntry> _innerRevertVirtualStack = new();
+	private readonly List<HistoryEntry> _innerRestoreVirtualStack = new();
+
+	private readonly Dictionary<string, Dictionary<string, string[]>> _fileHistories = new();
+	private FileUpdateOperation? _pendingFileOperation;
+
+	public string MessageIdentifierToTriggerHotReload
 	{
-		if (identifier is null)
-		{
-			if (RevertStack.TryPeek(out var topEntry))
-			{
-				identifier = topEntry.RevertIdentifier;
-			}
-			else if (this.Log().IsEnabled(LogLevel.Warning))
-			{
-				this.Log().LogWarning("Attempted to revert to a history entry with a null RevertIdentifier and no items on the Revert stack");
-			}
-		}
+		get; private set;
+	} = string.Empty;
 
-		if (this.Log().IsEnabled(LogLevel.Trace))
-		{
-			this.Log().LogTrace("REVERTing identifier:'{Identifier}'", identifier);
-		}
+	private const string TemplateNameRegexGroupName = @"StartTemplateNamePattern";
+	private const string TemplateNameRegexPattern = @$"(?<{TemplateNameRegexGroupName}>.*)Template$";
+	private const string DefaultDataTemplateXaml = @"<DataTemplate><Grid /></DataTemplate>";
 
-		// Pop elements from RevertStack
-		// Keep HistoryEntry of all those applied revertIdentifiers
-		// Move all those entries to _innerRestoreVirtualStack
-		// Take reverse message off the first entry.
-		// Apply reverse message
-		var innerStack = RevertStack;
-		if (!innerStack.Any(e => e.RevertIdentifier == identifier))
-		{
-			return ChangeInfo.None;
-		}
-		var entry = innerStack.Pop();
-		var appliedEntries = new List<HistoryEntry>();
-		while (entry.RevertIdentifier != identifier)
-		{
-			appliedEntries.Add(entry);
-			_innerRevertVirtualStack.Remove(entry);
-			_innerRestoreVirtualStack.Add(entry);
-			entry = innerStack.Pop();
-		}
-		// This is the entry we are going to apply the revert for.
-		appliedEntries.Add(entry);
-		_innerRevertVirtualStack.Remove(entry);
-
-		// Save files for restore if we don't already have a restore identifier
-		if (string.IsNullOrWhiteSpace(entry.RestoreIdentifier))
-		{
-			var restoreHistoryIdentifier = Guid.NewGuid().ToString();
-			foreach (var filename in entry.FileNames)
-			{
-				_fileHistories[filename].Add(restoreHistoryIdentifier, _shadowDom.GetFileContents(filename));
-			}
-
-			entry.RestoreIdentifier = restoreHistoryIdentifier;
-		}
-
-		_innerRestoreVirtualStack.Add(entry);
-
-		var changes = ChangeInfo.None;
-		var hrRequired = forceHotReload;
-
-		foreach (var appliedEntry in appliedEntries)
-		{
-			if (hrRequired)
-			{
-				break;
-			}
-
-			if (appliedEntry.ReverseMessage is BaseRevertibleMessage message)
-			{
-				var (changeInfo, _) = await ChangeApplication(message, false);
-				changes |= changeInfo;
-
-				if (changeInfo == ChangeInfo.None)
-				{
-					hrRequired = true;
-				}
-			}
-			else
-			{
-				hrRequired = true;
-			}
-		}
-
-		if (hrRequired)
-		{
-			RestoreFileContentsForEntryIdentifier(entry, identifier);
-			changes |= ChangeInfo.Assembly;
-		}
-
-		return changes;
-	}
-
-	private void RestoreFileContentsForEntryIdentifier(HistoryEntry entry, string identifier)
-	{
-		var collection = new Collection<FileUpdateOperationItem>();
-		foreach (var fileName in entry.FileNames)
-		{
-			var contents = _fileHistories[fileName][identifier];
-			collection.Add(FileUpdateOperationItem.Create(fileName, contents));
-		}
-
-		EnqueueUpdateOperation(FileUpdateOperation.Create(collection));
-	}
-
-	public async Task AddStory(Type controlType, string styleKey)
-	{
-		var storyName = controlType.Name + (styleKey is not null and { Length: > 0 } ? styleKey : string.Empty) + "Story";
-
-		var storyGroupNamespace = _storiesLogic.DefaultStoryGroupNamespace;
-		var storyGroupType = _storiesLogic.DefaultStoryGroupTypeName;
-		var defaultStoryGroupName = $"{storyGroupNamespace}.{storyGroupType}";
-		var existingDefaultGroup = _storiesLogic.FetchDefaultStoryGroup();
-		if (existingDefaultGroup is not null)
-		{
-			await AddStoryToExistingGroup(existingDefaultGroup, controlType, styleKey, storyName);
-			return;
-		}
-
-		string elementXaml = controlType.GetElementXaml(out var controlTypeNamespaces);
-		var namespaces = controlTypeNamespaces is null ? string.Empty : string.Join("\n", controlTypeNamespaces.Select(kv => $"xmlns:{kv.Key}=\"{kv.Value}\""));
-		var storyXamlFileContents = $@"<hd:StoryGroup x:Class=""{defaultStoryGroupName}""
-				   xmlns=""http://schemas.microsoft.com/winfx/2006/xaml/presentation""
-				   xmlns:x=""http://schemas.microsoft.com/winfx/2006/xaml""
-				   xmlns:hd=""using:Uno.UI.HotDesign""
-				   xmlns:d=""http://schemas.microsoft.com/expression/blend/2008""
-				   xmlns:mc=""http://schemas.openxmlformats.org/markup-compatibility/2006""
-				   {namespaces}
-				   mc:Ignorable=""d"">
-	<hd:Story StoryName=""{storyName}"">
-	{elementXaml}
-	</hd:Story>
-</hd:StoryGroup>";
-
-		var csFileContents = $@"using Uno.UI.HotDesign;
-
-namespace {storyGroupNamespace};
-
-public sealed partial class {storyGroupType} : StoryGroup
-{{
-	public {storyGroupType}()
-		=> this.InitializeComponent();
-}}";
-
-		var xamlFileItem = new FileUpdateOperationItem(Path.Combine(_appFeaturesProvider.Current.StoriesFolder, $"{storyGroupType}.xaml"), storyXamlFileContents);
-		var csFileItem = new FileUpdateOperationItem(Path.Combine(_appFeaturesProvider.Current.StoriesFolder, $"{storyGroupType}.xaml.cs"), csFileContents);
-
-		_pendingFileOperation = FileUpdateOperation.Create(new[] { xamlFileItem, csFileItem }, tryReload: true);
-
-		_messageBrokerRegistration.SendMessage(new ServerAddStoryRequestMessage(storyName, csFileItem.FilePath, csFileContents, xamlFileItem.FilePath, storyXamlFileContents));
-	}
-
-	private async Task AddStoryToExistingGroup(Type existingDefaultGroup, Type controlType, string styleKey, string defaultStoryName)
-	{
-		var group = Activator.CreateInstance(existingDefaultGroup) as StoryGroup;
-		var eid = group.ToElementIdentifier();
-
-		string elementXaml = controlType.GetElementXaml(out var controlTypeNamespaces);
-		var namespaces = controlTypeNamespaces is null ? string.Empty : string.Join("\n", controlTypeNamespaces.Select(kv => $"xmlns:{kv.Key}=\"{kv.Value}\""));
-		var xamlToFragment = $@"	<hd:Story StoryName=""{defaultStoryName}"">
-		{elementXaml}
-	</hd:Story>";
-
-		var change = await ChangeXamlAndSendXamlUpdatedMessage(XamlChange.AddXaml(eid.GetFileLocationIdentifier(), xamlToFragment, controlTypeNamespaces), null);
-	}
-
-	[GeneratedRegex(@"(?<StartTemplateNamePattern>.*)Template$", RegexOptions.ExplicitCapture, 3000)]
-	private static partial Regex TemplateNameRegex();
-
-	private void ApplyGeneralProperties(ApplyTemplateMessage message, Collection<XamlChange> xamlChanges, string fileLocId, FrameworkElement element, XamlTree tree, out ResourceDictionary resources)
-	{
-		resources = new ResourceDictionary();
-
-		var completeXaml = tree.GetCompleteXaml();
-		var newTemplateProperties = ObjectDetailsLogicHelper.GetPropertiesFromXaml(completeXaml, message.TemplateToApply.XamlNamespaces);
-
-		if (!newTemplateProperties.Any(p => p.Key.Name == "Style"))
-		{
-			xamlChanges.Add(XamlChange.DeleteProperty(fileLocId, new PropertyName("Style"), PropertyType.Normal));
-		}
-		foreach (var item in newTemplateProperties
-			.Where(kvp => kvp.Key.Name != "x" && kvp.Key.XamlPrefix != "xmlns" && !kvp.Key.IsPseudoProperty)
-			.Skip(1))
-		{
-			var prop = _objectDescriptor.GetPropertyByName(element, item.Key, DisplayPriority.Medium);
-			if (prop != null)
-			{
-				var eid = element.ToElementIdentifier();
-				PropertyValueBase newValue;
-				PropertyOperationResult result;
-
-				// if the new value is an XamlValue.RawXamlValue, then we need to load it as a resource dictionary
-				if (item.Value is XamlValue.RawXamlValue)
-				{
-					var rawXaml = XamlReader.Load(item.Value.ToXamlString());
-					if (rawXaml is ResourceDictionary resourceDictionary)
-					{
-						resources = resourceDictionary;
-					}
-
-					if (prop.TrySetValue(element, rawXaml))
-					{
-						xamlChanges.Add(XamlChange.SetProperty(eid.GetShadowSourceLocationIdentifier(), prop.Metadata.Name, XamlParser.ClearNamespaces(item.Value.ToXamlString()), tree.Namespaces ?? ImmutableDictionary<string, string>.Empty,
-							prop.Metadata.IsXamlContent ? PropertyType.Content : prop.Metadata.IsAttachedProperty ? PropertyType.AttachedProperty : PropertyType.Normal));
-						continue;
-					}
-				}
-
-				newValue = item.Value.ToPropertyValue();
-
-				if (SetPropertyValue(element, element, eid, prop, ChangeInfo.None, newValue, _namedElementsProvider, out result))
-				{
-					var value = result?.NewValue;
-					if (value is not null)
-					{
-						var valueAsString = value.ToXamlString();
-						if (valueAsString is { Length: > 0 })
-						{
-							xamlChanges.Add(XamlChange.SetProperty(eid.GetShadowSourceLocationIdentifier(), prop.Metadata.Name, valueAsString, value.Namespaces ?? ImmutableDictionary<string, string>.Empty
-								, prop.Metadata.IsXamlContent ? PropertyType.Content : prop.Metadata.IsAttachedProperty ? PropertyType.AttachedProperty : PropertyType.Normal));
-							continue;
-						}
-					}
-				}
-
-				if (this.Log().IsEnabled(LogLevel.Error))
-				{
-					this.Log().LogError("Unable to set property from template");
-				}
-			}
-		}
-		if (message.TemplateToApply.PropertiesToClear is not null)
-		{
-			foreach (var item in message.TemplateToApply.PropertiesToClear)
-			{
-				var prop = _objectDescriptor.GetPropertyByName(element, item, DisplayPriority.Medium);
-				if (prop is not null)
-				{
-					prop.TryClearValue(element);
-				}
-
-				xamlChanges.Add(XamlChange.DeleteProperty(fileLocId, item, PropertyType.Normal));
-			}
+	private void ReportGenerationProgress(string messageText, Guid generationRequestId) {
+		try {
+			var msg = new GenerateXamlProgressMessage(ChatMessageType.System, NotificationViewType.Inline, messageText, generationRequestId);
+			_messageBrokerRegistration.SendMessage(msg);
+		} catch (Exception ex) {
+			this.Log().LogTrace($"Progress Design Message fail with message '{ex.Message}'");
 		}
 	}
 
-	/// <summary>The types of the elements that own the opened editors (e.g. the list whose item template is edited) and of their ancestors.</summary>
-	public IEnumerable<Type> GetAncestorsTypes()
-		=> _appModeManager.CurrentEditorsManager
-			.Select(editor => editor.GetOwnerElement())
-			.Where(owner => owner is not null)
-			.SelectMany(owner => owner.AncestorsAndSelf())
-			.Select(element => element.GetType());
-
-	public async Task AddDefaultDataTemplate(ElementIdentifier parentIdentifier, PropertyName propertyName, PropertyName selectorTemplatePropertyName, FrameworkElement alternativeRootElement)
-	{
-		if (!TryGetElement(parentIdentifier, out var parent, alternativeRootElement)
-			|| !XamlParser.TryParseIntoTree(DefaultDataTemplateXaml, out var tree, out _))
-		{
-			return;
-		}
-
-		var (xaml, template) = await CreateDefaultDataTemplate(parentIdentifier.FileName ?? string.Empty, tree);
-		if (SetDataTemplate(parent, _objectDescriptor, propertyName, template))
-		{
-			await ChangeXamlAndSendXamlUpdatedMessage(XamlChange.SetProperty(parentIdentifier.GetShadowSourceLocationIdentifier(), propertyName, xaml, ImmutableDictionary<string, string>.Empty, PropertyType.Normal), null);
-		}
+	public async Task<GenerateXamlResponseMessage> GenerateXaml(XamlGenerationOptions options, Guid generationRequestId, CancellationToken ct) {
+		return await _aIService.GenerateXaml(ReportGenerationProgress, options, generationRequestId, ct);
 	}
 
-	private async Task<(string dataTemplateXaml, DataTemplate dataTemplate)> CreateDefaultDataTemplate(string fileName, XamlTree tree, IReadOnlyDictionary<string, string> namespaces = null)
+	public Task<double> RetrieveCreditsUsed(CancellationToken ct)
 	{
-		// format and remove all namespaces and x:Name attributes
-		string xamlString = await GenerateDataTemplateXaml(tree);
-		XamlTree cleanTemplate = await RemoveAttributesAndNamespaces(xamlString);
-
-		// Remove unnecessary changes out of the design trees prior to shadow based code gen
-		var shadowFileXaml = new ShadowXamlModifier(cleanTemplate.GetCompleteXaml(), null);
-		var updatedXamlString = shadowFileXaml.RemoveXDMarkupNamespaces();
-		updatedXamlString = shadowFileXaml.RemoveWrappingFrameworkTemplate();
-
-		// it's important to reformat again here, otherwise some whitespaces won't be removed
-		updatedXamlString = await XamlFormatter.XamlFormatter.Instance.FormatXaml(updatedXamlString);
-
-		// For programmatic data template, the first group element has no doc attribute. Thus it works without needed the tricks of removing ShadowDomNamespace
-		updatedXamlString = XamlParser.RemoveNamespaceDeclaration(updatedXamlString, ShadowFile.ShadowDomNamespace);
-		updatedXamlString = XamlParser.ClearNamespaces(updatedXamlString);
-
-		var dataTemplate = (DataTemplate)XamlReader.Load(updatedXamlString);
-
-		return (updatedXamlString, dataTemplate);
+		return _aIService.RetrieveCreditsUsed(ct);
 	}
 
-	/// <summary>The complete XAML of the template, formatted.</summary>
-	private static Task<string> GenerateDataTemplateXaml(XamlTree tree) => XamlFormatter.XamlFormatter.Instance.FormatXaml(tree.GetCompleteXaml());
-
-	/// <summary>The template without its x:Name attributes, parsed; its namespace declarations are kept in the tree's namespaces.</summary>
-	private static Task<XamlTree> RemoveAttributesAndNamespaces(string xaml)
+	public AppUpdater(
+		IAppFeaturesProvider appFeaturesProvider,
+		ITypeResolver typeResolver,
+		IAnalyticsService analyticsService,
+		IXamlUpdateService xamlUpdate,
+		IMessageBrokerRegistration messageBrokerRegistration,
+		IObjectDescriptor objectDescriptor,
+		IHierarchyLogic hierarchyLogic,
+		IStoriesLogic storiesLogic,
+		IAppModeManager appModeManager,
+		INamedElementsProvider namedElementsProvider,
+		IDesignTimeValueService designTimeService,
+		IDesignTimePropertiesService designTimePropertiesService,
+		ILoggerFactory loggerFactory
+		)
 	{
-		var namespaces = XamlParser.ExtractNamespacesFromDocument(xaml);
-		var cleaned = XamlParser.ClearNamespaces(new ShadowXamlModifier(xaml).RemoveInlineAttributeProperty("x:Name", removeAll: true));
-		return Task.FromResult(new XamlTree(cleaned, namespaces));
+		_appFeaturesProvider = appFeaturesProvider;
+		_typeResolver = typeResolver;
+		_analyticsService = analyticsService;
+		_xamlUpdateService = xamlUpdate;
+		_messageBrokerRegistration = messageBrokerRegistration;
+		_objectDescriptor = objectDescriptor;
+		_hierarchyLogic = hierarchyLogic;
+		_storiesLogic = storiesLogic;
+		_appModeManager = appModeManager;
+		_namedElementsProvider = namedElementsProvider;
+		_designTimeService = designTimeService;
+		_designTimePropertiesService = designTimePropertiesService;
+		_aIService = new AIService(_appFeaturesProvider, loggerFactory, analyticsService);
+
+		var xamlProvider = XamlProviderFactory.CreateFromEmbeddedSources();
+		_xamlProviderWithAnnotatedFiles = new ShadowIdsAnnotatedXamlProvider(xamlProvider);
+		_xamlFileActions = new InMemoryXamlActions(_xamlProviderWithAnnotatedFiles);
+		_shadowDom = new ShadowXamlDom(_xamlFileActions);
+
+		_designTimeService = designTimeService;
+
+		_ = Task.Run(ProcessUpdateMessages);
 	}
 
-	private Task<(string dataTemplateXaml, FrameworkTemplate dataTemplate)> CreateDataTemplate(string fileName, XamlTree tree, List<ResourceDictionary> localResources, IReadOnlyDictionary<string, string> namespaces = null) => CreateDataTemplate(_objectDescriptor, _typeResolver, _designTimePropertiesService, fileName, tree, localResources, namespaces);
+	public FrameworkElement RootElement => _appModeManager.GetRootElement();
 
-	private static async Task<(string dataTemplateXaml, FrameworkTemplate dataTemplate)> CreateDataTemplate(IObjectDescriptor objectDescriptor, ITypeResolver typeResolver, IDesignTimePropertiesService designTimePropertiesService, string fileName, XamlTree tree, List<ResourceDictionary> localResources, IReadOnlyDictionary<string, string> namespaces = null)
+	private async Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> AddElement(AddElementMessage message, string revertIdentifier)
 	{
-		// format and remove all namespaces and x:Name attributes
-		string xamlString = await GenerateDataTemplateXaml(tree);
-		XamlTree cleanTemplate = await RemoveAttributesAndNamespaces(xamlString);
-
-		// Remove unnecessary changes out of the design trees prior to shadow based code gen
-		var shadowFileXaml = new ShadowXamlModifier(cleanTemplate.GetCompleteXaml(), null);
-		var updatedXamlString = shadowFileXaml.RemoveXDMarkupNamespaces();
-		updatedXamlString = shadowFileXaml.RemoveWrappingFrameworkTemplate();
-
-		// it is important to reformat again here, otherwise some whitespaces won't be removed
-		updatedXamlString = await XamlFormatter.XamlFormatter.Instance.FormatXaml(updatedXamlString);
-
-		// For programmatic data template, the first group element has no doc attribute. Thus it works without needed the tricks of removing ShadowDomNamespace
-		updatedXamlString = XamlParser.RemoveNamespaceDeclaration(updatedXamlString, ShadowFile.ShadowDomNamespace);
-		updatedXamlString = XamlParser.ClearNamespaces(updatedXamlString);
-
-		FrameworkTemplate frameworkTemplate = null;
-
-		var dataTemplateEvaluated = false;
-		try
+		var changed = ChangeInfo.None;
+		var (change, addedPath, revertMessage) = await OnAddElement(message, revertIdentifier);
+		if (change != ChangeInfo.None)
 		{
-			// Evaluate the data template under a context.
-			// At the completion of the data template evaluation, the context is disposed.
-			using (UnsafeEvaluationContext.Establish(objectDescriptor, typeResolver))
-			{
-				// Check the type of the loaded XamlReader
-				// For sessions where new data template fell back to DataTemplate
-				// Returns a Datatemplate, however its value type is actually XamlTree
-				var objFromFile = XamlReader.Load(updatedXamlString) as DependencyObject;
-				if (objFromFile is DataTemplate dtFromFile)
-				{
-					var valueType = designTimePropertiesService.GetDesignTimeProperty(objFromFile, DataTemplatePseudoProperties.ValueType) as string;
-					if (valueType is not null && Type.GetType(valueType) == typeof(XamlTree))
-					{
-						frameworkTemplate = new XamlTree(updatedXamlString, namespaces);
-					}
-					else
-					{
-						var element = dtFromFile.LoadContent();
-						Type generatedType = typeof(object);
-
-						if (element is not null)
-						{
-							element.SetValue(FrameworkElement.DataContextProperty, null);
-							var generatedCodeString = CodeGenerator.Instance.GenerateCode(fileName, element as UIElement, out generatedType);
-						}
-
-						frameworkTemplate = dtFromFile;
-					}
-
-					if (localResources?.Count > 0)
-					{
-						dtFromFile.Resources ??= new ResourceDictionary();
-						foreach (var resource in localResources)
-						{
-							dtFromFile.Resources.MergedDictionaries.Add(resource);
-						}
-					}
-				}
-				else if(objFromFile is ControlTemplate ctFromFile)
-				{
-					if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Information))
-					{
-						typeof(AppUpdater).Log().LogInformation("Hot Reload not supported for control template type {templatetype}", ctFromFile?.TargetType?.Name);
-					}
-				}
-				else
-				{
-					if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Information))
-					{
-						typeof(AppUpdater).Log().LogInformation("Hot Reload not supported for template type {templatetype}", objFromFile?.GetType().Name);
-					}
-				}
-
-				dataTemplateEvaluated = true;
-				return (updatedXamlString, frameworkTemplate);
-			}
+			changed |= change;
+			changed |= ChangeInfo.UpdateHistory;
 		}
-		finally
-		{
-			if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Trace) && !dataTemplateEvaluated)
-			{
-				typeof(AppUpdater).Log().LogTrace($"Data Template could not be evaluated under context");
-			}
-		}
+
+		return (changed, addedPath, revertMessage);
 	}
 
-    public static bool SetDataTemplate(object element, IObjectDescriptor objectDescriptor, PropertyName templatePropertyName, FrameworkTemplate template)
-    {
-        var prop = objectDescriptor.GetPropertyByName(element, templatePropertyName, DisplayPriority.Medium);
-        if (prop is not null)
-        {
-            if (template is not null)
-            {
-                return prop.TrySetValue(element, template);
-            }
-            else
-            {
-                return prop.TryClearValue(element);
-            }
-        }
-        return false;
-    }
-
-    private bool TryGetValueFromTemplatePropertyName(FrameworkElement element, PropertyName propertyName, out object propValue)
+	private async Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> AddPropertyElement(AddPropertyElementMessage message, string revertIdentifier)
 	{
-		propValue = null;
-		var templateNamePattern = TemplateNameRegex();
-		if (templateNamePattern.Match(propertyName.Name) is { Success: true } match && match.Groups[TemplateNameRegexGroupName].Value is { } templatelessName &&
-			_objectDescriptor.GetPropertyByName(element, templatelessName, DisplayPriority.Medium) is { } templatelessNameProperty)
+		var changed = ChangeInfo.None;
+		var (change, addedPath, revertMessage) = await AddPropertyElementAsync(message, revertIdentifier);
+
+		if (change != ChangeInfo.None)
 		{
-			propValue = templatelessNameProperty.GetValue(element);
+			changed |= change | ChangeInfo.Structural;
+			changed |= ChangeInfo.UpdateHistory;
+		}
+		else
+		{
+			this.Log().LogError($"Unable to add XAML for new element to Shadow XD. Message: {message}");
+		}
+
+		return (changed, addedPath, revertMessage);
+	}
+
+	private Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> MoveElementInXaml(MoveElementInXamlMessage message, string revertIdentifier)
+	{
+		var changed = ChangeInfo.None;
+
+		if (InternalMoveElementInXaml(message, revertIdentifier))
+		{
+			changed |= ChangeInfo.UpdateSelection | ChangeInfo.UpdateHierarchy | ChangeInfo.UpdateHistory;
+		}
+
+		return Task.FromResult<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)>((changed, default, default));
+	}
+
+	public Type? GetDataTemplateDataType(ElementIdentifier elementIdentifier)
+	{
+		var properties = GetXamlPropertiesFromElement(elementIdentifier);
+		var dataTypeProperty = properties.FirstOrDefault(x => x.Key.Name == "DataType");
+
+		if (dataTypeProperty.Value is null || dataTypeProperty.Key is null)
+		{
+			return null;
+		}
+
+		var namespaceName = dataTypeProperty.Value.Namespaces?.FirstOrDefault().Value ?? string.Empty;
+
+		return NamespaceHelper.ResolveTypeFromTypeAndNamespace(namespaceName, dataTypeProperty.Value.ToString()!);
+	}
+
+	private bool InternalMoveElementInXaml(MoveElementInXamlMessage message, string revertIdentifier)
+	{
+		if (InternalPrepareMoveElementInXaml(_shadowDom, message, revertIdentifier) is { } operation)
+		{
+			EnqueueUpdateOperation(operation);
 			return true;
 		}
 
 		return false;
 	}
 
-	public static AppUpdater CreateForTesting(
-		ITypeResolver typeResolver,
-		IAnalyticsService analytics,
-		IMessageBrokerRegistration messageBrokerRegistration,
-		IObjectDescriptor objectDescriptor,
-		IHierarchyLogic hierarchyLogic,
-		IEditorsManager editorsManager,
-		INamedElementsProvider namedElementsProvider,
-		IDesignTimeValueService designTimeService,
-		IDesignTimePropertiesService designTimePropertiesService,
-		IXamlUpdateService xamlUpdaterService = null)
+	internal static FileUpdateOperation? InternalPrepareMoveElementInXaml(ShadowXamlDom shadowXamlDom, MoveElementInXamlMessage message, string revertIdentifier, bool sendMessages = false)
 	{
-		var service = new AppUpdater(
-			new AppFeaturesManager(ExternalAssembliesProvider.Default, LocalAssembliesProvider.Default),
-			typeResolver,
-			analytics,
-			xamlUpdaterService ?? new XamlUpdateService(),
-			messageBrokerRegistration,
-			objectDescriptor,
-			hierarchyLogic,
-			null,
-			new AppModeManager(namedElementsProvider, editorsManager.CurrentItem, null, null, null),
-			namedElementsProvider,
-			designTimeService,
-			designTimePropertiesService,
-			Uno.Extensions.LogExtensionPoint.AmbientLoggerFactory);
+		var xamlModifier = shadowXamlDom.CreateXamlModifier();
+		// Have to do DeleteElement first we want the namespaces defined where element to move is
+		// since thats the first place we look for xmlns
+		var fileName = message.ElementToMove.GetFileLocationIdentifier();
 
-		return service;
-	}
+		IReadOnlyDictionary<string, string> elementToMoveXamlNamespaces = shadowXamlDom.CreateQuerier().FindRequiredNamespaces(fileName);
 
-	/// <summary>
-	/// Gets XAML document under three conditions:
-	/// 1. The given element is the root element
-	/// 2. The given element is a transient creation
-	/// 3. The shadow shows a representation of the given element
-	/// </summary>
-	/// <param name="elementIdentifier">The element id</param>
-	/// <returns>A 2-tuple. Item1 is the XAML document. Item2 is the namespace dictionary.
-	/// Returns empty XAML document and empty xmlns dictionary when failed.</returns>
-	public (string, IReadOnlyDictionary<string, string>) GetOriginalXamlFromShadowDom(ElementIdentifier elementIdentifier, bool stripShadowId = true)
-	{
-		return InnerGetOriginalXamlFromShadowDom(_shadowDom, elementIdentifier, stripShadowId);
-	}
-
-	internal static (string, IReadOnlyDictionary<string, string>) InnerGetOriginalXamlFromShadowDom(ShadowXamlDom shadowXamlDom, ElementIdentifier elementIdentifier, bool stripShadowId = true)
-	{
-		var querier = shadowXamlDom.CreateQuerier();
-
-		if(elementIdentifier.HasNoXamlLocationInformation())
+		// Delete XAML from old location
+		if (xamlModifier.TryDeleteElement(fileName, out var deleteFailureReason, out var deleteResultXaml))
 		{
-			// Using the _shadowDom check would only work in the case of "Change all later instances"
-			// However, a transient creation could be
-			// 1. "Change only this instance"
-			// 2. "Change all later instances"
-			if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Information))
+			if (string.IsNullOrWhiteSpace(deleteResultXaml))
 			{
-				typeof(AppUpdater).Log().LogInformation($"Element Identifier had no XAML location information. Assuming element was not created in XAML.");
+				if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Error))
+				{
+					typeof(AppUpdater).Log().LogError($"Failed to delete XAML from Shadow XD for element '{message.ElementToMove}'. Error: {deleteFailureReason}");
+				}
+				return null;
 			}
-			var emptyDict = new Dictionary<string, string>(StringComparer.Ordinal);
-			return (string.Empty, emptyDict);
-		}
 
-		var originalXamlResult = querier.TryGetOriginalXamlString(elementIdentifier);
-		if (originalXamlResult.Success)
-		{
-			if (stripShadowId)
+			// Remove Grid Row and Column Attached Properties from DeleteResult XML
+			var shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			if (deleteResultXaml.Contains("Grid.Row=\""))
 			{
-				var shadowModifier = new ShadowXamlModifier(originalXamlResult.Xaml);
-				return (shadowModifier.GetWithoutShadowXamlInlineAttribute(), originalXamlResult.XamlNamespaces);
+				deleteResultXaml = shadowXamlModifier.RemoveInlineAttributeProperty("Grid.Row");
+				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
 			}
-			
-			return (originalXamlResult.Xaml, originalXamlResult.XamlNamespaces);
+
+			if (deleteResultXaml.Contains("Grid.Column=\""))
+			{
+				deleteResultXaml = shadowXamlModifier.RemoveInlineAttributeProperty("Grid.Column");
+				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			}
+
+			// When moving into Grid place - set Row/Column attached properties
+			if (message.NewPlacement.GridRow > 0)
+			{
+				deleteResultXaml = shadowXamlModifier.SetPropertyValue("Grid.Row", message.NewPlacement.GridRow.ToString(CultureInfo.InvariantCulture));
+				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			}
+
+			if (message.NewPlacement.GridColumn > 0)
+			{
+				deleteResultXaml = shadowXamlModifier.SetPropertyValue("Grid.Column", message.NewPlacement.GridColumn.ToString(CultureInfo.InvariantCulture));
+				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			}
+
+			// When moving into Canvas place - set Canvas Left/Top attached properties
+			if (message.NewPlacement.CanvasLeft > 0)
+			{
+				deleteResultXaml = shadowXamlModifier.SetPropertyValue("Canvas.Left", message.NewPlacement.CanvasLeft.ToString(CultureInfo.InvariantCulture));
+				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			}
+
+			if (message.NewPlacement.CanvasTop > 0)
+			{
+				deleteResultXaml = shadowXamlModifier.SetPropertyValue("Canvas.Top", message.NewPlacement.CanvasTop.ToString(CultureInfo.InvariantCulture));
+				shadowXamlModifier = new ShadowXamlModifier(deleteResultXaml, elementToMoveXamlNamespaces);
+			}
+
+			// Add XAML back - in the new location
+			if (xamlModifier.TryAddXaml(message.NewPlacement.Container.GetFileLocationIdentifier(), deleteResultXaml, message.NewPlacement.Index, elementToMoveXamlNamespaces, message.IsContentProperty == true ? string.Empty : message.NewPlacement.PropertyName?.Name ?? string.Empty, false, out deleteFailureReason))
+			{
+				var updatedFilesLines = shadowXamlDom.GetFileContents(message.NewPlacement.Container.GetFileLocationIdentifier());
+
+				var updateItems = new List<FileUpdateOperationItem> { FileUpdateOperationItem.Create(message.NewPlacement.Container.FileName ?? string.Empty, updatedFilesLines) };
+				if (!string.Equals(message.ElementToMove.FileName, message.NewPlacement.Container.FileName, StringComparison.Ordinal))
+				{
+					updateItems.Add(FileUpdateOperationItem.Create(message.ElementToMove.FileName ?? string.Empty, shadowXamlDom.GetFileContents(fileName)));
+				}
+
+				return FileUpdateOperation.Create([.. updateItems], revertIdentifier,sendMessages);
+			}
+			else
+			{
+				if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Error))
+				{
+					typeof(AppUpdater).Log().LogError($"Failed to Move (re-add) XAML to Shadow XD for element '{message.ElementToMove}'. Error: {deleteFailureReason}");
+				}
+			}
 		}
 		else
 		{
-			if (shadowXamlDom.Log().IsEnabled(LogLevel.Error))
+			if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Error))
 			{
-				shadowXamlDom.Log().LogError($"Failed to get original XAML from Shadow XD for element '{elementIdentifier.AsKeyString()}'. Error: {originalXamlResult.ErrorMessage}");
+				typeof(AppUpdater).Log().LogError($"Failed to delete XAML from Shadow XD for element '{message.ElementToMove}'. Error: {deleteFailureReason}");
 			}
 		}
 
-		return (string.Empty, new Dictionary<string, string>(StringComparer.Ordinal));
+		if (!string.IsNullOrEmpty(deleteFailureReason))
+		{
+			if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Error))
+			{
+				typeof(AppUpdater).Log().LogError(deleteFailureReason);
+			}
+		}
+
+		return null;
 	}
 
-	/// <summary>
-	/// To get properties from the specified element.
-	/// </summary>
-	/// <param name="elementIdentifier"></param>
-	/// <returns>A key-value pair collection with <see cref="PropertyName"/> and <see cref="XamlValue"/>.</returns>
-	public IReadOnlyDictionary<PropertyName, XamlValue> GetXamlPropertiesFromElement(ElementIdentifier elementIdentifier)
+	private Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> MoveElements(MoveElementsMessage message, string revertIdentifier)
+		=> HandleMoveElements(message, revertIdentifier);
+
+	private async Task<ChangeInfo> HandleMoveElement(
+			DependencyObject objectToMove,
+			DependencyObject targetParentElement,
+			IProperty? targetProperty,
+			int targetInsertIndex,
+			DependencyObject originalParentToMoveFrom,
+			ElementIdentifier originalIndexSelectionIdentifier,
+			IProperty? originalProperty,
+			string revertIdentifier)
 	{
-		var (xaml, xamlNamespaces) = GetOriginalXamlFromShadowDom(elementIdentifier);
-		return ObjectDetailsLogicHelper.GetPropertiesFromXaml(xaml, xamlNamespaces);
+		var changed = ChangeInfo.None;
+
+		if(objectToMove is FrameworkElement o && ((targetParentElement as FrameworkElement ?? objectToMove).Find<NotationModal>() is {} notation1 && targetParentElement.FindTreeVisualParent<NotationModal>() is {} notation2))
+		{
+			await notation1.ReplaceWith(notation2.Element);
+		}
+
+		if (MoveElementToIndex(targetParentElement, objectToMove, targetInsertIndex, targetProperty, revertIdentifier))
+		{
+			changed |= ChangeInfo.UpdateHierarchy | ChangeInfo.UpdateSelection | ChangeInfo.UpdateHistory;
+
+			await RemoveElement();
+		}
+
+		async Task RemoveElement()
+		{
+
+			if(originalParentToMoveFrom is IndicatorView)
+			{
+				if (FindIndicatorItemIndex(originalParentToMoveFrom, out var indexX, out var indexY) is {} itemType)
+				{
+					switch (itemType)
+					{
+						case IndicatorItemType.Tabbar:
+							await ObjectPropertyHelpers.UpdatePropertyIntoLocation((UIElement)objectToMove, nameof(TabBar.SelectedIndex), XamlPropertyValue.From(-1), handleStyleResource: false);
+							break;
+					}
+				}
+			}
+
+			// Move the element in the running app, from its original parent to the target at the index.
+			if ((originalProperty ?? _objectDescriptor.GetContentProperty(originalParentToMoveFrom)) is { } from
+				&& (targetProperty ?? _objectDescriptor.GetContentProperty(targetParentElement)) is { } to
+				&& TryRemoveFromProperty(originalParentToMoveFrom, from.Metadata.Name, objectToMove))
+			{
+				TryAddToProperty(targetParentElement, to.Metadata.Name, objectToMove, targetInsertIndex);
+			}
+		}
+
+		return changed;
 	}
 
-	internal bool TrackXamlFileContents(string fileName, string[] fileContents)
+	private bool MoveElementToIndex(DependencyObject targetElement, DependencyObject elementToDelete, int insertIndex, IProperty? property, string revertIdentifier)
 	{
-		_shadowDom.ResetFile(fileName, fileContents);
+		var placementIdentifier = new PlacementIdentifier
+		{
+			Container = targetElement.ToElementIdentifier(),
+			Index = insertIndex,
+			PropertyName = property is { } p ? p.Metadata.Name : default,
+		};
+
+		var message = new MoveElementInXamlMessage(elementToDelete.ToElementIdentifier(), placementIdentifier, property is { } p2 ? p2.Metadata.IsXamlContent : default);
+		return InternalMoveElementInXaml(message, revertIdentifier);
+	}
+
+	public Task RemoveAnyPreviewElements()
+	{
+		_xamlFileActions.SetPreviewElement();
+		return Task.CompletedTask;
+	}
+
+	private async Task<(ChangeInfo, ElementIdentifierWithPath?, BaseRevertibleMessage?)> DeleteElement(DeleteElementMessage message, string revertIdentifier)
+	{
+		var changed = ChangeInfo.None;
+		var reselectParent = false;
+		if (TryGetObjectFromPath(message.ElementIdWithPath, out var targetOutput))
+		{
+			var element = targetOutput as FrameworkElement;
+			if(element?.FindTreeVisualParent<SelectionView>() is {} selection)
+			{
+				await selection.RemoveFromParentAsync();
+			}
+
+			var controlModel = element?.GetShadowDetails();
+
+			if (element?.Parent is not null)
+			{
+				var initialSelectedElement = _appModeManager.CurrentEditorsManager.CurrentSelection.FirstOrDefault()?.Element;
+				reselectParent = initialSelectedElement is FrameworkElement fe && fe.GetShadowDetails() == controlModel;
+			}
+
+			changed |= ChangeInfo.UpdateSelection;
+
+			changed |= ChangeInfo.UpdateHistory;
+		}
+
+		ElementIdentifierWithPath? parentId = null;
+		var parent = (targetOutput as FrameworkElement)?.Parent;
+		if (await InternalDeleteElement(message, revertIdentifier))
+		{
+			changed |= ChangeInfo.Structural;
+			parentId = parent?.ToElementIdentifier();
+		}
+		else if (reselectParent)
+		{
+			changed |= ChangeInfo.UpdateSelection;
+		}
+
+		_storiesLogic.ResetStories();
+
+		return (changed, parentId, default);
+	}
+
+	public bool TryGetObjectFromPath(ElementIdentifierWithPath identifier, [NotNullWhen(true)] out DependencyObject? element)
+	{
+		element = default;
+		if (TryGetElement(identifier.Id, out var rootElement))
+		{
+			if (identifier.IsEmptyPath)
+			{
+				element = rootElement;
+				return true;
+			}
+			else if(_objectDescriptor.TryGetObjectAtPath(rootElement, identifier.Path, this, out var foundElement))
+			{
+				if(foundElement is DependencyObject d)
+				{
+					element = d;
+					return true;
+				}
+			}
+		}
+		
+		return false;
+	}
+
+	public bool TryGetElement(ElementIdentifier identifier, [NotNullWhen(true)] out FrameworkElement? element, FrameworkElement? alternativeRootElement = null)
+	{
+		if (TryGetElements([identifier], out var elements, alternativeRootElement))
+		{
+			if (elements.Length > 0)
+			{
+				return (element = elements[0]) is not null;
+			}
+		}
+
+		element = default;
+		return false;
+	}
+
+	/// <summary>The kind of items <paramref name="view"/> indicates, and the column and row of the one it indicates.</summary>
+	private static IndicatorItemType? FindIndicatorItemIndex(DependencyObject view, out int indexX, out int indexY)
+	{
+		var indicator = view as IndicatorView;
+		(indexX, indexY) = (indicator?.SelectedIndex ?? -1, 0);
+		return indicator?.ItemType;
+	}
+
+	/// <summary>Deletes the element from its XAML file (queuing the file's update) and from the running app.</summary>
+	private async Task<bool> InternalDeleteElement(DeleteElementMessage message, string revertIdentifier)
+	{
+		if (!message.ElementIdWithPath.IsEmptyPath)
+		{
+			return await InternalDeletePropertyValue(message.ElementIdWithPath, revertIdentifier);
+		}
+
+		var change = new XamlChange(message.ElementIdWithPath.Id.GetShadowSourceLocationIdentifier(), UpdateSourceAction.DeleteElement);
+		if (await ChangeXamlAndSendXamlUpdatedMessage(change, revertIdentifier) == ChangeInfo.Failed)
+		{
+			return false;
+		}
+
+		if (TryGetObjectFromPath(message.ElementIdWithPath, out var element)
+			&& element is FrameworkElement { Parent: { } parent }
+			&& _objectDescriptor.GetContentProperty(parent) is { } content)
+		{
+			TryRemoveFromProperty(parent, content.Metadata.Name, element);
+		}
 		return true;
 	}
 
-	internal static int GetAdditionalItemCount(object source)
+	/// <summary>
+	/// Removes the object <paramref name="path"/> reaches from the property of its owner, in the file and in the running app: the value of a property
+	/// is cleared (its property removed from the file, as a reset in the property grid does), an item of a collection property is removed (its element deleted).
+	/// </summary>
+	private async Task<bool> InternalDeletePropertyValue(ElementIdentifierWithPath path, string revertIdentifier)
 	{
-		if (source is not System.Collections.IEnumerable enumerable || source is string)
+		var isItem = path.Path[^1].Property is null;
+		var property = isItem ? path.Path.ElementAtOrDefault(path.Path.Count - 2)?.Property : path.Path[^1].Property;
+		if (property is null || !TryGetObjectFromPath(path, out var value) || !TryGetObjectFromPath(path - (isItem ? 2 : 1), out var owner))
 		{
-			return 0;
+			return false;
 		}
 
-		return enumerable.OfType<object>().Count() - 1;
+		var change = isItem
+			? new XamlChange(value.ToElementIdentifier().GetShadowSourceLocationIdentifier(), UpdateSourceAction.DeleteElement)
+			: XamlChange.DeleteProperty(owner.ToElementIdentifier().GetShadowSourceLocationIdentifier(), property,
+				_objectDescriptor.GetPropertyByName(owner, property)?.Metadata.IsXamlContent == true ? PropertyType.Content : PropertyType.Standard);
+		if (await ChangeXamlAndSendXamlUpdatedMessage(change, revertIdentifier) == ChangeInfo.Failed)
+		{
+			return false;
+		}
+
+		TryRemoveFromProperty(owner, property, value);
+		return true;
 	}
 }

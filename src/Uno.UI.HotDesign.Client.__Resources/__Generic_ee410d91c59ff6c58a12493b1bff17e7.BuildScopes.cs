@@ -1,6 +1,6 @@
 // Generated-code support for Themes/Generic.xaml: the build scopes that the Build methods of two templates create
-// (DataTemplateEditor's template, Uno.UI.HotDesign.Client/Generated/Uno.UI.HotDesign/Themes/Generic.xaml.cs, and the
-// toolbar menu template, xaml-design-files-activator.x.g.cs) and whose apply handlers they pass to their elements.
+// (DataTemplateEditor's template, Generic.DataTemplateEditorTemplateAndApplicationOverlaysParts.g.cs, and the
+// toolbar menu template, Generic.ShellToolbarMenuTemplate.g.cs) and whose apply handlers they pass to their elements.
 // The toolbar menu scope hands its elements to the component builders the other pieces of that template declare.
 namespace Uno.UI.HotDesign.Client.__Resources;
 

@@ -1,6 +1,6 @@
 // Generated-code support for Themes/Generic.xaml: the resource builder of the hot-reload button template
-// (Microsoft_UI_Xaml_Controls_ResourceDictionary_HD_HotReloadButton_Design.Xaml.cs) hands the element apply
-// methods of its template (declared in Uno.UI.HotDesign/Client/Generic.xaml.cs) to its handlers; it reaches them
+// (Generic.HotReloadStatusViewTemplate.HotReloadButton.g.cs) hands the element apply
+// methods of its template (declared in Generic.HotReloadStatusViewTemplate.TeachingTipsAndStates.g.cs) to its handlers; it reaches them
 // through the template instance it holds.
 namespace Uno.UI.HotDesign.Client.__Resources;
 

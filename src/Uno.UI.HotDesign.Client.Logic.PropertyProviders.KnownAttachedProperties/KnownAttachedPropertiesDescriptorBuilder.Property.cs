@@ -97,33 +97,33 @@ internal sealed partial class KnownAttachedPropertiesDescriptorBuilder
 
 	internal sealed partial class PropertyMetadata : IDependencyPropertyMetadata
 	{
-		public PropertyName Name => cav.Name;
+		public PropertyName Name => _definition.Name;
 
-		public Type Type => cav.Type;
+		public Type Type => _definition.Type;
 
 		public CustomRule[] CustomRules => null;
 
-		public bool IsReadOnly => cav.IsReadOnly;
+		public bool IsReadOnly => _definition.IsReadOnly;
 
-		public bool IsNullable => cav.IsNullable;
+		public bool IsNullable => _definition.IsNullable;
 
-		public Type OwnerType => cav.OwnerType;
+		public Type OwnerType => _definition.OwnerType;
 
 		public bool IsAttachedProperty => true;
 
 		internal bool TrySetValue(DependencyObject element, object value)
 		{
-			return cav.SetValue(element, value);
+			return _definition.SetValue(element, value);
 		}
 
 		internal object TryGetValue(DependencyObject element)
 		{
-			return cav.GetValue(element);
+			return _definition.GetValue(element);
 		}
 
 		internal bool TryClearValue(DependencyObject element)
 		{
-			return cav.ClearValue(element);
+			return _definition.ClearValue(element);
 		}
 	}
 }

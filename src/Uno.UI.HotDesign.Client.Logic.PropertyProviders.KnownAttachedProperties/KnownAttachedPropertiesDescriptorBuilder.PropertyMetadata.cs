@@ -13,15 +13,15 @@ internal sealed partial class KnownAttachedPropertiesDescriptorBuilder
 	/// <summary>The metadata of a registered attached property, presented as its registration says.</summary>
 	internal sealed partial class PropertyMetadata : PropertyMetadataBase
 	{
-		private readonly PropertyDefinition cav;
+		private readonly PropertyDefinition _definition;
 
 		public PropertyMetadata(PropertyDefinition definition)
 		{
-			cav = definition;
+			_definition = definition;
 			Category = definition.Category;
 			DisplayPriority = definition.DisplayPriority;
 		}
 
-		public DependencyProperty DependencyProperty => cav.DependencyProperty;
+		public DependencyProperty DependencyProperty => _definition.DependencyProperty;
 	}
 }

@@ -38,75 +38,75 @@ namespace Uno.UI.HotDesign.Client.__Resources
 		public partial class __ResDicΞ37_StyΞ0_Set_ValΞ0_ConTem
 		{
 			#pragma warning disable 0169, 0649
-			internal sealed partial class qu
+			internal sealed partial class VisualStateHandlers
 			{
-				internal void dwg(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyIsSmallDevicesBorderEnabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					duz.__nameScope.RegisterName(@"IsSmallDevicesBorderEnabledState", __p1);
+					template.__nameScope.RegisterName(@"IsSmallDevicesBorderEnabledState", __p1);
 					__that.IsSmallDevicesBorderEnabledState = __p1;
-					 Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => { __p1.Name = "IsSmallDevicesBorderEnabledState"; __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceOutSideSubject, "BorderThickness"),Value = "1"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceOutSideSubject, "CornerRadius"),Value = "42"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._MetalEdgeStrokeOutSideSubject, "CornerRadius"),Value = "42"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._MetalEdgeStrokeOutSideSubject, "BorderThickness"),Value = "1"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceDeviceOuterEdgeBackgroundSubject, "CornerRadius"),Value = "42"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceDeviceOuterEdgeShadowSubject, "CornerRadius"),Value = "42"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceDeviceOuterEdgeShadowSubject, "BlurRadius"),Value = "1"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceDeviceOuterEdgeShadowSubject, "ShadowOpacity"),Value = "0.25"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceDeviceOuterEdgeShadowSubject, "Color"),Value = "Black"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceDeviceOuterEdgeShadowSubject, "Background"),Value = "Black"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._MetalEdgeBackgroundSubject, "Visibility"),Value = "Visible"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._MetalEdgeBackgroundSubject, "RadiusX"),Value = "42"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._MetalEdgeBackgroundSubject, "RadiusY"),Value = "42"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundSolidSubject, "Visibility"),Value = "Visible"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundGradientSubject, "Visibility"),Value = "Visible"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._MetalEdgeSpaceSubject, "Padding"),Value = "4"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundShadowSubject, "CornerRadius"),Value = "38"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundShadowSubject, "BlurRadius"),Value = "4"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundShadowSubject, "ShadowOpacity"),Value = "0.75"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundShadowSubject, "Color"),Value = "#FFFFFF"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundShadowSubject, "Background"),Value = "#FFFFFF"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundSubject, "CornerRadius"),Value = "38"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._BlackScreenEdgeSubject, "Margin"),Value = "18,66"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._BlackScreenEdgeSubject, "BorderThickness"),Value = "4"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._RightButtonsSubject, "Visibility"),Value = "Visible"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._LeftButtonsSubject, "Visibility"),Value = "Visible"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._GridAntennasSubject, "Visibility"),Value = "Visible"  } );
+					 Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => { __p1.Name = "IsSmallDevicesBorderEnabledState"; __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceOutSideSubject, "BorderThickness"),Value = "1"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceOutSideSubject, "CornerRadius"),Value = "42"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._MetalEdgeStrokeOutSideSubject, "CornerRadius"),Value = "42"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._MetalEdgeStrokeOutSideSubject, "BorderThickness"),Value = "1"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceDeviceOuterEdgeBackgroundSubject, "CornerRadius"),Value = "42"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceDeviceOuterEdgeShadowSubject, "CornerRadius"),Value = "42"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceDeviceOuterEdgeShadowSubject, "BlurRadius"),Value = "1"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceDeviceOuterEdgeShadowSubject, "ShadowOpacity"),Value = "0.25"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceDeviceOuterEdgeShadowSubject, "Color"),Value = "Black"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceDeviceOuterEdgeShadowSubject, "Background"),Value = "Black"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._MetalEdgeBackgroundSubject, "Visibility"),Value = "Visible"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._MetalEdgeBackgroundSubject, "RadiusX"),Value = "42"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._MetalEdgeBackgroundSubject, "RadiusY"),Value = "42"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundSolidSubject, "Visibility"),Value = "Visible"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundGradientSubject, "Visibility"),Value = "Visible"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._MetalEdgeSpaceSubject, "Padding"),Value = "4"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundShadowSubject, "CornerRadius"),Value = "38"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundShadowSubject, "BlurRadius"),Value = "4"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundShadowSubject, "ShadowOpacity"),Value = "0.75"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundShadowSubject, "Color"),Value = "#FFFFFF"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundShadowSubject, "Background"),Value = "#FFFFFF"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundSubject, "CornerRadius"),Value = "38"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._BlackScreenEdgeSubject, "Margin"),Value = "18,66"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._BlackScreenEdgeSubject, "BorderThickness"),Value = "4"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._RightButtonsSubject, "Visibility"),Value = "Visible"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._LeftButtonsSubject, "Visibility"),Value = "Visible"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._GridAntennasSubject, "Visibility"),Value = "Visible"  } );
 					 } );
 				}
-				internal void dwh(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyIsLargerDevicesBorderEnabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					duz.__nameScope.RegisterName(@"IsLargerDevicesBorderEnabledState", __p1);
+					template.__nameScope.RegisterName(@"IsLargerDevicesBorderEnabledState", __p1);
 					__that.IsLargerDevicesBorderEnabledState = __p1;
-					 Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => { __p1.Name = "IsLargerDevicesBorderEnabledState"; __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceOutSideSubject, "BorderThickness"),Value = "0"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceOutSideSubject, "CornerRadius"),Value = "9"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._MetalEdgeStrokeOutSideSubject, "CornerRadius"),Value = "9"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._MetalEdgeStrokeOutSideSubject, "BorderThickness"),Value = "1"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceDeviceOuterEdgeShadowSubject, "CornerRadius"),Value = "9"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceDeviceOuterEdgeShadowSubject, "BlurRadius"),Value = "1"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceDeviceOuterEdgeShadowSubject, "ShadowOpacity"),Value = "0.25"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceDeviceOuterEdgeShadowSubject, "Color"),Value = "Black"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceDeviceOuterEdgeShadowSubject, "Background"),Value = "Black"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._DeviceDeviceOuterEdgeBackgroundSubject, "CornerRadius"),Value = "9"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._MetalEdgeBackgroundSubject, "Visibility"),Value = "Visible"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._MetalEdgeBackgroundSubject, "RadiusX"),Value = "9"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._MetalEdgeBackgroundSubject, "RadiusY"),Value = "9"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundSolidSubject, "Visibility"),Value = "Visible"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundGradientSubject, "Visibility"),Value = "Visible"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._MetalEdgeSpaceSubject, "Padding"),Value = "2"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundShadowSubject, "CornerRadius"),Value = "7"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundShadowSubject, "BlurRadius"),Value = "4"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundShadowSubject, "ShadowOpacity"),Value = "0.75"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundShadowSubject, "Color"),Value = "#FFFFFF"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundShadowSubject, "Background"),Value = "#FFFFFF"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._SurfaceBackgroundSubject, "CornerRadius"),Value = "7"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._BlackScreenEdgeSubject, "Margin"),Value = "12,24"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._BlackScreenEdgeSubject, "BorderThickness"),Value = "1"  } );
-					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(duz._BottomButtonsSubject, "Visibility"),Value = "Visible"  } );
+					 Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => { __p1.Name = "IsLargerDevicesBorderEnabledState"; __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceOutSideSubject, "BorderThickness"),Value = "0"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceOutSideSubject, "CornerRadius"),Value = "9"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._MetalEdgeStrokeOutSideSubject, "CornerRadius"),Value = "9"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._MetalEdgeStrokeOutSideSubject, "BorderThickness"),Value = "1"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceDeviceOuterEdgeShadowSubject, "CornerRadius"),Value = "9"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceDeviceOuterEdgeShadowSubject, "BlurRadius"),Value = "1"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceDeviceOuterEdgeShadowSubject, "ShadowOpacity"),Value = "0.25"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceDeviceOuterEdgeShadowSubject, "Color"),Value = "Black"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceDeviceOuterEdgeShadowSubject, "Background"),Value = "Black"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._DeviceDeviceOuterEdgeBackgroundSubject, "CornerRadius"),Value = "9"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._MetalEdgeBackgroundSubject, "Visibility"),Value = "Visible"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._MetalEdgeBackgroundSubject, "RadiusX"),Value = "9"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._MetalEdgeBackgroundSubject, "RadiusY"),Value = "9"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundSolidSubject, "Visibility"),Value = "Visible"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundGradientSubject, "Visibility"),Value = "Visible"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._MetalEdgeSpaceSubject, "Padding"),Value = "2"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundShadowSubject, "CornerRadius"),Value = "7"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundShadowSubject, "BlurRadius"),Value = "4"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundShadowSubject, "ShadowOpacity"),Value = "0.75"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundShadowSubject, "Color"),Value = "#FFFFFF"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundShadowSubject, "Background"),Value = "#FFFFFF"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._SurfaceBackgroundSubject, "CornerRadius"),Value = "7"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._BlackScreenEdgeSubject, "Margin"),Value = "12,24"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._BlackScreenEdgeSubject, "BorderThickness"),Value = "1"  } );
+					 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new TargetPropertyPath(template._BottomButtonsSubject, "Visibility"),Value = "Visible"  } );
 					 } );
 				}
-				internal void dwi(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyFormFactorsStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					duz.__nameScope.RegisterName(@"FormFactorsStates", __p1);
+					template.__nameScope.RegisterName(@"FormFactorsStates", __p1);
 					__that.FormFactorsStates = __p1;
 				}
 			}

@@ -3,23 +3,23 @@ namespace Uno.UI.HotDesign.Client.__Resources {
     {
         public partial class __ResDicΞ48_StyΞ0_Set_ValΞ0_ConTem
         {
-            internal sealed partial class rj
+            internal sealed partial class VisualStateHandlers
             {
-                internal void dzc(global::Microsoft.UI.Xaml.VisualState __p1)
+                internal void ApplyUnlicensedState(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    this.dxy.__nameScope.RegisterName("Unlicensed", (object)__p1);
+                    this.template.__nameScope.RegisterName("Unlicensed", (object)__p1);
                     this.__that.Unlicensed = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
                         __p1.Name = "Unlicensed";
                         global::Microsoft.UI.Xaml.SetterBaseCollection c = __p1.Setters;
                         global::Microsoft.UI.Xaml.Setter d = new global::Microsoft.UI.Xaml.Setter();
-                        d.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)this.dxy._PART_LaunchHotDesignButtonContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)"ContentTemplate");
-                        global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0 i = this.dyh;
+                        d.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)this.template._PART_LaunchHotDesignButtonContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)"ContentTemplate");
+                        global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0 i = this.unlicensedSetterHandler;
                         if (i == null)
                         {
-                            i = this.dyh = e => {
+                            i = this.unlicensedSetterHandler = e => {
                                 this.__that._component_7 = e;
-                                global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)this.__that._component_7, this.dxy.__nameScope);
+                                global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)this.__that._component_7, this.template.__nameScope);
                                 e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HotDesignIconUnlicensed", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
                             }
                             ;
@@ -29,21 +29,21 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                     );
                 }
                 
-                internal void dze(global::Microsoft.UI.Xaml.VisualState __p1)
+                internal void ApplySignedOutState(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    this.dxy.__nameScope.RegisterName("SignedOut", (object)__p1);
+                    this.template.__nameScope.RegisterName("SignedOut", (object)__p1);
                     this.__that.SignedOut = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
                         __p1.Name = "SignedOut";
                         global::Microsoft.UI.Xaml.SetterBaseCollection c = __p1.Setters;
                         global::Microsoft.UI.Xaml.Setter d = new global::Microsoft.UI.Xaml.Setter();
-                        d.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)this.dxy._PART_LaunchHotDesignButtonContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)"ContentTemplate");
-                        global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0 i = this.dyj;
+                        d.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)this.template._PART_LaunchHotDesignButtonContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)"ContentTemplate");
+                        global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0 i = this.signedOutSetterHandler;
                         if (i == null)
                         {
-                            i = this.dyj = e => {
+                            i = this.signedOutSetterHandler = e => {
                                 this.__that._component_8 = e;
-                                global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)this.__that._component_8, this.dxy.__nameScope);
+                                global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)this.__that._component_8, this.template.__nameScope);
                                 e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HotDesignIconUnlicensed", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
                             }
                             ;
@@ -53,21 +53,21 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                     );
                 }
                 
-                internal void dzg(global::Microsoft.UI.Xaml.VisualState __p1)
+                internal void ApplyDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    this.dxy.__nameScope.RegisterName("Disabled", (object)__p1);
+                    this.template.__nameScope.RegisterName("Disabled", (object)__p1);
                     this.__that.Disabled = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
                         __p1.Name = "Disabled";
                         global::Microsoft.UI.Xaml.SetterBaseCollection c = __p1.Setters;
                         global::Microsoft.UI.Xaml.Setter d = new global::Microsoft.UI.Xaml.Setter();
-                        d.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)this.dxy._PART_LaunchHotDesignButtonContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)"ContentTemplate");
-                        global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0 i = this.dyl;
+                        d.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)this.template._PART_LaunchHotDesignButtonContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)"ContentTemplate");
+                        global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0 i = this.disabledSetterHandler;
                         if (i == null)
                         {
-                            i = this.dyl = e => {
+                            i = this.disabledSetterHandler = e => {
                                 this.__that._component_9 = e;
-                                global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)this.__that._component_9, this.dxy.__nameScope);
+                                global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)this.__that._component_9, this.template.__nameScope);
                                 e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HotDesignIconDown", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
                             }
                             ;
@@ -77,21 +77,21 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                     );
                 }
                 
-                internal void dzi(global::Microsoft.UI.Xaml.VisualState __p1)
+                internal void ApplyHotDesignIsActiveState(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    this.dxy.__nameScope.RegisterName("HotDesignIsActive", (object)__p1);
+                    this.template.__nameScope.RegisterName("HotDesignIsActive", (object)__p1);
                     this.__that.HotDesignIsActive = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
                         __p1.Name = "HotDesignIsActive";
-                        __p1.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(){Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)this.dxy._PART_LaunchHotDesignButtonContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = @"Collapsed"});
-                        __p1.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(){Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)this.dxy._HotDesignActiveImageSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Opacity"), Value = @"1"});
+                        __p1.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(){Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)this.template._PART_LaunchHotDesignButtonContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Visibility"), Value = @"Collapsed"});
+                        __p1.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(){Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)this.template._HotDesignActiveImageSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Opacity"), Value = @"1"});
                     }
                     );
                 }
                 
-                internal void dzj(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+                internal void ApplyHotDesignStatusGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
                 {
-                    this.dxy.__nameScope.RegisterName("HotDesignStatus", (object)__p1);
+                    this.template.__nameScope.RegisterName("HotDesignStatus", (object)__p1);
                     this.__that.HotDesignStatus = __p1;
                 }
             }
@@ -167,61 +167,61 @@ namespace Uno.UI.HotDesign.Client.__Resources {
             
             
             [global::System.Serializable]
-            internal sealed class rs
+            internal sealed class StateTriggerBindings
             {
                 
-                public static readonly global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ49_StyΞ0_Set_ValΞ0_ConTem.rs eaa = new global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ49_StyΞ0_Set_ValΞ0_ConTem.rs();
+                public static readonly global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ49_StyΞ0_Set_ValΞ0_ConTem.StateTriggerBindings Instance = new global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ49_StyΞ0_Set_ValΞ0_ConTem.StateTriggerBindings();
                 
-                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 eab;
+                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 isBackgroundVisibleStateTriggerHandler;
                 
-                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 eac;
+                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 horizontalStateTriggerHandler;
                 
-                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 ead;
+                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 verticalStateTriggerHandler;
                 
-                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 eae;
+                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 spacingStateTriggerHandler;
                 
-                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 eaf;
+                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 paddingStateTriggerHandler;
                 
-                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 eag;
+                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 marginStateTriggerHandler;
                 
-                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler13 eah;
+                public static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler13 dependencyObjectHandler;
                 
-                public rs()
+                public StateTriggerBindings()
                 {
                 }
                 
                 
-                internal void eai(global::Microsoft.UI.Xaml.StateTrigger __p1)
+                internal void BindIsBackgroundVisibleStateTriggerIsActive(global::Microsoft.UI.Xaml.StateTrigger __p1)
                 {
                     __p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"IsBackgroundVisible"});
                 }
                 
-                internal void eaj(global::Microsoft.UI.Xaml.StateTrigger __p1)
+                internal void BindHorizontalStateTriggerIsActive(global::Microsoft.UI.Xaml.StateTrigger __p1)
                 {
                     __p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"IsHorizontal"});
                 }
                 
-                internal void eak(global::Microsoft.UI.Xaml.StateTrigger __p1)
+                internal void BindVerticalStateTriggerIsActive(global::Microsoft.UI.Xaml.StateTrigger __p1)
                 {
                     __p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"IsVertical"});
                 }
                 
-                internal void eal(global::Microsoft.UI.Xaml.StateTrigger __p1)
+                internal void BindSpacingStateTriggerIsActive(global::Microsoft.UI.Xaml.StateTrigger __p1)
                 {
                     __p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"IsSpacing"});
                 }
                 
-                internal void eam(global::Microsoft.UI.Xaml.StateTrigger __p1)
+                internal void BindPaddingStateTriggerIsActive(global::Microsoft.UI.Xaml.StateTrigger __p1)
                 {
                     __p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"IsPadding"});
                 }
                 
-                internal void ean(global::Microsoft.UI.Xaml.StateTrigger __p1)
+                internal void BindMarginStateTriggerIsActive(global::Microsoft.UI.Xaml.StateTrigger __p1)
                 {
                     __p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath)"IsMargin"});
                 }
                 
-                internal void eao(global::Microsoft.UI.Xaml.Controls.ToolTip __p1)
+                internal void ApplyToolTip(global::Microsoft.UI.Xaml.Controls.ToolTip __p1)
                 {
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
                     __p1.CreationComplete();
@@ -231,11 +231,11 @@ namespace Uno.UI.HotDesign.Client.__Resources {
             // Build
             public global::Microsoft.UI.Xaml.UIElement Build(System.Object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
             {
-                var _s = new global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ49_StyΞ0_Set_ValΞ0_ConTem.rt();
-                _s.eap = this;
+                ComponentBuilder _s = new global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ49_StyΞ0_Set_ValΞ0_ConTem.ComponentBuilder();
+                _s.template = this;
                 _s.__that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
-                this.__rootInstance = global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid(){IsParsing = true, Name = "PART_MainGrid", Background = (global::Microsoft.UI.Xaml.Media.Brush)new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent), Children = {global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid(){IsParsing = true, Name = "PART_BackgroundGrid", Opacity = (double)0D}, _s.ebk), global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border(){IsParsing = true, Name = "PART_GripperHandle", Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed, BorderThickness = new global::Microsoft.UI.Xaml.Thickness((double)1D), HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center}, _s.ebl)}}, _s.ebm);
+                this.__rootInstance = global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid(){IsParsing = true, Name = "PART_MainGrid", Background = (global::Microsoft.UI.Xaml.Media.Brush)new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent), Children = {global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid(){IsParsing = true, Name = "PART_BackgroundGrid", Opacity = (double)0D}, _s.ApplyBackgroundGrid), global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border(){IsParsing = true, Name = "PART_GripperHandle", Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed, BorderThickness = new global::Microsoft.UI.Xaml.Thickness((double)1D), HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center}, _s.ApplyGripperHandle)}}, _s.ApplyMainGrid);
                 global::Microsoft.UI.Xaml.FrameworkElement __frameworkElement = this.__rootInstance as global::Microsoft.UI.Xaml.FrameworkElement;
                 if (__frameworkElement != null)
                 {

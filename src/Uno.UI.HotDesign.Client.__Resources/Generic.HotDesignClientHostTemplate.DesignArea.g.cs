@@ -6,17 +6,17 @@ namespace Uno.UI.HotDesign.Client.__Resources
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 		public partial class __ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class sc
+			internal sealed partial class ComponentBuilder
 			{
-				internal void etk(global::Uno.UI.HotDesign.Client.Adorners.AdornersLayer __p1)
+				internal void ApplyAdornersLayer(global::Uno.UI.HotDesign.Client.Adorners.AdornersLayer __p1)
 				{
 					__that._component_16 = __p1;
-					eje.__nameScope.RegisterName("PART_AdornersLayer", __p1);
+					template.__nameScope.RegisterName("PART_AdornersLayer", __p1);
 					__that.PART_AdornersLayer = __p1;
 
 					(__p1).SetBinding(global::Uno.UI.HotDesign.Client.Adorners.AdornersLayer.DesignAreaProperty, new global::Microsoft.UI.Xaml.Data.Binding
 					{
-						ElementName = eje._DesignAreaSubject,
+						ElementName = template._DesignAreaSubject,
 					});
 
 					UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -24,10 +24,10 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(__p1).CreationComplete();
 				}
 
-				internal void etl(global::Uno.UI.HotDesign.Client.Controls.StoryInteractionOverlay __p1)
+				internal void ApplyStoryInteractionOverlay(global::Uno.UI.HotDesign.Client.Controls.StoryInteractionOverlay __p1)
 				{
 					__that._component_17 = __p1;
-					eje.__nameScope.RegisterName("StoryInteractionOverlay", __p1);
+					template.__nameScope.RegisterName("StoryInteractionOverlay", __p1);
 					__that.StoryInteractionOverlay = __p1;
 
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Uno.UI.HotDesign.Client.Controls.StoryInteractionOverlay
@@ -45,9 +45,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(__p1).CreationComplete();
 				}
 
-				internal void etn(global::Microsoft.UI.Xaml.Controls.AnimatedVisualPlayer __p1)
+				internal void ApplyGeneratingAnimatedVisualPlayer(global::Microsoft.UI.Xaml.Controls.AnimatedVisualPlayer __p1)
 				{
-					eje.__nameScope.RegisterName("GeneratingAnimatedVisualPlayer", __p1);
+					template.__nameScope.RegisterName("GeneratingAnimatedVisualPlayer", __p1);
 					__that.GeneratingAnimatedVisualPlayer = __p1;
 
 					UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -55,7 +55,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(__p1).CreationComplete();
 				}
 
-				internal void eto(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
+				internal void ApplyTitleTextBlock(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					__that._component_18 = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_TitleMediumTextBlockStyle", isThemeResourceExtension: true, isDelayedStyle: false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
@@ -66,9 +66,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(__p1).CreationComplete();
 				}
 
-				internal void etp(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyNotificationGeneratingOverlay(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
-					eje.__nameScope.RegisterName("NotificationGeneratingOverlay", __p1);
+					template.__nameScope.RegisterName("NotificationGeneratingOverlay", __p1);
 					__that.NotificationGeneratingOverlay = __p1;
 
 					UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -76,9 +76,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(__p1).CreationComplete();
 				}
 
-				internal void etq(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyNotificationGeneratingContainerOverlay(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("NotificationGeneratingContainerOverlay", __p1);
+					template.__nameScope.RegisterName("NotificationGeneratingContainerOverlay", __p1);
 					__that.NotificationGeneratingContainerOverlay = __p1;
 
 					UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -86,7 +86,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(__p1).CreationComplete();
 				}
 
-				internal object etr()
+				internal object BuildShellControlsHost()
 				{
 					var shellControlsHost = new global::Microsoft.UI.Xaml.Controls.Grid
 					{
@@ -111,14 +111,14 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					breadcrumb.Children.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Uno.UI.HotDesign.Client.Core.Controls.DataTemplateBreadcrumb
 						{
 							IsParsing = true,
-						}, global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem.sa.edi ?? (global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem.sa.edi = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler37(global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem.sa.ect.egn))));
-					shellControlsChildren.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(breadcrumb, ejg ?? (ejg = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(ets))));
-					return global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(shellControlsHost, ejh ?? (ejh = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(ett)));
+						}, global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem.StateTriggerBindings.dataTemplateBreadcrumbHandler ?? (global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem.StateTriggerBindings.dataTemplateBreadcrumbHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler37(global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem.StateTriggerBindings.Instance.ApplyDataTemplateBreadcrumb))));
+					shellControlsChildren.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(breadcrumb, breadcrumbHandler ?? (breadcrumbHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(ApplyBreadcrumb))));
+					return global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(shellControlsHost, shellControlsHostHandler ?? (shellControlsHostHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(ApplyShellControlsHost)));
 				}
 
-				internal void ets(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyBreadcrumb(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("Breadcrumb", __p1);
+					template.__nameScope.RegisterName("Breadcrumb", __p1);
 					__that.Breadcrumb = __p1;
 
 					UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -126,9 +126,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(__p1).CreationComplete();
 				}
 
-				internal void ett(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyShellControlsHost(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("ShellControlsHost", __p1);
+					template.__nameScope.RegisterName("ShellControlsHost", __p1);
 					__that.ShellControlsHost = __p1;
 
 					UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -136,15 +136,15 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(__p1).CreationComplete();
 				}
 
-				internal void etu(global::Microsoft.UI.Xaml.ElementStub __p1)
+				internal void ApplyShellControlsHostStub(global::Microsoft.UI.Xaml.ElementStub __p1)
 				{
 					(__p1).Name = "ShellControlsHost";
-					eje._ShellControlsHostSubject.ElementInstance = __p1;
+					template._ShellControlsHostSubject.ElementInstance = __p1;
 				}
 
-				internal void etv(global::Uno.UI.HotDesign.Client.Core.Controls.DataContextNavigation __p1)
+				internal void ApplyDataContextNavigation(global::Uno.UI.HotDesign.Client.Core.Controls.DataContextNavigation __p1)
 				{
-					eje.__nameScope.RegisterName("DataContextNavigation", __p1);
+					template.__nameScope.RegisterName("DataContextNavigation", __p1);
 					__that.DataContextNavigation = __p1;
 
 					(__p1).SetBinding(Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding
@@ -157,9 +157,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(__p1).CreationComplete();
 				}
 
-				internal void etw(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyDataContextNavigationGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("DataContextNavigationGrid", __p1);
+					template.__nameScope.RegisterName("DataContextNavigationGrid", __p1);
 					__that.DataContextNavigationGrid = __p1;
 
 					UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -167,9 +167,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(__p1).CreationComplete();
 				}
 
-				internal void etx(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyDesignArea(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("DesignArea", __p1);
+					template.__nameScope.RegisterName("DesignArea", __p1);
 					__that.DesignArea = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, (int)(0));
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, (int)(5));
@@ -179,9 +179,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(__p1).CreationComplete();
 				}
 
-				internal void ety(global::Uno.UI.HotDesign.Client.Controls.StoryIntro __p1)
+				internal void ApplyStoryIntro(global::Uno.UI.HotDesign.Client.Controls.StoryIntro __p1)
 				{
-					eje.__nameScope.RegisterName("StoryIntro", __p1);
+					template.__nameScope.RegisterName("StoryIntro", __p1);
 					__that.StoryIntro = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, (int)(2));
 
@@ -190,7 +190,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(__p1).CreationComplete();
 				}
 
-				internal object etz()
+				internal object BuildLeftSideGrid()
 				{
 					var leftSideGrid = new global::Microsoft.UI.Xaml.Controls.Grid
 					{
@@ -203,7 +203,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(leftSideGrid).RenderTransform = Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform
 						{
 							X = 0d,
-						}, eji ?? (eji = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14(eua)));
+						}, leftSideGridTranslateTransformHandler ?? (leftSideGridTranslateTransformHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14(ApplyLeftSideGridTranslateTransform)));
 					var leftSideChildren = leftSideGrid.Children;
 					var toolsContainer = new global::Microsoft.UI.Xaml.Controls.Grid
 					{
@@ -219,11 +219,11 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					appToolsGrid.RenderTransform = Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform
 						{
 							X = 0d,
-						}, ejj ?? (ejj = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14(eub)));
+						}, appToolsGridTranslateTransformHandler ?? (appToolsGridTranslateTransformHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14(ApplyAppToolsGridTranslateTransform)));
 					appToolsGrid.RowDefinitions.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition
 						{
 							Height = new global::Microsoft.UI.Xaml.GridLength(1d, Microsoft.UI.Xaml.GridUnitType.Star),
-						}, ejk ?? (ejk = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler30(euc))));
+						}, hierarchyRowHandler ?? (hierarchyRowHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler30(ApplyHierarchyRow))));
 					appToolsGrid.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition
 						{
 							Height = new global::Microsoft.UI.Xaml.GridLength(1d, Microsoft.UI.Xaml.GridUnitType.Auto),
@@ -231,9 +231,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					appToolsGrid.RowDefinitions.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition
 						{
 							Height = new global::Microsoft.UI.Xaml.GridLength(1d, Microsoft.UI.Xaml.GridUnitType.Star),
-						}, ejl ?? (ejl = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler30(eud))));
+						}, toolboxRowHandler ?? (toolboxRowHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler30(ApplyToolboxRow))));
 					var appToolsChildren = appToolsGrid.Children;
-					appToolsChildren.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.ElementStub(ejo ?? (ejo = new global::System.Func<object>(eue))), ejp ?? (ejp = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43(euh))));
+					appToolsChildren.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.ElementStub(hierarchyContainerBuilder ?? (hierarchyContainerBuilder = new global::System.Func<object>(BuildMissingHierarchyContainer))), hierarchyContainerStubHandler ?? (hierarchyContainerStubHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43(OnHierarchyContainerStubApply))));
 					appToolsGrid.Children.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter
 						{
 							IsParsing = true,
@@ -242,10 +242,10 @@ namespace Uno.UI.HotDesign.Client.__Resources
 							ResizeBehavior = global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter.GridResizeBehavior.BasedOnAlignment,
 							ResizeDirection = global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter.GridResizeDirection.Rows,
 							Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
-						}, ejq ?? (ejq = new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler56(eui))));
+						}, leftMiddleGridSplitterHandler ?? (leftMiddleGridSplitterHandler = new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler56(OnLeftMiddleGridSplitterApply))));
 					var appToolsLowerChildren = appToolsGrid.Children;
-					appToolsLowerChildren.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.ElementStub(ejt ?? (ejt = new global::System.Func<object>(euj))), eju ?? (eju = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43(eum))));
-					toolsContainerChildren.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(appToolsGrid, ejv ?? (ejv = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(eun))));
+					appToolsLowerChildren.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.ElementStub(toolboxContainerBuilder ?? (toolboxContainerBuilder = new global::System.Func<object>(BuildMissingToolboxContainer))), toolboxContainerStubHandler ?? (toolboxContainerStubHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43(OnToolboxContainerStubApply))));
+					toolsContainerChildren.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(appToolsGrid, appToolsGridHandler ?? (appToolsGridHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(OnAppToolsGridApply))));
 					var designToolsHostChildren = toolsContainer.Children;
 					var designToolsGrid = new global::Microsoft.UI.Xaml.Controls.Grid
 					{
@@ -256,10 +256,10 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					(designToolsGrid).RenderTransform = Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform
 						{
 							X = 0d,
-						}, ejw ?? (ejw = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14(euo)));
-					designToolsGrid.Children.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.ElementStub(ejz ?? (ejz = new global::System.Func<object>(eup))), eka ?? (eka = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43(eus))));
-					designToolsHostChildren.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(designToolsGrid, ekb ?? (ekb = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(eut))));
-					leftSideChildren.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(toolsContainer, ekc ?? (ekc = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(euu))));
+						}, designToolsGridTranslateTransformHandler ?? (designToolsGridTranslateTransformHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14(OnDesignToolsGridTranslateTransformApply)));
+					designToolsGrid.Children.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.ElementStub(storiesContainerBuilder ?? (storiesContainerBuilder = new global::System.Func<object>(BuildMissingStoriesContainer))), storiesContainerStubHandler ?? (storiesContainerStubHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43(OnStoriesContainerStubApply))));
+					designToolsHostChildren.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(designToolsGrid, designToolsGridHandler ?? (designToolsGridHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(OnDesignToolsGridApply))));
+					leftSideChildren.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(toolsContainer, toolsContainerHandler ?? (toolsContainerHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(ApplyToolsContainer))));
 					var overlayChildren = leftSideGrid.Children;
 					overlayChildren.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid
 						{
@@ -267,7 +267,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 							Name = "DisableToolboxAndElementsGrid",
 							Opacity = 0d,
 							Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
-						}, ekd ?? (ekd = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(euv))));
+						}, disableToolboxAndElementsGridHandler ?? (disableToolboxAndElementsGridHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(OnDisableToolboxAndElementsGridApply))));
 					var agentOverlayChildren = leftSideGrid.Children;
 					agentOverlayChildren.Add(global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid
 						{
@@ -275,31 +275,31 @@ namespace Uno.UI.HotDesign.Client.__Resources
 							Name = "DisableToolboxAndElementsGridByAgent",
 							Opacity = 0d,
 							Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
-						}, eke ?? (eke = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(euw))));
-					return global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(leftSideGrid, ekf ?? (ekf = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(eux)));
+						}, disableToolboxAndElementsGridByAgentHandler ?? (disableToolboxAndElementsGridByAgentHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(OnDisableToolboxAndElementsGridByAgentApply))));
+					return global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(leftSideGrid, leftSideGridHandler ?? (leftSideGridHandler = new global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(OnLeftSideGridApply)));
 				}
 
-				internal void eua(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
+				internal void ApplyLeftSideGridTranslateTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					eje.__nameScope.RegisterName("LeftSideGridTranslateTransform", __p1);
+					template.__nameScope.RegisterName("LeftSideGridTranslateTransform", __p1);
 					__that.LeftSideGridTranslateTransform = __p1;
 				}
 
-				internal void eub(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
+				internal void ApplyAppToolsGridTranslateTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					eje.__nameScope.RegisterName("AppToolsGridTranslateTransform", __p1);
+					template.__nameScope.RegisterName("AppToolsGridTranslateTransform", __p1);
 					__that.AppToolsGridTranslateTransform = __p1;
 				}
 
-				internal void euc(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void ApplyHierarchyRow(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
-					eje.__nameScope.RegisterName("HierarchyRow", __p1);
+					template.__nameScope.RegisterName("HierarchyRow", __p1);
 					__that.HierarchyRow = __p1;
 				}
 
-				internal void eud(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void ApplyToolboxRow(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
-					eje.__nameScope.RegisterName("ToolboxRow", __p1);
+					template.__nameScope.RegisterName("ToolboxRow", __p1);
 					__that.ToolboxRow = __p1;
 				}
 			}

@@ -33,11 +33,11 @@ namespace Uno.UI.HotDesign.Client.__Resources
 	{
 		public partial class __ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class sc
+			internal sealed partial class ComponentBuilder
 			{
 				internal void InitTopToolbar(global::Uno.UI.HotDesign.Client.Controls.TopToolbar __p1)
 				{
-					eje.__nameScope.RegisterName("PART_TopToolbar", __p1);
+					template.__nameScope.RegisterName("PART_TopToolbar", __p1);
 					__that.PART_TopToolbar = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
@@ -48,7 +48,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void InitTopToolbarStub(global::Microsoft.UI.Xaml.ElementStub __p1)
 				{
 					__p1.Name = "PART_TopToolbar";
-					eje._PART_TopToolbarSubject.ElementInstance = __p1;
+					template._PART_TopToolbarSubject.ElementInstance = __p1;
 				}
 
 				internal void InitApplicationTabIcon(global::Microsoft.UI.Xaml.Controls.PathIcon __p1)
@@ -63,7 +63,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void InitApplicationTabTextBlock(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					__that._component_1 = __p1;
-					eje.__nameScope.RegisterName("ApplicationTabTextBlock", __p1);
+					template.__nameScope.RegisterName("ApplicationTabTextBlock", __p1);
 					__that.ApplicationTabTextBlock = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_LabelAppBarBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -82,7 +82,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void InitDesignTabTextBlock(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					__that._component_3 = __p1;
-					eje.__nameScope.RegisterName("DesignTabTextBlock", __p1);
+					template.__nameScope.RegisterName("DesignTabTextBlock", __p1);
 					__that.DesignTabTextBlock = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_LabelAppBarBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -101,7 +101,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void InitAppModeTabBarGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_5 = __p1;
-					eje.__nameScope.RegisterName("AppModeTabBarGrid", __p1);
+					template.__nameScope.RegisterName("AppModeTabBarGrid", __p1);
 					__that.AppModeTabBarGrid = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, "HD_BorderStrokeSolidBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
@@ -111,7 +111,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitNavbarHotDesignIsActiveGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("NavbarHotDesignIsActiveGrid", __p1);
+					template.__nameScope.RegisterName("NavbarHotDesignIsActiveGrid", __p1);
 					__that.NavbarHotDesignIsActiveGrid = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 0);
@@ -121,25 +121,25 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitLeftSideColumnDefinition(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
-					eje.__nameScope.RegisterName("PART_LeftSideColumnDefinition", __p1);
+					template.__nameScope.RegisterName("PART_LeftSideColumnDefinition", __p1);
 					__that.PART_LeftSideColumnDefinition = __p1;
 				}
 
 				internal void InitLeftSideGripper(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
-					eje.__nameScope.RegisterName("LeftSideGripper", __p1);
+					template.__nameScope.RegisterName("LeftSideGripper", __p1);
 					__that.LeftSideGripper = __p1;
 				}
 
 				internal void InitRightSideGripper(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
-					eje.__nameScope.RegisterName("RightSideGripper", __p1);
+					template.__nameScope.RegisterName("RightSideGripper", __p1);
 					__that.RightSideGripper = __p1;
 				}
 
 				internal void InitRightSideColumnDefinition(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
-					eje.__nameScope.RegisterName("PART_RightSideColumnDefinition", __p1);
+					template.__nameScope.RegisterName("PART_RightSideColumnDefinition", __p1);
 					__that.PART_RightSideColumnDefinition = __p1;
 				}
 
@@ -161,7 +161,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitStoryModeBackground(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("StoryModeBackground", __p1);
+					template.__nameScope.RegisterName("StoryModeBackground", __p1);
 					__that.StoryModeBackground = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
@@ -170,7 +170,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void InitDefaultEditorModeBackground(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_8 = __p1;
-					eje.__nameScope.RegisterName("DefaultEditorModeBackground", __p1);
+					template.__nameScope.RegisterName("DefaultEditorModeBackground", __p1);
 					__that.DefaultEditorModeBackground = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "HD_BackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -180,7 +180,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void InitTemplateEditorModeBackground(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_9 = __p1;
-					eje.__nameScope.RegisterName("TemplateEditorModeBackground", __p1);
+					template.__nameScope.RegisterName("TemplateEditorModeBackground", __p1);
 					__that.TemplateEditorModeBackground = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "HD_TemplateBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -190,7 +190,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void InitAgentModeBackground(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_10 = __p1;
-					eje.__nameScope.RegisterName("AgentModeBackground", __p1);
+					template.__nameScope.RegisterName("AgentModeBackground", __p1);
 					__that.AgentModeBackground = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SmokeFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -199,7 +199,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitFullWindowBackground(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("FullWindowBackground", __p1);
+					template.__nameScope.RegisterName("FullWindowBackground", __p1);
 					__that.FullWindowBackground = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 0);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 5);
@@ -209,7 +209,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitActualContent(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("PART_ActualContent", __p1);
+					template.__nameScope.RegisterName("PART_ActualContent", __p1);
 					__that.PART_ActualContent = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "DataContext.ContentDataContext", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -218,7 +218,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitAppEditorsGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("PART_AppEditorsGrid", __p1);
+					template.__nameScope.RegisterName("PART_AppEditorsGrid", __p1);
 					__that.PART_AppEditorsGrid = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
@@ -226,7 +226,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitStoryEditor(global::Uno.UI.HotDesign.Client.Controls.StoryEditor __p1)
 				{
-					eje.__nameScope.RegisterName("PART_StoryEditor", __p1);
+					template.__nameScope.RegisterName("PART_StoryEditor", __p1);
 					__that.PART_StoryEditor = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "DataContext.StoryEditorViewModel", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -235,7 +235,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitDesignEditorsGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("PART_DesignEditorsGrid", __p1);
+					template.__nameScope.RegisterName("PART_DesignEditorsGrid", __p1);
 					__that.PART_DesignEditorsGrid = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
@@ -244,7 +244,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void InitContentOverlay(global::Uno.UI.HotDesign.Client.Controls.DesignerOverlay __p1)
 				{
 					__that._component_11 = __p1;
-					eje.__nameScope.RegisterName("PART_ContentOverlay", __p1);
+					template.__nameScope.RegisterName("PART_ContentOverlay", __p1);
 					__that.PART_ContentOverlay = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "DataContext.DesignerOverlayViewModel", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Uno.UI.HotDesign.Client.Controls.DesignerOverlay.MenuFlyoutItemStyleProperty, "HD_DefaultMenuFlyoutItemStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
@@ -256,7 +256,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitAgentDisableDesignerBorder(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
-					eje.__nameScope.RegisterName("AgentDisableDesignerBorder", __p1);
+					template.__nameScope.RegisterName("AgentDisableDesignerBorder", __p1);
 					__that.AgentDisableDesignerBorder = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
@@ -265,16 +265,16 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void InitInPlaceEditor(global::Uno.UI.HotDesign.Client.Controls.InPlaceEditor __p1)
 				{
 					__that._component_12 = __p1;
-					eje.__nameScope.RegisterName("PART_InPlaceEditor", __p1);
+					template.__nameScope.RegisterName("PART_InPlaceEditor", __p1);
 					__that.PART_InPlaceEditor = __p1;
-					__p1.SetBinding(global::Uno.UI.HotDesign.Client.Controls.InPlaceEditor.DesignAreaProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ElementName = eje._PART_ApplicationAreaSubject});
+					__p1.SetBinding(global::Uno.UI.HotDesign.Client.Controls.InPlaceEditor.DesignAreaProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ElementName = template._PART_ApplicationAreaSubject});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
 
 				internal void InitOverlayGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("OverlayGrid", __p1);
+					template.__nameScope.RegisterName("OverlayGrid", __p1);
 					__that.OverlayGrid = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
@@ -282,7 +282,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitPreviewContent(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
-					eje.__nameScope.RegisterName("PART_PreviewContent", __p1);
+					template.__nameScope.RegisterName("PART_PreviewContent", __p1);
 					__that.PART_PreviewContent = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
@@ -299,7 +299,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void InitAgentPreviewHost(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_14 = __p1;
-					eje.__nameScope.RegisterName("AgentPreviewHost", __p1);
+					template.__nameScope.RegisterName("AgentPreviewHost", __p1);
 					__that.AgentPreviewHost = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "HD_BackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -308,7 +308,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitAgentBackgroundAnimatedVisualPlayer(global::Microsoft.UI.Xaml.Controls.AnimatedVisualPlayer __p1)
 				{
-					eje.__nameScope.RegisterName("AgentBackgroundAnimatedVisualPlayer", __p1);
+					template.__nameScope.RegisterName("AgentBackgroundAnimatedVisualPlayer", __p1);
 					__that.AgentBackgroundAnimatedVisualPlayer = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
@@ -317,7 +317,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void InitAgentGenerationInProgress(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_15 = __p1;
-					eje.__nameScope.RegisterName("AgentGenerationInProgress", __p1);
+					template.__nameScope.RegisterName("AgentGenerationInProgress", __p1);
 					__that.AgentGenerationInProgress = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "HD_BackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -326,7 +326,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitPreviewInsertGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("PART_PreviewInsertGrid", __p1);
+					template.__nameScope.RegisterName("PART_PreviewInsertGrid", __p1);
 					__that.PART_PreviewInsertGrid = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
@@ -334,7 +334,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitAgentModeOverlay(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("AgentModeOverlay", __p1);
+					template.__nameScope.RegisterName("AgentModeOverlay", __p1);
 					__that.AgentModeOverlay = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
@@ -342,7 +342,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitApplicationArea(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eje.__nameScope.RegisterName("PART_ApplicationArea", __p1);
+					template.__nameScope.RegisterName("PART_ApplicationArea", __p1);
 					__that.PART_ApplicationArea = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
@@ -350,7 +350,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitDeviceBorder(global::Uno.UI.HotDesign.Client.Controls.DeviceFrame __p1)
 				{
-					eje.__nameScope.RegisterName("DeviceBorder", __p1);
+					template.__nameScope.RegisterName("DeviceBorder", __p1);
 					__that.DeviceBorder = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "DataContext.DeviceFrameViewModel", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -359,7 +359,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void InitZoomContainer(global::Uno.Toolkit.UI.ZoomContentControl __p1)
 				{
-					eje.__nameScope.RegisterName("PART_ZoomContainer", __p1);
+					template.__nameScope.RegisterName("PART_ZoomContainer", __p1);
 					__that.PART_ZoomContainer = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();

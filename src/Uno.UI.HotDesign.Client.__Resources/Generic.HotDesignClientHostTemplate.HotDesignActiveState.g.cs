@@ -4,9 +4,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 	{
 		public partial class __ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class sc // Set::Value[0].ContentTemplate
+			internal sealed partial class ComponentBuilder // Set::Value[0].ContentTemplate
 			{
-				internal void exb(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyHotDesignActiveState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					__owner.__nameScope.RegisterName("HotDesignActive", __p1);
 					__that.HotDesignActive = __p1;

@@ -20,33 +20,33 @@ namespace Uno.UI.HotDesign.Client.__Resources
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		public partial class __ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class sc
+			internal sealed partial class ComponentBuilder
 			{
-				internal void fbe(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyLeftSideVisibleState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					eje.__nameScope.RegisterName("LeftSideVisibleState", (object)__p1);
+					template.__nameScope.RegisterName("LeftSideVisibleState", (object)__p1);
 					__that.LeftSideVisibleState = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Name = "LeftSideVisibleState";
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)eje._PART_LeftSideGridSubject, "Visibility"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)template._PART_LeftSideGridSubject, "Visibility"),
 							Value = (object)"Visible",
 						});
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)eje._LeftSideGridTranslateTransformSubject, "X"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)template._LeftSideGridTranslateTransformSubject, "X"),
 							Value = (object)"0",
 						});
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)eje._LeftSideGridSplitterSubject, "Visibility"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)template._LeftSideGridSplitterSubject, "Visibility"),
 							Value = (object)"Visible",
 						});
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)eje._PART_LeftSideColumnDefinitionSubject, "Width"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)template._PART_LeftSideColumnDefinitionSubject, "Width"),
 						}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(a =>
 						{
 							a.SetBinding("Value", new global::Microsoft.UI.Xaml.Data.Binding
@@ -57,16 +57,16 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					});
 				}
 
-				internal void fbf(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyLeftSideStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					eje.__nameScope.RegisterName("LeftSideStates", (object)__p1);
+					template.__nameScope.RegisterName("LeftSideStates", (object)__p1);
 					__that.LeftSideStates = __p1;
 				}
 
-				internal void fbg(global::Microsoft.UI.Xaml.VisualTransition __p1)
+				internal void ApplyLeftSideToolsToolboxAndTreeVisibleToNoneTransition(global::Microsoft.UI.Xaml.VisualTransition __p1)
 				{
 					__that._component_103 = __p1;
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_103, eje.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_103, template.__nameScope);
 					__p1.GeneratedDuration = (global::Microsoft.UI.Xaml.Duration)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("LongAnimationDuration"/* Key used to resolve a resource defined as {StaticResource LongAnimationDuration} */!, typeof(global::Microsoft.UI.Xaml.Duration), GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext()/* x:Uid resolution context */)!;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(__p1, () =>
 					{
@@ -86,14 +86,14 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
 											__that._component_104 = keyFrame;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_104, eje.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_104, template.__nameScope);
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongAnimationDuration"/* Key used to resolve a resource defined as {StaticResource LongAnimationDuration} */, isThemeResourceExtension: false, false/* is the x:IsLazy attribute set to True? */, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext()/* Resource resolution context */);
 										}),
 									},
 								}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ToolboxContainer");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eje._ToolboxContainerSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._ToolboxContainerSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 								}),
 								new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
@@ -106,14 +106,14 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
 											__that._component_105 = keyFrame;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_105, eje.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_105, template.__nameScope);
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongAnimationDuration"/* Key used to resolve a resource defined as {StaticResource LongAnimationDuration} */, isThemeResourceExtension: false, false/* is the x:IsLazy attribute set to True? */, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext()/* Resource resolution context */);
 										}),
 									},
 								}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HierarchyContainer");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eje._HierarchyContainerSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._HierarchyContainerSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 								}),
 							},
@@ -122,10 +122,10 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					});
 				}
 
-				internal void fbl(global::Microsoft.UI.Xaml.VisualTransition __p1)
+				internal void ApplyLeftSideToolsToolboxVisibleToNoneTransition(global::Microsoft.UI.Xaml.VisualTransition __p1)
 				{
 					__that._component_106 = __p1;
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_106, eje.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_106, template.__nameScope);
 					__p1.GeneratedDuration = (global::Microsoft.UI.Xaml.Duration)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("LongAnimationDuration"/* Key used to resolve a resource defined as {StaticResource LongAnimationDuration} */!, typeof(global::Microsoft.UI.Xaml.Duration), GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext()/* x:Uid resolution context */)!;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(__p1, () =>
 					{
@@ -145,14 +145,14 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
 											__that._component_107 = keyFrame;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_107, eje.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_107, template.__nameScope);
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongAnimationDuration"/* Key used to resolve a resource defined as {StaticResource LongAnimationDuration} */, isThemeResourceExtension: false, false/* is the x:IsLazy attribute set to True? */, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext()/* Resource resolution context */);
 										}),
 									},
 								}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ToolboxContainer");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eje._ToolboxContainerSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._ToolboxContainerSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 								}),
 							},
@@ -161,10 +161,10 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					});
 				}
 
-				internal void fbo(global::Microsoft.UI.Xaml.VisualTransition __p1)
+				internal void ApplyLeftSideToolsTreeVisibleToNoneTransition(global::Microsoft.UI.Xaml.VisualTransition __p1)
 				{
 					__that._component_108 = __p1;
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_108, eje.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_108, template.__nameScope);
 					__p1.GeneratedDuration = (global::Microsoft.UI.Xaml.Duration)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("LongAnimationDuration"/* Key used to resolve a resource defined as {StaticResource LongAnimationDuration} */!, typeof(global::Microsoft.UI.Xaml.Duration), GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext()/* x:Uid resolution context */)!;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(__p1, () =>
 					{
@@ -184,14 +184,14 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
 											__that._component_109 = keyFrame;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_109, eje.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_109, template.__nameScope);
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongAnimationDuration"/* Key used to resolve a resource defined as {StaticResource LongAnimationDuration} */, isThemeResourceExtension: false, false/* is the x:IsLazy attribute set to True? */, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext()/* Resource resolution context */);
 										}),
 									},
 								}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HierarchyContainer");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eje._HierarchyContainerSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._HierarchyContainerSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 								}),
 							},
@@ -200,70 +200,70 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					});
 				}
 
-				internal void fbr(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyLeftSideToolsNoneState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					eje.__nameScope.RegisterName("LeftSideToolsNone", (object)__p1);
+					template.__nameScope.RegisterName("LeftSideToolsNone", (object)__p1);
 					__that.LeftSideToolsNone = __p1;
 				}
 
-				internal void fbs(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyLeftSideToolsToolboxVisibleState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					eje.__nameScope.RegisterName("LeftSideToolsToolboxVisible", (object)__p1);
+					template.__nameScope.RegisterName("LeftSideToolsToolboxVisible", (object)__p1);
 					__that.LeftSideToolsToolboxVisible = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Name = "LeftSideToolsToolboxVisible";
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)eje._ToolboxContainerSubject, "Visibility"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)template._ToolboxContainerSubject, "Visibility"),
 							Value = (object)"Visible",
 						});
 					});
 				}
 
-				internal void fbt(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyLeftSideToolsTreeVisibleState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					eje.__nameScope.RegisterName("LeftSideToolsTreeVisible", (object)__p1);
+					template.__nameScope.RegisterName("LeftSideToolsTreeVisible", (object)__p1);
 					__that.LeftSideToolsTreeVisible = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Name = "LeftSideToolsTreeVisible";
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)eje._HierarchyContainerSubject, "Visibility"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)template._HierarchyContainerSubject, "Visibility"),
 							Value = (object)"Visible",
 						});
 					});
 				}
 
-				internal void fbu(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyLeftSideToolsToolboxAndTreeVisibleState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					eje.__nameScope.RegisterName("LeftSideToolsToolboxAndTreeVisible", (object)__p1);
+					template.__nameScope.RegisterName("LeftSideToolsToolboxAndTreeVisible", (object)__p1);
 					__that.LeftSideToolsToolboxAndTreeVisible = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Name = "LeftSideToolsToolboxAndTreeVisible";
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)eje._LeftMiddleGridSplitterSubject, "Visibility"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)template._LeftMiddleGridSplitterSubject, "Visibility"),
 							Value = (object)"Visible",
 						});
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)eje._ToolboxContainerSubject, "Visibility"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)template._ToolboxContainerSubject, "Visibility"),
 							Value = (object)"Visible",
 						});
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)eje._HierarchyContainerSubject, "Visibility"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)template._HierarchyContainerSubject, "Visibility"),
 							Value = (object)"Visible",
 						});
 					});
 				}
 
-				internal void fbv(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyLeftSideToolStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					eje.__nameScope.RegisterName("LeftSideToolStates", (object)__p1);
+					template.__nameScope.RegisterName("LeftSideToolStates", (object)__p1);
 					__that.LeftSideToolStates = __p1;
 				}
 

@@ -20,144 +20,144 @@ using ApplyExtensions = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c5
 namespace Uno.UI.HotDesign.Client.__Resources {
     internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7 {
         public partial class __ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem {
-            internal sealed partial class sc {
-                internal void ewx(global::Microsoft.UI.Xaml.Controls.Grid __p1) {
-                    eje.__nameScope.RegisterName(@"HotDesignRootGrid", __p1);
+            internal sealed partial class ComponentBuilder {
+                internal void ApplyHotDesignRootGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1) {
+                    template.__nameScope.RegisterName(@"HotDesignRootGrid", __p1);
                     __that.HotDesignRootGrid = (global::Microsoft.UI.Xaml.Controls.Grid)__p1;
                     global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection __collection = global::Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors((global::Microsoft.UI.Xaml.DependencyObject)__p1);
-                    AddChangeStateBehavior(__collection, @"LeftSideHiddenState", sa.edw ??= new ApplyExtensions.XamlApplyHandler64(sa.ect.ehb));
-                    AddChangeStateBehavior(__collection, @"LeftSideVisibleState", sa.edx ??= new ApplyExtensions.XamlApplyHandler64(sa.ect.ehc));
-                    AddChangeStateBehavior(__collection, @"RightSideHiddenState", sa.edy ??= new ApplyExtensions.XamlApplyHandler64(sa.ect.ehd));
-                    AddChangeStateBehavior(__collection, @"RightSideVisibleState", sa.edz ??= new ApplyExtensions.XamlApplyHandler64(sa.ect.ehe));
-                    AddChangeStateBehavior(__collection, @"RightSideToolsNone", sa.eea ??= new ApplyExtensions.XamlApplyHandler64(sa.ect.ehf));
-                    AddChangeStateBehavior(__collection, @"RightSideToolsAgentVisible", sa.eeb ??= new ApplyExtensions.XamlApplyHandler64(sa.ect.ehg));
-                    AddChangeStateBehavior(__collection, @"RightSideToolsPropertiesVisible", sa.eec ??= new ApplyExtensions.XamlApplyHandler64(sa.ect.ehh));
-                    AddChangeStateBehavior(__collection, @"LeftSideToolsNone", sa.eed ??= new ApplyExtensions.XamlApplyHandler64(sa.ect.ehi));
-                    AddChangeStateBehavior(__collection, @"LeftSideToolsToolboxVisible", sa.eee ??= new ApplyExtensions.XamlApplyHandler64(sa.ect.ehj));
-                    AddChangeStateBehavior(__collection, @"LeftSideToolsTreeVisible", sa.eef ??= new ApplyExtensions.XamlApplyHandler64(sa.ect.ehk));
-                    AddChangeStateBehavior(__collection, @"LeftSideToolsToolboxAndTreeVisible", sa.eeg ??= new ApplyExtensions.XamlApplyHandler64(sa.ect.ehl));
+                    AddChangeStateBehavior(__collection, @"LeftSideHiddenState", StateTriggerBindings.leftSideHiddenStateBehaviorHandler ??= new ApplyExtensions.XamlApplyHandler64(StateTriggerBindings.Instance.ApplyLeftSideHiddenStateBehavior));
+                    AddChangeStateBehavior(__collection, @"LeftSideVisibleState", StateTriggerBindings.leftSideVisibleStateBehaviorHandler ??= new ApplyExtensions.XamlApplyHandler64(StateTriggerBindings.Instance.ApplyLeftSideVisibleStateBehavior));
+                    AddChangeStateBehavior(__collection, @"RightSideHiddenState", StateTriggerBindings.rightSideHiddenStateBehaviorHandler ??= new ApplyExtensions.XamlApplyHandler64(StateTriggerBindings.Instance.ApplyRightSideHiddenStateBehavior));
+                    AddChangeStateBehavior(__collection, @"RightSideVisibleState", StateTriggerBindings.rightSideVisibleStateBehaviorHandler ??= new ApplyExtensions.XamlApplyHandler64(StateTriggerBindings.Instance.ApplyRightSideVisibleStateBehavior));
+                    AddChangeStateBehavior(__collection, @"RightSideToolsNone", StateTriggerBindings.rightSideToolsNoneBehaviorHandler ??= new ApplyExtensions.XamlApplyHandler64(StateTriggerBindings.Instance.ApplyRightSideToolsNoneBehavior));
+                    AddChangeStateBehavior(__collection, @"RightSideToolsAgentVisible", StateTriggerBindings.rightSideToolsAgentVisibleBehaviorHandler ??= new ApplyExtensions.XamlApplyHandler64(StateTriggerBindings.Instance.ApplyRightSideToolsAgentVisibleBehavior));
+                    AddChangeStateBehavior(__collection, @"RightSideToolsPropertiesVisible", StateTriggerBindings.rightSideToolsPropertiesVisibleBehaviorHandler ??= new ApplyExtensions.XamlApplyHandler64(StateTriggerBindings.Instance.ApplyRightSideToolsPropertiesVisibleBehavior));
+                    AddChangeStateBehavior(__collection, @"LeftSideToolsNone", StateTriggerBindings.leftSideToolsNoneBehaviorHandler ??= new ApplyExtensions.XamlApplyHandler64(StateTriggerBindings.Instance.ApplyLeftSideToolsNoneBehavior));
+                    AddChangeStateBehavior(__collection, @"LeftSideToolsToolboxVisible", StateTriggerBindings.leftSideToolsToolboxVisibleBehaviorHandler ??= new ApplyExtensions.XamlApplyHandler64(StateTriggerBindings.Instance.ApplyLeftSideToolsToolboxVisibleBehavior));
+                    AddChangeStateBehavior(__collection, @"LeftSideToolsTreeVisible", StateTriggerBindings.leftSideToolsTreeVisibleBehaviorHandler ??= new ApplyExtensions.XamlApplyHandler64(StateTriggerBindings.Instance.BindLeftSideToolsTreeVisibleBehaviorIsActive));
+                    AddChangeStateBehavior(__collection, @"LeftSideToolsToolboxAndTreeVisible", StateTriggerBindings.leftSideToolsToolboxAndTreeVisibleBehaviorHandler ??= new ApplyExtensions.XamlApplyHandler64(StateTriggerBindings.Instance.BindLeftSideToolsToolboxAndTreeVisibleBehaviorIsActive));
 
                     global::Microsoft.UI.Xaml.VisualStateGroup[] groups = new global::Microsoft.UI.Xaml.VisualStateGroup[25];
 
-                    groups[0] = CreateGroup(@"AdornersLayerStates", ela ??= new ApplyExtensions.XamlApplyHandler8(ewz), null,
-                        CreateTriggeredState(@"AdornersLayerActive", sa.eeh ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ehm), ekz ??= new ApplyExtensions.XamlApplyHandler7(ewy)));
+                    groups[0] = CreateGroup(@"AdornersLayerStates", adornersLayerStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyAdornersLayerStatesGroup), null,
+                        CreateTriggeredState(@"AdornersLayerActive", StateTriggerBindings.adornersLayerActiveStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindAdornersLayerActiveStateTriggerIsActive), adornersLayerActiveStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyAdornersLayerActiveState)));
 
-                    groups[1] = CreateGroup(@"HotDesignStates", elx ??= new ApplyExtensions.XamlApplyHandler8(exw), null,
-                        CreateTriggeredState(@"HotDesignInactive", sa.eei ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ehn), elb ??= new ApplyExtensions.XamlApplyHandler7(exa)),
-                        CreateTriggeredState(@"HotDesignActive", sa.eej ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eho), elv ??= new ApplyExtensions.XamlApplyHandler7(exb)),
-                        CreateTriggeredState(@"HotDesignActiveNoZoom", sa.eek ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ehp), elw ??= new ApplyExtensions.XamlApplyHandler7(exv)));
+                    groups[1] = CreateGroup(@"HotDesignStates", hotDesignStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyHotDesignStatesGroup), null,
+                        CreateTriggeredState(@"HotDesignInactive", StateTriggerBindings.hotDesignInactiveStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindHotDesignInactiveStateTriggerIsActive), hotDesignInactiveStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyHotDesignInactiveState)),
+                        CreateTriggeredState(@"HotDesignActive", StateTriggerBindings.hotDesignActiveStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindHotDesignActiveStateTriggerIsActive), hotDesignActiveStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyHotDesignActiveState)),
+                        CreateTriggeredState(@"HotDesignActiveNoZoom", StateTriggerBindings.hotDesignActiveNoZoomStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindHotDesignActiveNoZoomStateTriggerIsActive), hotDesignActiveNoZoomStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyHotDesignActiveNoZoomState)));
 
-                    groups[2] = CreateGroup(@"DesignModeStates", emj ??= new ApplyExtensions.XamlApplyHandler8(eyi), null,
-                        CreateTriggeredState(@"DesignModeActive", sa.eel ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ehq), eme ??= new ApplyExtensions.XamlApplyHandler7(exx)),
-                        CreateTriggeredState(@"DesignModeDisabled", sa.eem ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ehr), emi ??= new ApplyExtensions.XamlApplyHandler7(eye)));
+                    groups[2] = CreateGroup(@"DesignModeStates", designModeStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyDesignModeStatesGroup), null,
+                        CreateTriggeredState(@"DesignModeActive", StateTriggerBindings.designModeActiveStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindDesignModeActiveStateTriggerIsActive), designModeActiveStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyDesignModeActiveState)),
+                        CreateTriggeredState(@"DesignModeDisabled", StateTriggerBindings.designModeDisabledStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindDesignModeDisabledStateTriggerIsActive), designModeDisabledStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyDesignModeDisabledState)));
 
-                    groups[3] = CreateGroup(@"AgentOverlayStates", eml ??= new ApplyExtensions.XamlApplyHandler8(eyk), null,
-                        CreateTriggeredState(@"AgentOverlayActiveState", sa.een ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ehs), emk ??= new ApplyExtensions.XamlApplyHandler7(eyj)));
+                    groups[3] = CreateGroup(@"AgentOverlayStates", agentOverlayStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyAgentOverlayStatesGroup), null,
+                        CreateTriggeredState(@"AgentOverlayActiveState", StateTriggerBindings.agentOverlayActiveStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindAgentOverlayActiveStateTriggerIsActive), agentOverlayActiveStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyAgentOverlayActiveState)));
 
-                    groups[4] = CreateGroup(@"AgentStates", emo ??= new ApplyExtensions.XamlApplyHandler8(eyn), null,
-                        CreateTriggeredState(@"AgentModeActiveState", sa.eeo ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eht), emm ??= new ApplyExtensions.XamlApplyHandler7(eyl)),
-                        CreateState(@"AgentDisabled", emn ??= new ApplyExtensions.XamlApplyHandler7(eym)));
+                    groups[4] = CreateGroup(@"AgentStates", agentStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyAgentStatesGroup), null,
+                        CreateTriggeredState(@"AgentModeActiveState", StateTriggerBindings.agentModeActiveStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindAgentModeActiveStateTriggerIsActive), agentModeActiveStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyAgentModeActiveState)),
+                        CreateState(@"AgentDisabled", agentDisabledStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyAgentDisabledState)));
 
-                    groups[5] = CreateGroup(@"AgentChatStates", emv ??= new ApplyExtensions.XamlApplyHandler8(eyu), null,
-                        CreateTriggeredState(@"AgentChatActiveState", sa.eep ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ehu), emq ??= new ApplyExtensions.XamlApplyHandler7(eyo)),
-                        CreateTriggeredState(@"AgentChatDisabled", sa.eeq ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ehv), emu ??= new ApplyExtensions.XamlApplyHandler7(eyq)));
+                    groups[5] = CreateGroup(@"AgentChatStates", agentChatStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyAgentChatStatesGroup), null,
+                        CreateTriggeredState(@"AgentChatActiveState", StateTriggerBindings.agentChatActiveStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindAgentChatActiveStateTriggerIsActive), agentChatActiveStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyAgentChatActiveState)),
+                        CreateTriggeredState(@"AgentChatDisabled", StateTriggerBindings.agentChatDisabledStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindAgentChatDisabledStateTriggerIsActive), agentChatDisabledStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyAgentChatDisabledState)));
 
-                    groups[6] = CreateGroup(@"AgentNotificationVisibleStates", emx ??= new ApplyExtensions.XamlApplyHandler8(eyw), null,
-                        CreateTriggeredState(@"AgentNotificationVisibleState", sa.eer ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ehw), emw ??= new ApplyExtensions.XamlApplyHandler7(eyv)));
+                    groups[6] = CreateGroup(@"AgentNotificationVisibleStates", agentNotificationVisibleStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyAgentNotificationVisibleStatesGroup), null,
+                        CreateTriggeredState(@"AgentNotificationVisibleState", StateTriggerBindings.agentNotificationVisibleStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindAgentNotificationVisibleStateTriggerIsActive), agentNotificationVisibleStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyAgentNotificationVisibleState)));
 
-                    groups[7] = CreateGroup(@"AgentPreviewStates", ena ??= new ApplyExtensions.XamlApplyHandler8(eyz), null,
-                        CreateTriggeredState(@"AgentPreview", sa.ees ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ehx), emy ??= new ApplyExtensions.XamlApplyHandler7(eyx)),
-                        CreateState(@"AgentNoPreview", emz ??= new ApplyExtensions.XamlApplyHandler7(eyy)));
+                    groups[7] = CreateGroup(@"AgentPreviewStates", agentPreviewStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyAgentPreviewStatesGroup), null,
+                        CreateTriggeredState(@"AgentPreview", StateTriggerBindings.agentPreviewStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindAgentPreviewStateTriggerIsActive), agentPreviewStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyAgentPreviewState)),
+                        CreateState(@"AgentNoPreview", agentNoPreviewStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyAgentNoPreviewState)));
 
-                    groups[8] = CreateGroup(@"AgentGenerationStates", end ??= new ApplyExtensions.XamlApplyHandler8(ezc), null,
-                        CreateTriggeredState(@"AgentGenerating", sa.eet ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ehy), enb ??= new ApplyExtensions.XamlApplyHandler7(eza)),
-                        CreateState(@"AgentNotGenerating", enc ??= new ApplyExtensions.XamlApplyHandler7(ezb)));
+                    groups[8] = CreateGroup(@"AgentGenerationStates", agentGenerationStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyAgentGenerationStatesGroup), null,
+                        CreateTriggeredState(@"AgentGenerating", StateTriggerBindings.agentGeneratingStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindAgentGeneratingStateTriggerIsActive), agentGeneratingStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyAgentGeneratingState)),
+                        CreateState(@"AgentNotGenerating", agentNotGeneratingStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyAgentNotGeneratingState)));
 
-                    groups[9] = CreateGroup(@"EditorModes", eno ??= new ApplyExtensions.XamlApplyHandler8(ezn), null,
-                        CreateTriggeredState(@"NoEditor", sa.eeu ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ehz), ene ??= new ApplyExtensions.XamlApplyHandler7(ezd)),
-                        CreateTriggeredState(@"DefaultEditor", sa.eev ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eia), eng ??= new ApplyExtensions.XamlApplyHandler7(eze)),
-                        CreateTriggeredState(@"StoryEditor", sa.eew ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eib), eni ??= new ApplyExtensions.XamlApplyHandler7(ezg)),
-                        CreateTriggeredState(@"TemplateEditor", sa.eex ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eic), enk ??= new ApplyExtensions.XamlApplyHandler7(ezi)),
-                        CreateTriggeredState(@"InPlaceEditor", sa.eey ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eid), enn ??= new ApplyExtensions.XamlApplyHandler7(ezk)));
+                    groups[9] = CreateGroup(@"EditorModes", editorModesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyEditorModesGroup), null,
+                        CreateTriggeredState(@"NoEditor", StateTriggerBindings.noEditorStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindNoEditorStateTriggerIsActive), noEditorStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyNoEditorState)),
+                        CreateTriggeredState(@"DefaultEditor", StateTriggerBindings.defaultEditorStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindDefaultEditorStateTriggerIsActive), defaultEditorStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyDefaultEditorState)),
+                        CreateTriggeredState(@"StoryEditor", StateTriggerBindings.storyEditorStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindStoryEditorStateTriggerIsActive), storyEditorStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyStoryEditorState)),
+                        CreateTriggeredState(@"TemplateEditor", StateTriggerBindings.templateEditorStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindTemplateEditorStateTriggerIsActive), templateEditorStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyTemplateEditorState)),
+                        CreateTriggeredState(@"InPlaceEditor", StateTriggerBindings.inPlaceEditorStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindInPlaceEditorStateTriggerIsActive), inPlaceEditorStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyInPlaceEditorState)));
 
-                    groups[10] = CreateGroup(@"BreadbrumbStates", enq ??= new ApplyExtensions.XamlApplyHandler8(ezp), null,
-                        CreateTriggeredState(@"NotEmptyBreadcrumbState", sa.eez ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eie), enp ??= new ApplyExtensions.XamlApplyHandler7(ezo)));
+                    groups[10] = CreateGroup(@"BreadbrumbStates", breadbrumbStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyBreadbrumbStatesGroup), null,
+                        CreateTriggeredState(@"NotEmptyBreadcrumbState", StateTriggerBindings.notEmptyBreadcrumbStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindNotEmptyBreadcrumbStateTriggerIsActive), notEmptyBreadcrumbStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyNotEmptyBreadcrumbState)));
 
-                    groups[11] = CreateGroup(@"ShowDataContextNavigationStates", ens ??= new ApplyExtensions.XamlApplyHandler8(ezr), null,
-                        CreateTriggeredState(@"ShowDataContextNavigationState", sa.efa ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eif), enr ??= new ApplyExtensions.XamlApplyHandler7(ezq)));
+                    groups[11] = CreateGroup(@"ShowDataContextNavigationStates", showDataContextNavigationStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyShowDataContextNavigationStatesGroup), null,
+                        CreateTriggeredState(@"ShowDataContextNavigationState", StateTriggerBindings.showDataContextNavigationStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindShowDataContextNavigationStateTriggerIsActive), showDataContextNavigationStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyShowDataContextNavigationState)));
 
-                    groups[12] = CreateGroup(@"RightSideStates", eoh ??= new ApplyExtensions.XamlApplyHandler8(fag),
+                    groups[12] = CreateGroup(@"RightSideStates", rightSideStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyRightSideStatesGroup),
                         new[] {
-                            CreateTransition(@"RightSideVisibleState", @"RightSideHiddenState", eny ??= new ApplyExtensions.XamlApplyHandler65(ezs)),
-                            CreateTransition(null, @"RightSideVisibleState", eoe ??= new ApplyExtensions.XamlApplyHandler65(ezy)),
+                            CreateTransition(@"RightSideVisibleState", @"RightSideHiddenState", rightSideVisibleToHiddenTransitionHandler ??= new ApplyExtensions.XamlApplyHandler65(ApplyRightSideVisibleToHiddenTransition)),
+                            CreateTransition(null, @"RightSideVisibleState", toRightSideVisibleTransitionHandler ??= new ApplyExtensions.XamlApplyHandler65(ApplyToRightSideVisibleTransition)),
                         },
-                        CreateState(@"RightSideHiddenState", eof ??= new ApplyExtensions.XamlApplyHandler7(fae)),
-                        CreateState(@"RightSideVisibleState", eog ??= new ApplyExtensions.XamlApplyHandler7(faf)));
+                        CreateState(@"RightSideHiddenState", rightSideHiddenStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyRightSideHiddenState)),
+                        CreateState(@"RightSideVisibleState", rightSideVisibleStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyRightSideVisibleState)));
 
-                    groups[13] = CreateGroup(@"RightSideToolStates", eor ??= new ApplyExtensions.XamlApplyHandler8(faq),
+                    groups[13] = CreateGroup(@"RightSideToolStates", rightSideToolStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyRightSideToolStatesGroup),
                         new[] {
-                            CreateTransition(@"RightSideToolsPropertiesVisible", @"RightSideToolsNone", eok ??= new ApplyExtensions.XamlApplyHandler65(fah)),
-                            CreateTransition(@"RightSideToolsAgentVisible", @"RightSideToolsNone", eon ??= new ApplyExtensions.XamlApplyHandler65(fak)),
+                            CreateTransition(@"RightSideToolsPropertiesVisible", @"RightSideToolsNone", rightSideToolsPropertiesVisibleToNoneTransitionHandler ??= new ApplyExtensions.XamlApplyHandler65(ApplyRightSideToolsPropertiesVisibleToNoneTransition)),
+                            CreateTransition(@"RightSideToolsAgentVisible", @"RightSideToolsNone", rightSideToolsAgentVisibleToNoneTransitionHandler ??= new ApplyExtensions.XamlApplyHandler65(ApplyRightSideToolsAgentVisibleToNoneTransition)),
                         },
-                        CreateState(@"RightSideToolsNone", eoo ??= new ApplyExtensions.XamlApplyHandler7(fan)),
-                        CreateState(@"RightSideToolsAgentVisible", eop ??= new ApplyExtensions.XamlApplyHandler7(fao)),
-                        CreateState(@"RightSideToolsPropertiesVisible", eoq ??= new ApplyExtensions.XamlApplyHandler7(fap)));
+                        CreateState(@"RightSideToolsNone", rightSideToolsNoneStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyRightSideToolsNoneState)),
+                        CreateState(@"RightSideToolsAgentVisible", rightSideToolsAgentVisibleStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyRightSideToolsAgentVisibleState)),
+                        CreateState(@"RightSideToolsPropertiesVisible", rightSideToolsPropertiesVisibleStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyRightSideToolsPropertiesVisibleState)));
 
-                    groups[14] = CreateGroup(@"LeftSideStates", epg ??= new ApplyExtensions.XamlApplyHandler8(fbf),
+                    groups[14] = CreateGroup(@"LeftSideStates", leftSideStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyLeftSideStatesGroup),
                         new[] {
-                            CreateTransition(@"LeftSideVisibleState", @"LeftSideHiddenState", eox ??= new ApplyExtensions.XamlApplyHandler65(far)),
-                            CreateTransition(null, @"LeftSideVisibleState", epd ??= new ApplyExtensions.XamlApplyHandler65(fax)),
+                            CreateTransition(@"LeftSideVisibleState", @"LeftSideHiddenState", leftSideVisibleToHiddenTransitionHandler ??= new ApplyExtensions.XamlApplyHandler65(ApplyLeftSideVisibleToHiddenTransition)),
+                            CreateTransition(null, @"LeftSideVisibleState", toLeftSideVisibleTransitionHandler ??= new ApplyExtensions.XamlApplyHandler65(ApplyToLeftSideVisibleTransition)),
                         },
-                        CreateState(@"LeftSideHiddenState", epe ??= new ApplyExtensions.XamlApplyHandler7(fbd)),
-                        CreateState(@"LeftSideVisibleState", epf ??= new ApplyExtensions.XamlApplyHandler7(fbe)));
+                        CreateState(@"LeftSideHiddenState", leftSideHiddenStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyLeftSideHiddenState)),
+                        CreateState(@"LeftSideVisibleState", leftSideVisibleStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyLeftSideVisibleState)));
 
-                    groups[15] = CreateGroup(@"LeftSideToolStates", epw ??= new ApplyExtensions.XamlApplyHandler8(fbv),
+                    groups[15] = CreateGroup(@"LeftSideToolStates", leftSideToolStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyLeftSideToolStatesGroup),
                         new[] {
-                            CreateTransition(@"LeftSideToolsToolboxAndTreeVisible", @"LeftSideToolsNone", epl ??= new ApplyExtensions.XamlApplyHandler65(fbg)),
-                            CreateTransition(@"LeftSideToolsToolboxVisible", @"LeftSideToolsNone", epo ??= new ApplyExtensions.XamlApplyHandler65(fbl)),
-                            CreateTransition(@"LeftSideToolsTreeVisible", @"LeftSideToolsNone", epr ??= new ApplyExtensions.XamlApplyHandler65(fbo)),
+                            CreateTransition(@"LeftSideToolsToolboxAndTreeVisible", @"LeftSideToolsNone", leftSideToolsToolboxAndTreeVisibleToNoneTransitionHandler ??= new ApplyExtensions.XamlApplyHandler65(ApplyLeftSideToolsToolboxAndTreeVisibleToNoneTransition)),
+                            CreateTransition(@"LeftSideToolsToolboxVisible", @"LeftSideToolsNone", leftSideToolsToolboxVisibleToNoneTransitionHandler ??= new ApplyExtensions.XamlApplyHandler65(ApplyLeftSideToolsToolboxVisibleToNoneTransition)),
+                            CreateTransition(@"LeftSideToolsTreeVisible", @"LeftSideToolsNone", leftSideToolsTreeVisibleToNoneTransitionHandler ??= new ApplyExtensions.XamlApplyHandler65(ApplyLeftSideToolsTreeVisibleToNoneTransition)),
                         },
-                        CreateState(@"LeftSideToolsNone", eps ??= new ApplyExtensions.XamlApplyHandler7(fbr)),
-                        CreateState(@"LeftSideToolsToolboxVisible", ept ??= new ApplyExtensions.XamlApplyHandler7(fbs)),
-                        CreateState(@"LeftSideToolsTreeVisible", epu ??= new ApplyExtensions.XamlApplyHandler7(fbt)),
-                        CreateState(@"LeftSideToolsToolboxAndTreeVisible", epv ??= new ApplyExtensions.XamlApplyHandler7(fbu)));
+                        CreateState(@"LeftSideToolsNone", leftSideToolsNoneStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyLeftSideToolsNoneState)),
+                        CreateState(@"LeftSideToolsToolboxVisible", leftSideToolsToolboxVisibleStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyLeftSideToolsToolboxVisibleState)),
+                        CreateState(@"LeftSideToolsTreeVisible", leftSideToolsTreeVisibleStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyLeftSideToolsTreeVisibleState)),
+                        CreateState(@"LeftSideToolsToolboxAndTreeVisible", leftSideToolsToolboxAndTreeVisibleStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyLeftSideToolsToolboxAndTreeVisibleState)));
 
-                    groups[16] = CreateGroup(@"InterstitialOverlayStates", eqe ??= new ApplyExtensions.XamlApplyHandler8(fcd), null,
-                        CreateTriggeredState(@"InterstitialOverlayHidden", sa.efj ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eio), eqa ??= new ApplyExtensions.XamlApplyHandler7(fbw)),
-                        CreateTriggeredState(@"InterstitialOverlayVisible", sa.efk ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eip), eqd ??= new ApplyExtensions.XamlApplyHandler7(fca)));
+                    groups[16] = CreateGroup(@"InterstitialOverlayStates", interstitialOverlayStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyInterstitialOverlayStatesGroup), null,
+                        CreateTriggeredState(@"InterstitialOverlayHidden", StateTriggerBindings.interstitialOverlayHiddenStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindInterstitialOverlayHiddenStateTriggerIsActive), interstitialOverlayHiddenStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyInterstitialOverlayHiddenState)),
+                        CreateTriggeredState(@"InterstitialOverlayVisible", StateTriggerBindings.interstitialOverlayVisibleStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindInterstitialOverlayVisibleStateTriggerIsActive), interstitialOverlayVisibleStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyInterstitialOverlayVisibleState)));
 
-                    groups[17] = CreateGroup(@"HotDesignIntroStates", eqh ??= new ApplyExtensions.XamlApplyHandler8(fcg), null,
-                        CreateState(@"HotDesignIntroHiddenState", eqf ??= new ApplyExtensions.XamlApplyHandler7(fce)),
-                        CreateTriggeredState(@"HotDesignIntroVisibleState", sa.efl ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eiq), eqg ??= new ApplyExtensions.XamlApplyHandler7(fcf)));
+                    groups[17] = CreateGroup(@"HotDesignIntroStates", hotDesignIntroStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyHotDesignIntroStatesGroup), null,
+                        CreateState(@"HotDesignIntroHiddenState", hotDesignIntroHiddenStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyHotDesignIntroHiddenState)),
+                        CreateTriggeredState(@"HotDesignIntroVisibleState", StateTriggerBindings.hotDesignIntroVisibleStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindHotDesignIntroVisibleStateTriggerIsActive), hotDesignIntroVisibleStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyHotDesignIntroVisibleState)));
 
-                    groups[18] = CreateGroup(@"NotificationStates", eqp ??= new ApplyExtensions.XamlApplyHandler8(fco), null,
-                        CreateTriggeredState(@"NotificationHidden", sa.efm ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eir), eql ??= new ApplyExtensions.XamlApplyHandler7(fch)),
-                        CreateTriggeredState(@"NotificationVisible", sa.efn ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eis), eqo ??= new ApplyExtensions.XamlApplyHandler7(fcl)));
+                    groups[18] = CreateGroup(@"NotificationStates", notificationStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyNotificationStatesGroup), null,
+                        CreateTriggeredState(@"NotificationHidden", StateTriggerBindings.notificationHiddenStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindNotificationHiddenStateTriggerIsActive), notificationHiddenStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyNotificationHiddenState)),
+                        CreateTriggeredState(@"NotificationVisible", StateTriggerBindings.notificationVisibleStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindNotificationVisibleStateTriggerIsActive), notificationVisibleStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyNotificationVisibleState)));
 
-                    groups[19] = CreateGroup(@"InterstitialMessageStates", eqt ??= new ApplyExtensions.XamlApplyHandler8(fcs), null,
-                        CreateState(@"DefaultInterstitialMessageState", eqq ??= new ApplyExtensions.XamlApplyHandler7(fcp)),
-                        CreateTriggeredState(@"UndoInterstitialMessageState", sa.efo ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eit), eqr ??= new ApplyExtensions.XamlApplyHandler7(fcq)),
-                        CreateTriggeredState(@"RedoInterstitialMessageState", sa.efp ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eiu), eqs ??= new ApplyExtensions.XamlApplyHandler7(fcr)));
+                    groups[19] = CreateGroup(@"InterstitialMessageStates", interstitialMessageStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyInterstitialMessageStatesGroup), null,
+                        CreateState(@"DefaultInterstitialMessageState", defaultInterstitialMessageStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyDefaultInterstitialMessageState)),
+                        CreateTriggeredState(@"UndoInterstitialMessageState", StateTriggerBindings.undoInterstitialMessageStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindUndoInterstitialMessageStateTriggerIsActive), undoInterstitialMessageStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyUndoInterstitialMessageState)),
+                        CreateTriggeredState(@"RedoInterstitialMessageState", StateTriggerBindings.redoInterstitialMessageStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindRedoInterstitialMessageStateTriggerIsActive), redoInterstitialMessageStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyRedoInterstitialMessageState)));
 
-                    groups[20] = CreateGroup(@"StoriesFeatureStates", eqv ??= new ApplyExtensions.XamlApplyHandler8(fcu), null,
-                        CreateTriggeredState(@"StoriesEnabledState", sa.efq ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eiv), equ ??= new ApplyExtensions.XamlApplyHandler7(fct)));
+                    groups[20] = CreateGroup(@"StoriesFeatureStates", storiesFeatureStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyStoriesFeatureStatesGroup), null,
+                        CreateTriggeredState(@"StoriesEnabledState", StateTriggerBindings.storiesEnabledStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindStoriesEnabledStateTriggerIsActive), storiesEnabledStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyStoriesEnabledState)));
 
-                    groups[21] = CreateGroup(@"AppModeStates", eqy ??= new ApplyExtensions.XamlApplyHandler8(fcx), null,
-                        CreateTriggeredState(@"EditApplicationState", sa.efr ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eiw), eqw ??= new ApplyExtensions.XamlApplyHandler7(fcv)),
-                        CreateTriggeredState(@"EditDesignState", sa.efs ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eix), eqx ??= new ApplyExtensions.XamlApplyHandler7(fcw)));
+                    groups[21] = CreateGroup(@"AppModeStates", appModeStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyAppModeStatesGroup), null,
+                        CreateTriggeredState(@"EditApplicationState", StateTriggerBindings.editApplicationStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindEditApplicationStateTriggerIsActive), editApplicationStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyEditApplicationState)),
+                        CreateTriggeredState(@"EditDesignState", StateTriggerBindings.editDesignStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindEditDesignStateTriggerIsActive), editDesignStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyEditDesignState)));
 
-                    groups[22] = CreateGroup(@"VisibleToolboxesStates", erj ??= new ApplyExtensions.XamlApplyHandler8(fdi), null,
-                        CreateTriggeredState(@"AppToolboxState", sa.eft ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eiy), erd ??= new ApplyExtensions.XamlApplyHandler7(fcy)),
-                        CreateTriggeredState(@"DesignToolboxState", sa.efu ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eiz), eri ??= new ApplyExtensions.XamlApplyHandler7(fdd)));
+                    groups[22] = CreateGroup(@"VisibleToolboxesStates", visibleToolboxesStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyVisibleToolboxesStatesGroup), null,
+                        CreateTriggeredState(@"AppToolboxState", StateTriggerBindings.appToolboxStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindAppToolboxStateTriggerIsActive), appToolboxStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyAppToolboxState)),
+                        CreateTriggeredState(@"DesignToolboxState", StateTriggerBindings.designToolboxStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindDesignToolboxStateTriggerIsActive), designToolboxStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyDesignToolboxState)));
 
-                    groups[23] = CreateGroup(@"StoryIntroStates", erq ??= new ApplyExtensions.XamlApplyHandler8(fdp), null,
-                        CreateTriggeredState(@"StoryIntroVisible", sa.efv ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.eja), erl ??= new ApplyExtensions.XamlApplyHandler7(fdj)),
-                        CreateTriggeredState(@"StoryIntroCollapsed", sa.efw ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ejb), erp ??= new ApplyExtensions.XamlApplyHandler7(fdl)));
+                    groups[23] = CreateGroup(@"StoryIntroStates", storyIntroStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyStoryIntroStatesGroup), null,
+                        CreateTriggeredState(@"StoryIntroVisible", StateTriggerBindings.storyIntroVisibleStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindStoryIntroVisibleStateTriggerIsActive), storyIntroVisibleStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyStoryIntroVisibleState)),
+                        CreateTriggeredState(@"StoryIntroCollapsed", StateTriggerBindings.storyIntroCollapsedStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindStoryIntroCollapsedStateTriggerIsActive), storyIntroCollapsedStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyStoryIntroCollapsedState)));
 
-                    groups[24] = CreateGroup(@"LeftSideWidthStates", eru ??= new ApplyExtensions.XamlApplyHandler8(fdt), null,
-                        CreateState(@"Wide", err ??= new ApplyExtensions.XamlApplyHandler7(fdq)),
-                        CreateTriggeredState(@"Narrow", sa.efx ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ejc), ers ??= new ApplyExtensions.XamlApplyHandler7(fdr)),
-                        CreateTriggeredState(@"Narrowest", sa.efy ??= new ApplyExtensions.XamlApplyHandler33(sa.ect.ejd), ert ??= new ApplyExtensions.XamlApplyHandler7(fds)));
+                    groups[24] = CreateGroup(@"LeftSideWidthStates", leftSideWidthStatesGroupHandler ??= new ApplyExtensions.XamlApplyHandler8(ApplyLeftSideWidthStatesGroup), null,
+                        CreateState(@"Wide", wideStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyWideState)),
+                        CreateTriggeredState(@"Narrow", StateTriggerBindings.narrowStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindNarrowStateTriggerIsActive), narrowStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyNarrowState)),
+                        CreateTriggeredState(@"Narrowest", StateTriggerBindings.narrowestStateTriggerHandler ??= new ApplyExtensions.XamlApplyHandler33(StateTriggerBindings.Instance.BindNarrowestStateTriggerIsActive), narrowestStateHandler ??= new ApplyExtensions.XamlApplyHandler7(ApplyNarrowestState)));
 
                     global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups((global::Microsoft.UI.Xaml.FrameworkElement)__p1, (global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualStateGroup>)groups);
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);

@@ -4,19 +4,19 @@ namespace Uno.UI.HotDesign.Client.__Resources
 	{
 		public partial class __ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class sc
+			internal sealed partial class ComponentBuilder
 			{
 				internal object BuildHierarchyContainer()
 				{
 					var container = new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = true, Name = "HierarchyContainer", Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed};
 					var hierarchy = new global::Uno.UI.HotDesign.Hierarchy.HierarchyView() {IsParsing = true, Name = "Hierarchy", IsActive = true};
-					container.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(hierarchy, ejm ??= ApplyHierarchy));
-					return Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(container, ejn ??= ApplyHierarchyContainer);
+					container.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(hierarchy, hierarchyHandler ??= ApplyHierarchy));
+					return Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(container, hierarchyContainerHandler ??= ApplyHierarchyContainer);
 				}
 
 				internal void ApplyHierarchy(global::Uno.UI.HotDesign.Hierarchy.HierarchyView hierarchy)
 				{
-					eje.__nameScope.RegisterName(@"Hierarchy", hierarchy);
+					template.__nameScope.RegisterName(@"Hierarchy", hierarchy);
 					__that.Hierarchy = hierarchy;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(hierarchy, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					hierarchy.CreationComplete();
@@ -25,7 +25,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void ApplyHierarchyContainer(global::Microsoft.UI.Xaml.Controls.Grid container)
 				{
 					__that._component_19 = container;
-					eje.__nameScope.RegisterName(@"HierarchyContainer", container);
+					template.__nameScope.RegisterName(@"HierarchyContainer", container);
 					__that.HierarchyContainer = container;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(container, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (object) "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension : true, isHotReloadSupported : false, context : GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(container, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -35,14 +35,14 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void ApplyHierarchyContainerStub(global::Microsoft.UI.Xaml.ElementStub stub)
 				{
 					stub.Name = "HierarchyContainer";
-					eje._HierarchyContainerSubject.ElementInstance = stub;
+					template._HierarchyContainerSubject.ElementInstance = stub;
 					__that._component_20 = stub;
 				}
 
 				internal void ApplyLeftMiddleGridSplitter(global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter splitter)
 				{
 					__that._component_21 = splitter;
-					eje.__nameScope.RegisterName(@"LeftMiddleGridSplitter", splitter);
+					template.__nameScope.RegisterName(@"LeftMiddleGridSplitter", splitter);
 					__that.LeftMiddleGridSplitter = splitter;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(splitter, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, (object) "GridSplitterStyle", isThemeResourceExtension : false, isHotReloadSupported : false, context : GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(splitter, (int) 1);
@@ -56,13 +56,13 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				{
 					var container = new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = true, Name = "ToolboxContainer", Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed};
 					var toolbox = new global::Uno.UI.HotDesign.Toolbox.ToolboxView() {IsParsing = true, Name = "Toolbox", IsActive = true};
-					container.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(toolbox, ejr ??= ApplyToolbox));
-					return Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(container, ejs ??= ApplyToolboxContainer);
+					container.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(toolbox, toolboxHandler ??= ApplyToolbox));
+					return Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(container, toolboxContainerHandler ??= ApplyToolboxContainer);
 				}
 
 				internal void ApplyToolbox(global::Uno.UI.HotDesign.Toolbox.ToolboxView toolbox)
 				{
-					eje.__nameScope.RegisterName(@"Toolbox", toolbox);
+					template.__nameScope.RegisterName(@"Toolbox", toolbox);
 					__that.Toolbox = toolbox;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(toolbox, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					toolbox.CreationComplete();
@@ -71,7 +71,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void ApplyToolboxContainer(global::Microsoft.UI.Xaml.Controls.Grid container)
 				{
 					__that._component_22 = container;
-					eje.__nameScope.RegisterName(@"ToolboxContainer", container);
+					template.__nameScope.RegisterName(@"ToolboxContainer", container);
 					__that.ToolboxContainer = container;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(container, (int) 2);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(container, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (object) "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension : true, isHotReloadSupported : false, context : GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
@@ -82,13 +82,13 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void ApplyToolboxContainerStub(global::Microsoft.UI.Xaml.ElementStub stub)
 				{
 					stub.Name = "ToolboxContainer";
-					eje._ToolboxContainerSubject.ElementInstance = stub;
+					template._ToolboxContainerSubject.ElementInstance = stub;
 					__that._component_23 = stub;
 				}
 
 				internal void ApplyAppToolsGrid(global::Microsoft.UI.Xaml.Controls.Grid grid)
 				{
-					eje.__nameScope.RegisterName(@"AppToolsGrid", grid);
+					template.__nameScope.RegisterName(@"AppToolsGrid", grid);
 					__that.AppToolsGrid = grid;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					grid.CreationComplete();
@@ -96,7 +96,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 				internal void ApplyDesignToolsGridTranslateTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform transform)
 				{
-					eje.__nameScope.RegisterName(@"DesignToolsGridTranslateTransform", transform);
+					template.__nameScope.RegisterName(@"DesignToolsGridTranslateTransform", transform);
 					__that.DesignToolsGridTranslateTransform = transform;
 				}
 
@@ -104,13 +104,13 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				{
 					var container = new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = true, Name = "StoriesContainer", RowDefinitions = {new global::Microsoft.UI.Xaml.Controls.RowDefinition() {Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}, new global::Microsoft.UI.Xaml.Controls.RowDefinition() {Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}}, Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed};
 					var stories = new global::Uno.UI.HotDesign.Stories.StoriesView() {IsParsing = true, Name = "Stories", IsActive = true};
-					container.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(stories, ejx ??= ApplyStories));
-					return Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(container, ejy ??= ApplyStoriesContainer);
+					container.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(stories, storiesHandler ??= ApplyStories));
+					return Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(container, storiesContainerHandler ??= ApplyStoriesContainer);
 				}
 
 				internal void ApplyStories(global::Uno.UI.HotDesign.Stories.StoriesView stories)
 				{
-					eje.__nameScope.RegisterName(@"Stories", stories);
+					template.__nameScope.RegisterName(@"Stories", stories);
 					__that.Stories = stories;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(stories, (int) 1);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(stories, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -120,7 +120,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void ApplyStoriesContainer(global::Microsoft.UI.Xaml.Controls.Grid container)
 				{
 					__that._component_24 = container;
-					eje.__nameScope.RegisterName(@"StoriesContainer", container);
+					template.__nameScope.RegisterName(@"StoriesContainer", container);
 					__that.StoriesContainer = container;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(container, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (object) "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension : true, isHotReloadSupported : false, context : GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(container, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -130,13 +130,13 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void ApplyStoriesContainerStub(global::Microsoft.UI.Xaml.ElementStub stub)
 				{
 					stub.Name = "StoriesContainer";
-					eje._StoriesContainerSubject.ElementInstance = stub;
+					template._StoriesContainerSubject.ElementInstance = stub;
 					__that._component_25 = stub;
 				}
 
 				internal void ApplyDesignToolsGrid(global::Microsoft.UI.Xaml.Controls.Grid grid)
 				{
-					eje.__nameScope.RegisterName(@"DesignToolsGrid", grid);
+					template.__nameScope.RegisterName(@"DesignToolsGrid", grid);
 					__that.DesignToolsGrid = grid;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					grid.CreationComplete();
@@ -153,7 +153,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void ApplyDisableToolboxAndElementsGrid(global::Microsoft.UI.Xaml.Controls.Grid grid)
 				{
 					__that._component_27 = grid;
-					eje.__nameScope.RegisterName(@"DisableToolboxAndElementsGrid", grid);
+					template.__nameScope.RegisterName(@"DisableToolboxAndElementsGrid", grid);
 					__that.DisableToolboxAndElementsGrid = grid;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (object) "SmokeFillColorDefaultBrush", isThemeResourceExtension : true, isHotReloadSupported : false, context : GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					var behaviors = global::Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors(grid);
@@ -172,7 +172,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void ApplyDisableToolboxAndElementsGridByAgent(global::Microsoft.UI.Xaml.Controls.Grid grid)
 				{
 					__that._component_28 = grid;
-					eje.__nameScope.RegisterName(@"DisableToolboxAndElementsGridByAgent", grid);
+					template.__nameScope.RegisterName(@"DisableToolboxAndElementsGridByAgent", grid);
 					__that.DisableToolboxAndElementsGridByAgent = grid;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (object) "HD_AltSmokeFillBrush", isThemeResourceExtension : true, isHotReloadSupported : false, context : GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -182,7 +182,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void ApplyLeftSideGrid(global::Microsoft.UI.Xaml.Controls.Grid grid)
 				{
 					__that._component_29 = grid;
-					eje.__nameScope.RegisterName(@"PART_LeftSideGrid", grid);
+					template.__nameScope.RegisterName(@"PART_LeftSideGrid", grid);
 					__that.PART_LeftSideGrid = grid;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, (object) "HD_BorderStrokeSolidBrush", isThemeResourceExtension : true, isHotReloadSupported : false, context : GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (object) "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension : true, isHotReloadSupported : false, context : GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
@@ -193,14 +193,14 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void ApplyLeftSideGridStub(global::Microsoft.UI.Xaml.ElementStub stub)
 				{
 					stub.Name = "PART_LeftSideGrid";
-					eje._PART_LeftSideGridSubject.ElementInstance = stub;
+					template._PART_LeftSideGridSubject.ElementInstance = stub;
 					__that._component_30 = stub;
 				}
 
 				internal void ApplyLeftSideGridSplitter(global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter splitter)
 				{
 					__that._component_31 = splitter;
-					eje.__nameScope.RegisterName(@"LeftSideGridSplitter", splitter);
+					template.__nameScope.RegisterName(@"LeftSideGridSplitter", splitter);
 					__that.LeftSideGridSplitter = splitter;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(splitter, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, (object) "GridSplitterHoverStyle", isThemeResourceExtension : false, isHotReloadSupported : false, context : GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(splitter, (int) 1);
@@ -212,7 +212,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void ApplyRightSideGridSplitter(global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter splitter)
 				{
 					__that._component_32 = splitter;
-					eje.__nameScope.RegisterName(@"RightSideGridSplitter", splitter);
+					template.__nameScope.RegisterName(@"RightSideGridSplitter", splitter);
 					__that.RightSideGridSplitter = splitter;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(splitter, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, (object) "GridSplitterHoverStyle", isThemeResourceExtension : false, isHotReloadSupported : false, context : GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(splitter, (int) 3);
@@ -225,15 +225,15 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal object BuildRightSideGrid()
 				{
 					var grid = new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = true, Resources = global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource(__baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7, "Themes/Generic.xaml"), Name = "PART_RightSideGrid", BorderThickness = new global::Microsoft.UI.Xaml.Thickness(1, 0, 0, 0), Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed};
-					grid.RenderTransform = (global::Microsoft.UI.Xaml.Media.Transform)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform() {X = 0}, ekg ??= ApplyRightSideGridTranslateTransform);
-					grid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.ElementStub(ekk ??= BuildPropertyGridViewContainer), ekl ??= evh));
-					grid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.ElementStub(eko ??= evi), ekp ??= evl));
-					return Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(grid, ekq ??= evm);
+					grid.RenderTransform = (global::Microsoft.UI.Xaml.Media.Transform)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform() {X = 0}, rightSideGridTranslateTransformHandler ??= ApplyRightSideGridTranslateTransform);
+					grid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.ElementStub(propertyGridViewContainerBuilder ??= BuildPropertyGridViewContainer), propertyGridViewContainerStubHandler ??= ApplyPropertyGridViewContainerStub));
+					grid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.ElementStub(chatViewContainerBuilder ??= BuildMissingChatViewContainer), chatViewContainerStubHandler ??= ApplyChatViewContainerStub));
+					return Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(grid, rightSideGridHandler ??= ApplyRightSideGrid);
 				}
 
 				internal void ApplyRightSideGridTranslateTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform transform)
 				{
-					eje.__nameScope.RegisterName(@"RightSideGridTranslateTransform", transform);
+					template.__nameScope.RegisterName(@"RightSideGridTranslateTransform", transform);
 					__that.RightSideGridTranslateTransform = transform;
 				}
 
@@ -241,10 +241,10 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				{
 					var container = new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = true, Name = "PropertyGridViewContainer", Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed};
 					var properties = new global::Uno.UI.HotDesign.PropertyGrid.PropertyGridView() {IsParsing = true, Name = "Properties", IsActive = true};
-					container.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(properties, ekh ??= eve));
+					container.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(properties, propertiesHandler ??= ApplyProperties));
 					var disablePropertiesGrid = new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = true, Name = "DisablePropertiesGrid", Opacity = 0d, Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed};
-					container.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(disablePropertiesGrid, eki ??= evf));
-					return Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(container, ekj ??= evg);
+					container.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(disablePropertiesGrid, disablePropertiesGridHandler ??= ApplyDisablePropertiesGrid));
+					return Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(container, propertyGridViewContainerHandler ??= ApplyPropertyGridViewContainer);
 				}
 			}
 		}

@@ -6,16 +6,16 @@ namespace Uno.UI.HotDesign.Client.__Resources
 	{
 		public partial class __ResDicΞ61_StyΞ0_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class uo
+			internal sealed partial class OtherComponentBuilder
 			{
-				internal void fln(Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator __p1)
+				internal void ApplyLicenseSeparator(Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator __p1)
 				{
 					__that._component_14 = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, (object)@"HD_MenuFlyoutSeparatorStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
-				internal void flo(Microsoft.UI.Xaml.Controls.MenuFlyoutItem __p1)
+				internal void ApplyOpenStudioItem(Microsoft.UI.Xaml.Controls.MenuFlyoutItem __p1)
 				{
 					__that._component_15 = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, (object)@"HD_MenuFlyoutItemAccentButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
@@ -23,13 +23,13 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
-				internal void flp(Microsoft.UI.Xaml.Controls.MenuFlyout __p1)
+				internal void ApplyMenuFlyout(Microsoft.UI.Xaml.Controls.MenuFlyout __p1)
 				{
 					__that._component_16 = __p1;
-					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_16, fkv.__nameScope);
+					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_16, template.__nameScope);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.MenuFlyout.MenuFlyoutPresenterStyleProperty, (object)@"HD_ToolBarMenuFlyoutPresenterStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 				}
-				internal void flq(Microsoft.UI.Xaml.Controls.PathIcon __p1)
+				internal void ApplyPathIcon(Microsoft.UI.Xaml.Controls.PathIcon __p1)
 				{
 					__that._component_18 = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, (object)@"HD_Icon_ToolbarMenu", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
@@ -37,7 +37,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
-				internal void flr(Microsoft.UI.Xaml.Controls.Button __p1)
+				internal void ApplyButton(Microsoft.UI.Xaml.Controls.Button __p1)
 				{
 					__that._component_17 = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, (object)@"SecondaryToolingButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
@@ -45,7 +45,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
-				internal void fls(Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyRootGrid(Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					global::Microsoft.UI.Xaml.Controls.Grid __Grid_10 = __p1;
 
@@ -53,25 +53,25 @@ namespace Uno.UI.HotDesign.Client.__Resources
 
 					__VisualStateGroup_14.States.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
 						new global::Microsoft.UI.Xaml.VisualState() {Name = (@"LimitedMenus")}
-						, fkw ??= new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(flt)
+						, limitedMenusStateHandler ??= new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(ApplyLimitedMenusState)
 					));
 
 					global::Microsoft.UI.Xaml.VisualState __VisualState_17 = new global::Microsoft.UI.Xaml.VisualState() {Name = (@"AllMenus")};
 					__VisualState_17.StateTriggers.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
 						new global::Microsoft.UI.Xaml.StateTrigger()
-						, __Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ61_StyΞ0_Set_ValΞ0_ConTem.un.fkk ??= new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33(__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ61_StyΞ0_Set_ValΞ0_ConTem.un.fka.fku)
+						, __Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ61_StyΞ0_Set_ValΞ0_ConTem.StateTriggerBindings.allMenusStateTriggerHandler ??= new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33(__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ61_StyΞ0_Set_ValΞ0_ConTem.StateTriggerBindings.Instance.ApplyAllMenusStateTrigger)
 					));
 
 					__VisualStateGroup_14.States.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
 						__VisualState_17
-						, fkx ??= new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(flu)
+						, allMenusStateHandler ??= new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(ApplyAllMenusState)
 					));
 
 					global::Microsoft.UI.Xaml.VisualStateGroup[] __ParseString_11 = new global::Microsoft.UI.Xaml.VisualStateGroup[]
 					{
 						global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
 							__VisualStateGroup_14
-							, fky ??= new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8(flv)
+							, menuStatesGroupHandler ??= new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8(ApplyMenuStatesGroup)
 						)
 					};
 
@@ -79,42 +79,42 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
-				internal void flt(
+				internal void ApplyLimitedMenusState(
 					Microsoft.UI.Xaml.VisualState __VisualState_15
 				)
 				{
-					fkv.__nameScope.RegisterName(@"LimitedMenus", __VisualState_15);
+					template.__nameScope.RegisterName(@"LimitedMenus", __VisualState_15);
 					__that.LimitedMenus = __VisualState_15;
 				}
-				internal void flu(
+				internal void ApplyAllMenusState(
 					Microsoft.UI.Xaml.VisualState __VisualState_17
 				)
 				{
-					fkv.__nameScope.RegisterName(@"AllMenus", __VisualState_17);
+					template.__nameScope.RegisterName(@"AllMenus", __VisualState_17);
 					__that.AllMenus = __VisualState_17;
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__VisualState_17, () =>
 					{
 						__VisualState_17.Name = "AllMenus";
 						__VisualState_17.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
-							{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fkv._ToggleAllMenuItemSubject, "IsEnabled"), Value = "true"}
+							{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(template._ToggleAllMenuItemSubject, "IsEnabled"), Value = "true"}
 						);
 						__VisualState_17.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
-							{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fkv._ToggleToolboxMenuItemSubject, "IsEnabled"), Value = "true"}
+							{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(template._ToggleToolboxMenuItemSubject, "IsEnabled"), Value = "true"}
 						);
 						__VisualState_17.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
-							{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fkv._TogglePropertiesMenuItemSubject, "IsEnabled"), Value = "true"}
+							{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(template._TogglePropertiesMenuItemSubject, "IsEnabled"), Value = "true"}
 						);
 						__VisualState_17.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
-							{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fkv._ToggleElementsMenuItemSubject, "IsEnabled"), Value = "true"}
+							{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(template._ToggleElementsMenuItemSubject, "IsEnabled"), Value = "true"}
 						);
 					});
 					;
 				}
-				internal void flv(
+				internal void ApplyMenuStatesGroup(
 					Microsoft.UI.Xaml.VisualStateGroup __VisualStateGroup_14
 				)
 				{
-					fkv.__nameScope.RegisterName(@"MenuStates", __VisualStateGroup_14);
+					template.__nameScope.RegisterName(@"MenuStates", __VisualStateGroup_14);
 					__that.MenuStates = __VisualStateGroup_14;
 				}
 			}
@@ -133,8 +133,8 @@ namespace Uno.UI.HotDesign.Client.__Resources
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
 			{
-				var __closure = new ur();
-				__closure.fmd = this;
+				ComponentBuilder __closure = new ComponentBuilder();
+				__closure.template = this;
 				__closure.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				__rootInstance = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
@@ -143,26 +143,26 @@ namespace Uno.UI.HotDesign.Client.__Resources
 						new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = (true), Name = (@"StoryNameTextBlockContainer"), CornerRadius = new Microsoft.UI.Xaml.CornerRadius(4), VerticalAlignment = Microsoft.UI.Xaml.VerticalAlignment.Top, HorizontalAlignment = Microsoft.UI.Xaml.HorizontalAlignment.Left, Padding = new Microsoft.UI.Xaml.Thickness(5, 0, 5, 0), Visibility = Microsoft.UI.Xaml.Visibility.Collapsed, Children = {
 							global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
 								new global::Microsoft.UI.Xaml.Controls.TextBlock() {IsParsing = (true), FontSize = 9}
-								, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler12(__closure.fmi)
+								, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler12(__closure.ApplyStoryNameTextBlock)
 							)}}
-						, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__closure.fmj)
+						, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__closure.ApplyStoryNameTextBlockContainer)
 					), global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
 						new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = (true), CornerRadius = new Microsoft.UI.Xaml.CornerRadius(16), VerticalAlignment = Microsoft.UI.Xaml.VerticalAlignment.Center, HorizontalAlignment = Microsoft.UI.Xaml.HorizontalAlignment.Left, BorderThickness = new Microsoft.UI.Xaml.Thickness(2), Padding = new Microsoft.UI.Xaml.Thickness(22), Children = {
 							global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
 								new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = (true), Name = (@"RootBackground"), Children = {
 									global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
 										new global::Microsoft.UI.Xaml.Controls.ContentPresenter() {IsParsing = (true), Name = (@"PART_StoryHost")}
-										, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler27(__closure.fmk)
+										, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler27(__closure.ApplyStoryHost)
 									)
 									, global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
 										new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = (true), Name = (@"PART_StoryOverlay"), Background = new Microsoft.UI.Xaml.Media.SolidColorBrush(Microsoft.UI.Colors.Transparent) }
-										, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__closure.fml)
+										, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__closure.ApplyStoryOverlay)
 									)}}
-								, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__closure.fmm)
+								, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__closure.ApplyRootBackground)
 							)}}
-						, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__closure.fmn)
+						, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__closure.ApplyStoryFrame)
 					)}}
-				, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler21(__closure.fmo))
+				, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler21(__closure.ApplyRootPanel))
 ;
 
 				if (((object)__rootInstance) is Microsoft.UI.Xaml.FrameworkElement __fe_1_1)
@@ -334,29 +334,29 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				}
 			}
 			[global::System.Serializable]
-			internal sealed class uq
+			internal sealed class StateTriggerBindings
 			{
-				public static global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 flz;
-				public static global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 fma;
-				public static readonly uq fly = new uq();
-				internal void fmb(Microsoft.UI.Xaml.StateTrigger __p1)
+				public static global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 storyIntroVisibleStateTriggerHandler;
+				public static global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33 isStoryWithNameStateTriggerHandler;
+				public static readonly StateTriggerBindings Instance = new StateTriggerBindings();
+				internal void BindStoryIntroVisibleStateTriggerIsActive(Microsoft.UI.Xaml.StateTrigger __p1)
 				{
 					__p1.SetBinding(Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = ("IsStoryIntroVisible") });
 				}
-				internal void fmc(Microsoft.UI.Xaml.StateTrigger __p1)
+				internal void BindIsStoryWithNameStateTriggerIsActive(Microsoft.UI.Xaml.StateTrigger __p1)
 				{
 					__p1.SetBinding(Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = ("IsStoryWithName") });
 				}
 			}
-			internal sealed partial class ur
+			internal sealed partial class ComponentBuilder
 			{
 				public __ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem __that;
-				public __ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem fmd;
-				public global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7 fme;
-				public global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8 fmf;
-				public global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7 fmg;
-				public global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8 fmh;
-				internal void fmi(
+				public __ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem template;
+				public global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7 storyIntroVisibleStateHandler;
+				public global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8 storyIntroStatesGroupHandler;
+				public global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7 isStoryWithNameStateHandler;
+				public global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8 isStoryWithNameStatesGroupHandler;
+				internal void ApplyStoryNameTextBlock(
 					Microsoft.UI.Xaml.Controls.TextBlock __TextBlock_12
 				)
 				{
@@ -367,12 +367,12 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__TextBlock_12, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					(__TextBlock_12).CreationComplete();
 				}
-				internal void fmj(
+				internal void ApplyStoryNameTextBlockContainer(
 					Microsoft.UI.Xaml.Controls.Grid __Grid_13
 				)
 				{
 					__that._component_1 = __Grid_13;
-					fmd.__nameScope.RegisterName(@"StoryNameTextBlockContainer", __Grid_13);
+					template.__nameScope.RegisterName(@"StoryNameTextBlockContainer", __Grid_13);
 					__that.StoryNameTextBlockContainer = __Grid_13;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__Grid_13, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (object)@"HD_PrimaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());;
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__Grid_13, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);

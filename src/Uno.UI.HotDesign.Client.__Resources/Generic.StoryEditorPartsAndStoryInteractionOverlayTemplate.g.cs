@@ -37,11 +37,11 @@ namespace Uno.UI.HotDesign.Client.__Resources
 	{
 		public partial class __ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ur : global::System.Object
+			internal sealed partial class ComponentBuilder : global::System.Object
 			{
-				internal void fmk(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyStoryHost(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					fmd.__nameScope.RegisterName(@"PART_StoryHost", __p1);
+					template.__nameScope.RegisterName(@"PART_StoryHost", __p1);
 					__that.PART_StoryHost = __p1;
 					__p1.SetBinding((global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding() { Path = @"Content", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) }));
 					__p1.SetBinding((global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding() { Path = @"ContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) }));
@@ -52,23 +52,23 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
-				internal void fml(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyStoryOverlay(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					fmd.__nameScope.RegisterName(@"PART_StoryOverlay", __p1);
+					template.__nameScope.RegisterName(@"PART_StoryOverlay", __p1);
 					__that.PART_StoryOverlay = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
-				internal void fmm(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyRootBackground(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					fmd.__nameScope.RegisterName(@"RootBackground", __p1);
+					template.__nameScope.RegisterName(@"RootBackground", __p1);
 					__that.RootBackground = __p1;
 					__p1.SetBinding((global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding() { Path = @"Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) }));
 					__p1.SetBinding((global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding() { Path = @"Visibility", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) }));
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
-				internal void fmn(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyStoryFrame(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_2 = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "HD_FixPreviewsCanvasBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
@@ -76,38 +76,38 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
-				internal void fmo(global::Microsoft.UI.Xaml.Controls.StackPanel __p1)
+				internal void ApplyRootPanel(global::Microsoft.UI.Xaml.Controls.StackPanel __p1)
 				{
 					global::Microsoft.UI.Xaml.Controls.StackPanel								panel = __p1;
 					global::Microsoft.UI.Xaml.VisualStateGroup[] groups = new global::Microsoft.UI.Xaml.VisualStateGroup[]
 					{
-						new global::Microsoft.UI.Xaml.VisualStateGroup() {Name = @"StoryIntroStates", States = {(new global::Microsoft.UI.Xaml.VisualState() {Name = @"StoryIntroVisible", StateTriggers = { (new global::Microsoft.UI.Xaml.StateTrigger().Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem.uq.flz ?? (global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem.uq.flz = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33(global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem.uq.fly.fmb)))) }}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(fme ?? (fme = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(fmp))))}}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(fmf ?? (fmf = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8(fmq))),
-						new global::Microsoft.UI.Xaml.VisualStateGroup() {Name = @"IsStoryWithNameStates", States = {(new global::Microsoft.UI.Xaml.VisualState() {Name = @"IsStoryWithNameState", StateTriggers = { (new global::Microsoft.UI.Xaml.StateTrigger().Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem.uq.fma ?? (global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem.uq.fma = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33(global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem.uq.fly.fmc)))) }}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(fmg ?? (fmg = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(fmr))))}}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(fmh ?? (fmh = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8(fms)))
+						new global::Microsoft.UI.Xaml.VisualStateGroup() {Name = @"StoryIntroStates", States = {(new global::Microsoft.UI.Xaml.VisualState() {Name = @"StoryIntroVisible", StateTriggers = { (new global::Microsoft.UI.Xaml.StateTrigger().Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem.StateTriggerBindings.storyIntroVisibleStateTriggerHandler ?? (global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem.StateTriggerBindings.storyIntroVisibleStateTriggerHandler = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33(global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem.StateTriggerBindings.Instance.BindStoryIntroVisibleStateTriggerIsActive)))) }}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(storyIntroVisibleStateHandler ?? (storyIntroVisibleStateHandler = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(ApplyStoryIntroVisibleState))))}}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(storyIntroStatesGroupHandler ?? (storyIntroStatesGroupHandler = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8(ApplyStoryIntroStatesGroup))),
+						new global::Microsoft.UI.Xaml.VisualStateGroup() {Name = @"IsStoryWithNameStates", States = {(new global::Microsoft.UI.Xaml.VisualState() {Name = @"IsStoryWithNameState", StateTriggers = { (new global::Microsoft.UI.Xaml.StateTrigger().Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem.StateTriggerBindings.isStoryWithNameStateTriggerHandler ?? (global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem.StateTriggerBindings.isStoryWithNameStateTriggerHandler = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33(global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ63_StyΞ0_Set_ValΞ0_ConTem.StateTriggerBindings.Instance.BindIsStoryWithNameStateTriggerIsActive)))) }}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(isStoryWithNameStateHandler ?? (isStoryWithNameStateHandler = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(ApplyIsStoryWithNameState))))}}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(isStoryWithNameStatesGroupHandler ?? (isStoryWithNameStatesGroupHandler = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8(ApplyIsStoryWithNameStatesGroup)))
 					};
 					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups((global::Microsoft.UI.Xaml.FrameworkElement)panel, groups);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
-				internal void fmp(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyStoryIntroVisibleState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					fmd.__nameScope.RegisterName(@"StoryIntroVisible", __p1);
+					template.__nameScope.RegisterName(@"StoryIntroVisible", __p1);
 					__that.StoryIntroVisible = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => { __p1.Name = @"StoryIntroVisible"; __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = null, Value = @"Collapsed" }); });
 				}
-				internal void fmq(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyStoryIntroStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					fmd.__nameScope.RegisterName(@"StoryIntroStates", __p1);
+					template.__nameScope.RegisterName(@"StoryIntroStates", __p1);
 					__that.StoryIntroStates = __p1;
 				}
-				internal void fmr(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyIsStoryWithNameState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					fmd.__nameScope.RegisterName(@"IsStoryWithNameState", __p1);
+					template.__nameScope.RegisterName(@"IsStoryWithNameState", __p1);
 					__that.IsStoryWithNameState = __p1;
-					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => { __p1.Name = @"IsStoryWithNameState"; __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fmd._StoryNameTextBlockContainerSubject, @"Visibility"), Value = @"Visible" }); });
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => { __p1.Name = @"IsStoryWithNameState"; __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(template._StoryNameTextBlockContainerSubject, @"Visibility"), Value = @"Visible" }); });
 				}
-				internal void fms(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyIsStoryWithNameStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					fmd.__nameScope.RegisterName(@"IsStoryWithNameStates", __p1);
+					template.__nameScope.RegisterName(@"IsStoryWithNameStates", __p1);
 					__that.IsStoryWithNameStates = __p1;
 				}
 			}
@@ -124,11 +124,11 @@ namespace Uno.UI.HotDesign.Client.__Resources
 			private const string __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7 = "ms-appx:///Uno.UI.HotDesign.Client/Themes/Generic.xaml";
 			public global::Microsoft.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
 			{
-				global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ68_StyΞ0_Set_ValΞ0_ConTem.uv						scope = new global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ68_StyΞ0_Set_ValΞ0_ConTem.uv();
-				scope.fnd = this;
+				global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ68_StyΞ0_Set_ValΞ0_ConTem.ComponentBuilder						scope = new global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ68_StyΞ0_Set_ValΞ0_ConTem.ComponentBuilder();
+				scope.template = this;
 				scope.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				__rootInstance = new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = true, Name = @"PART_OverlayBackground", Children = { (new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = true, Name = @"EditStoryComponentGrid", Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed, ColumnDefinitions = { (new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() {Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}), (new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() {Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}), (new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() {Width = new global::Microsoft.UI.Xaml.GridLength(2, global::Microsoft.UI.Xaml.GridUnitType.Pixel)}) }, Children = { (new global::Microsoft.UI.Xaml.Controls.Button() {IsParsing = true, Content = (new global::Microsoft.UI.Xaml.Controls.PathIcon() {IsParsing = true}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler15(scope.fnj)))}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler16(scope.fnk))), new global::Microsoft.UI.Xaml.Controls.TextBlock() {IsParsing = true, Text = @"Edit Component"}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler12(scope.fnl)) }}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(scope.fnm))), (new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = true, Name = @"BackToStoryGrid", Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed, ColumnDefinitions = { (new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() {Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}), (new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() {Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}), (new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() {Width = new global::Microsoft.UI.Xaml.GridLength(2, global::Microsoft.UI.Xaml.GridUnitType.Pixel)}) }, Children = { (new global::Microsoft.UI.Xaml.Controls.Button() {IsParsing = true, Content = (new global::Microsoft.UI.Xaml.Controls.PathIcon() {IsParsing = true}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler15(scope.fnn)))}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler16(scope.fno))), new global::Microsoft.UI.Xaml.Controls.TextBlock() {IsParsing = true, Text = @"Back to story"}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler12(scope.fnp)) }}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(scope.fnq))) }}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(scope.fnr));
+				__rootInstance = new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = true, Name = @"PART_OverlayBackground", Children = { (new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = true, Name = @"EditStoryComponentGrid", Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed, ColumnDefinitions = { (new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() {Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}), (new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() {Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}), (new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() {Width = new global::Microsoft.UI.Xaml.GridLength(2, global::Microsoft.UI.Xaml.GridUnitType.Pixel)}) }, Children = { (new global::Microsoft.UI.Xaml.Controls.Button() {IsParsing = true, Content = (new global::Microsoft.UI.Xaml.Controls.PathIcon() {IsParsing = true}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler15(scope.ApplyEditComponentIcon)))}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler16(scope.ApplyEditComponentButton))), new global::Microsoft.UI.Xaml.Controls.TextBlock() {IsParsing = true, Text = @"Edit Component"}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler12(scope.ApplyEditComponentText)) }}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(scope.ApplyEditStoryComponentGrid))), (new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing = true, Name = @"BackToStoryGrid", Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed, ColumnDefinitions = { (new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() {Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}), (new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() {Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}), (new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() {Width = new global::Microsoft.UI.Xaml.GridLength(2, global::Microsoft.UI.Xaml.GridUnitType.Pixel)}) }, Children = { (new global::Microsoft.UI.Xaml.Controls.Button() {IsParsing = true, Content = (new global::Microsoft.UI.Xaml.Controls.PathIcon() {IsParsing = true}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler15(scope.ApplyBackToStoryIcon)))}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler16(scope.ApplyBackToStoryButton))), new global::Microsoft.UI.Xaml.Controls.TextBlock() {IsParsing = true, Text = @"Back to story"}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler12(scope.ApplyBackToStoryText)) }}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(scope.ApplyBackToStoryGrid))) }}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(scope.ApplyOverlayBackground));
 				{
 					global::Microsoft.UI.Xaml.FrameworkElement __rootInstance_FrameworkElement = __rootInstance as global::Microsoft.UI.Xaml.FrameworkElement;
 					if(__rootInstance_FrameworkElement != null)

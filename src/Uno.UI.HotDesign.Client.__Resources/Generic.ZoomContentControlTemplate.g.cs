@@ -4,11 +4,11 @@ namespace Uno.UI.HotDesign.Client.__Resources
 	{
 		public partial class __ResDicΞ79_StyΞ3_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class vj
+			internal sealed partial class ComponentBuilder
 			{
-				internal void fqb(global::Microsoft.UI.Xaml.Controls.ContentControl __p1)
+				internal void ApplyInnerContentControl(global::Microsoft.UI.Xaml.Controls.ContentControl __p1)
 				{
-					fpt.__nameScope.RegisterName(@"PART_InnerContentControl", __p1);
+					template.__nameScope.RegisterName(@"PART_InnerContentControl", __p1);
 					__that.PART_InnerContentControl = (__p1);
 					__p1
 						.SetBinding(
@@ -54,17 +54,17 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void fqc(global::Uno.UI.HotDesign.Client.Controls.OverflowContainer __p1)
+				internal void ApplyWrapperContainer(global::Uno.UI.HotDesign.Client.Controls.OverflowContainer __p1)
 				{
-					fpt.__nameScope.RegisterName(@"PART_WrapperContainer", __p1);
+					template.__nameScope.RegisterName(@"PART_WrapperContainer", __p1);
 					__that.PART_WrapperContainer = (__p1);
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
 
-				internal void fqd(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyViewport(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					fpt.__nameScope.RegisterName(@"PART_Viewport", __p1);
+					template.__nameScope.RegisterName(@"PART_Viewport", __p1);
 					__that.PART_Viewport = (__p1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
@@ -72,9 +72,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void fqe(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar __p1)
+				internal void ApplyScrollV(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar __p1)
 				{
-					fpt.__nameScope.RegisterName(@"PART_ScrollV", __p1);
+					template.__nameScope.RegisterName(@"PART_ScrollV", __p1);
 					__that.PART_ScrollV = (__p1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
@@ -107,9 +107,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void fqf(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar __p1)
+				internal void ApplyScrollH(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar __p1)
 				{
-					fpt.__nameScope.RegisterName(@"PART_ScrollH", __p1);
+					template.__nameScope.RegisterName(@"PART_ScrollH", __p1);
 					__that.PART_ScrollH = (__p1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
@@ -142,9 +142,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void fqg(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyRootGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					fpt.__nameScope.RegisterName(@"PART_RootGrid", __p1);
+					template.__nameScope.RegisterName(@"PART_RootGrid", __p1);
 					__that.PART_RootGrid = (__p1);
 					__p1
 						.SetBinding(
@@ -182,79 +182,79 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> bottomRightStates = group.States;
 					global::Microsoft.UI.Xaml.VisualState bottomRightState = new global::Microsoft.UI.Xaml.VisualState();
 					bottomRightState.Name = "BottomRight";
-					global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7 bottomRightHandler = fpu;
+					global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7 bottomRightHandler = bottomRightStateHandler;
 					global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7 handler;
 					if(bottomRightHandler == null)
 					{
-						fpu = handler = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(fqh);
+						bottomRightStateHandler = handler = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(ApplyBottomRightState);
 						bottomRightHandler = handler;
 					}
 					bottomRightStates.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(bottomRightState, bottomRightHandler));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> mirrorStates = group.States;
 					global::Microsoft.UI.Xaml.VisualState mirrorState = new global::Microsoft.UI.Xaml.VisualState();
 					mirrorState.Name = "BottomRightWithMirrorSpacing";
-					global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7 mirrorHandler = fpv;
+					global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7 mirrorHandler = bottomRightWithMirrorSpacingStateHandler;
 					if(mirrorHandler == null)
 					{
-						fpv = handler = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(fqi);
+						bottomRightWithMirrorSpacingStateHandler = handler = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(ApplyBottomRightWithMirrorSpacingState);
 						mirrorHandler = handler;
 					}
 					mirrorStates.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(mirrorState, mirrorHandler));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> overlayStates = group.States;
 					global::Microsoft.UI.Xaml.VisualState overlayState = new global::Microsoft.UI.Xaml.VisualState();
 					overlayState.Name = "Overlay";
-					global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7 overlayHandler = fpw;
+					global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7 overlayHandler = overlayStateHandler;
 					if(overlayHandler == null)
 					{
-						fpw = handler = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(fqj);
+						overlayStateHandler = handler = new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7(ApplyOverlayState);
 						overlayHandler = handler;
 					}
 					overlayStates.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(overlayState, overlayHandler));
-					groupsTarget[groupIndex] = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(group, fpx ??= new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8(fqk));
+					groupsTarget[groupIndex] = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(group, scrollBarLayoutStatesGroupHandler ??= new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8(ApplyScrollBarLayoutStatesGroup));
 					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid, groups);
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
 
-				internal void fqh(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyBottomRightState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					fpt.__nameScope.RegisterName(@"BottomRight", __p1);
+					template.__nameScope.RegisterName(@"BottomRight", __p1);
 					__that.BottomRight = (__p1);
 				}
 
-				internal void fqi(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyBottomRightWithMirrorSpacingState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					fpt.__nameScope.RegisterName(@"BottomRightWithMirrorSpacing", __p1);
+					template.__nameScope.RegisterName(@"BottomRightWithMirrorSpacing", __p1);
 					__that.BottomRightWithMirrorSpacing = (__p1);
 					Uno.UI.Helpers.MarkupHelper
 						.SetVisualStateLazy(
 							__p1,
 							() => {
 								__p1.Name = @"BottomRightWithMirrorSpacing";
-								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fpt._Part_MirrorScrollVSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")), Value = "Visible" });
-								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fpt._Part_MirrorScrollHSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")), Value = "Visible" });
+								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(template._Part_MirrorScrollVSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")), Value = "Visible" });
+								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(template._Part_MirrorScrollHSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")), Value = "Visible" });
 							}
 						);
 				}
 
-				internal void fqj(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyOverlayState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					fpt.__nameScope.RegisterName(@"Overlay", __p1);
+					template.__nameScope.RegisterName(@"Overlay", __p1);
 					__that.Overlay = (__p1);
 					Uno.UI.Helpers.MarkupHelper
 						.SetVisualStateLazy(
 							__p1,
 							() => {
 								__p1.Name = @"Overlay";
-								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fpt._PART_ViewportSubject, new global::Microsoft.UI.Xaml.PropertyPath("(Microsoft.UI.Xaml.Controls:Grid.RowSpan)")), Value = "2" });
-								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fpt._PART_ViewportSubject, new global::Microsoft.UI.Xaml.PropertyPath("(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)")), Value = "2" });
+								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(template._PART_ViewportSubject, new global::Microsoft.UI.Xaml.PropertyPath("(Microsoft.UI.Xaml.Controls:Grid.RowSpan)")), Value = "2" });
+								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(template._PART_ViewportSubject, new global::Microsoft.UI.Xaml.PropertyPath("(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)")), Value = "2" });
 							}
 						);
 				}
 
-				internal void fqk(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyScrollBarLayoutStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					fpt.__nameScope.RegisterName(@"ScrollBarLayoutStates", __p1);
+					template.__nameScope.RegisterName(@"ScrollBarLayoutStates", __p1);
 					__that.ScrollBarLayoutStates = (__p1);
 				}
 			}

@@ -90,13 +90,13 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		internal sealed class BuildScope
 		{
 			private ComponentBuilder? _components;
-			private uo? _others;
+			private OtherComponentBuilder? _others;
 
 			public __ResDicΞ61_StyΞ0_Set_ValΞ0_ConTem Owner = null!;
 			public __ResDicΞ61_StyΞ0_Set_ValΞ0_ConTem __that = null!;
 
 			private ComponentBuilder Components => _components ??= new ComponentBuilder { __that = __that, Owner = Owner };
-			private uo Others => _others ??= new uo { __that = __that, fkv = Owner };
+			private OtherComponentBuilder Others => _others ??= new OtherComponentBuilder { __that = __that, template = Owner };
 
 			internal void ApplyShowToolsInAppItem(ToggleMenuFlyoutItem __p1) => Components.ApplyComponent0(__p1);
 			internal void ApplyWindowsSeparator(MenuFlyoutSeparator __p1) => Components.ApplyComponent1(__p1);
@@ -112,12 +112,12 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			internal void ApplyFeedbackSubItem(MenuFlyoutSubItem __p1) => Components.ApplyComponent11(__p1);
 			internal void ApplyCommunitySeparator(MenuFlyoutSeparator __p1) => Components.ApplyComponent12(__p1);
 			internal void ApplyHelpSubItem(MenuFlyoutSubItem __p1) => Components.ApplyComponent13(__p1);
-			internal void ApplyLicenseSeparator(MenuFlyoutSeparator __p1) => Others.fln(__p1);
-			internal void ApplyOpenStudioItem(MenuFlyoutItem __p1) => Others.flo(__p1);
-			internal void ApplyMenuFlyout(MenuFlyout __p1) => Others.flp(__p1);
-			internal void ApplyPathIcon(PathIcon __p1) => Others.flq(__p1);
-			internal void ApplyButton(Button __p1) => Others.flr(__p1);
-			internal void ApplyRootGrid(Grid __p1) => Others.fls(__p1);
+			internal void ApplyLicenseSeparator(MenuFlyoutSeparator __p1) => Others.ApplyLicenseSeparator(__p1);
+			internal void ApplyOpenStudioItem(MenuFlyoutItem __p1) => Others.ApplyOpenStudioItem(__p1);
+			internal void ApplyMenuFlyout(MenuFlyout __p1) => Others.ApplyMenuFlyout(__p1);
+			internal void ApplyPathIcon(PathIcon __p1) => Others.ApplyPathIcon(__p1);
+			internal void ApplyButton(Button __p1) => Others.ApplyButton(__p1);
+			internal void ApplyRootGrid(Grid __p1) => Others.ApplyRootGrid(__p1);
 		}
 	}
 }

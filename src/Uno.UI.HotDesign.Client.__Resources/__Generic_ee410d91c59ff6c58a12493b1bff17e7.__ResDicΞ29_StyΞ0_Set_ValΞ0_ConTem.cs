@@ -7,13 +7,13 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 {
 	partial class __ResDicΞ29_StyΞ0_Set_ValΞ0_ConTem
 	{
-		partial class qj
+		partial class ComponentBuilder
 		{
-			internal void dsk(global::Uno.UI.HotDesign.Client.Controls.InPlaceEditor __p1) { new BuildScope { owner = dse, __that = __that }.ApplyInPlaceEditor(__p1); }
-			internal void dsl(global::Uno.UI.HotDesign.Client.Controls.DesignerOverlay __p1) { new BuildScope { owner = dse, __that = __that }.ApplyDesignerOverlay(__p1); }
-			internal void dsm(global::Uno.UI.HotDesign.Client.Adorners.AdornersLayer __p1) { new BuildScope { owner = dse, __that = __that }.ApplyAdornersLayer(__p1); }
-			internal void dsn(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
-			internal void dso(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyInPlaceEditor(global::Uno.UI.HotDesign.Client.Controls.InPlaceEditor __p1) { new BuildScope { owner = template, __that = __that }.ApplyInPlaceEditor(__p1); }
+			internal void ApplyDesignerOverlay(global::Uno.UI.HotDesign.Client.Controls.DesignerOverlay __p1) { new BuildScope { owner = template, __that = __that }.ApplyDesignerOverlay(__p1); }
+			internal void ApplyAdornersLayer(global::Uno.UI.HotDesign.Client.Adorners.AdornersLayer __p1) { new BuildScope { owner = template, __that = __that }.ApplyAdornersLayer(__p1); }
+			internal void ApplyBreadcrumb(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyRootGrid(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
 		}
 		partial class StateTriggerBindings
 		{

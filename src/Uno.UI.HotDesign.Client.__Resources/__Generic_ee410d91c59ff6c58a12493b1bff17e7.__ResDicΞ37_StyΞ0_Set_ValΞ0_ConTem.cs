@@ -39,9 +39,9 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		internal void __Apply51(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1) { __TemplateApply.Named(this, __p1); }
 		internal void __Apply52(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
 		internal void __Apply53(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1) { __TemplateApply.Named(this, __p1); }
-		partial class qu
+		partial class VisualStateHandlers
 		{
-			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ37_StyΞ0_Set_ValΞ0_ConTem duz = null!;
+			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ37_StyΞ0_Set_ValΞ0_ConTem template = null!;
 			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ37_StyΞ0_Set_ValΞ0_ConTem __that = null!;
 		}
 	}

@@ -18,7 +18,7 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		/// </summary>
 		public UIElement? Build(object? __ResourceOwner_1, TemplateMaterializationSettings __settings)
 		{
-			var s = new sc { eje = this, __that = this, __owner = this };
+			ComponentBuilder s = new ComponentBuilder { template = this, __that = this, __owner = this };
 
 			var root = new Grid { Name = "HotDesignRootGrid" };
 			root.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
@@ -40,7 +40,7 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			designer.Children.Add(With(new Grid { Visibility = Visibility.Collapsed }, s.InitFullWindowBackground));
 			designer.Children.Add(BuildDesignArea(s));
 
-			var left = (Grid)s.etz();
+			var left = (Grid)s.BuildLeftSideGrid();
 			__nameScope.RegisterName(left.Name, left);
 			PART_LeftSideGrid = left;
 			designer.Children.Add(left);
@@ -76,9 +76,9 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		}
 
 		/// <summary>The zoomable device frame holding the app (its content, and the app and design editors), and the overlays above it.</summary>
-		private UIElement BuildDesignArea(sc s)
+		private UIElement BuildDesignArea(ComponentBuilder s)
 		{
-			var designArea = With(new Grid(), s.etx);
+			var designArea = With(new Grid(), s.ApplyDesignArea);
 
 			var actualContent = With(new Grid(), s.InitActualContent);
 			var contentPresenter = new ContentPresenter();
@@ -99,30 +99,30 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			previewInsert.Children.Add(With(new Border(), s.InitPreviewContent));
 			designArea.Children.Add(previewInsert);
 			designArea.Children.Add(With(new DesignerOverlay(), s.InitContentOverlay));
-			designArea.Children.Add(With(new AdornersLayer { Visibility = Visibility.Collapsed }, s.etk));
+			designArea.Children.Add(With(new AdornersLayer { Visibility = Visibility.Collapsed }, s.ApplyAdornersLayer));
 			designArea.Children.Add(With(new InPlaceEditor { Visibility = Visibility.Collapsed }, s.InitInPlaceEditor));
 			return designArea;
 		}
 
-		private void AddVisualStates(Grid root, sc s, HotDesignControlTemplate chrome)
+		private void AddVisualStates(Grid root, ComponentBuilder s, HotDesignControlTemplate chrome)
 		{
 			var groups = new List<VisualStateGroup>();
 
 			groups.Add(Group("HotDesignStates", RegisterHotDesignStates,
 				State(v => RegisterHotDesignInactive(this, v), "HotDesignNotActive"),
-				State(s.exb, "HotDesignActiveInAppTooling"),
+				State(s.ApplyHotDesignActiveState, "HotDesignActiveInAppTooling"),
 				State(RegisterHotDesignActiveNoZoomState, "HotDesignActiveNoTooling")));
 			groups.Add(Group("DesignModeStates", RegisterDesignModeStates,
 				State(RegisterDesignModeActiveState, "DesignMode"),
 				State(RegisterDesignModeDisabledState, "DesignModeInactive")));
-			groups.Add(Group("LeftSideStates", s.fbf,
+			groups.Add(Group("LeftSideStates", s.ApplyLeftSideStatesGroup,
 				State(BuildLeftSideHiddenState, "LeftSideToolsHidden"),
-				State(s.fbe, "LeftSideToolsVisible")));
-			groups.Add(Group("LeftSideToolStates", s.fbv,
-				State(s.fbr, "LeftSideToolsHidden"),
-				State(s.fbs, "ToolboxOnlyVisible"),
-				State(s.fbt, "TreeOnlyVisible"),
-				State(s.fbu, "BothLeftSideVisible")));
+				State(s.ApplyLeftSideVisibleState, "LeftSideToolsVisible")));
+			groups.Add(Group("LeftSideToolStates", s.ApplyLeftSideToolStatesGroup,
+				State(s.ApplyLeftSideToolsNoneState, "LeftSideToolsHidden"),
+				State(s.ApplyLeftSideToolsToolboxVisibleState, "ToolboxOnlyVisible"),
+				State(s.ApplyLeftSideToolsTreeVisibleState, "TreeOnlyVisible"),
+				State(s.ApplyLeftSideToolsToolboxAndTreeVisibleState, "BothLeftSideVisible")));
 			groups.Add(Group("RightSideStates", ApplyRightSideStates,
 				State(ApplyRightSideHiddenState, "RightSideToolsHidden"),
 				State(ApplyRightSideVisibleState, "RightSideToolsVisible")));
@@ -135,13 +135,13 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 			groups.Add(Group("HotDesignIntroStates", chrome.SetupHotDesignIntroStates,
 				State(chrome.SetupHotDesignIntroHiddenState, "HotDesignIntroViewModel.HotDesignIntroVisible", invert: true),
 				State(chrome.SetupHotDesignIntroVisibleState, "HotDesignIntroViewModel.HotDesignIntroVisible")));
-			groups.Add(Group("StoriesFeatureStates", s.fcu, State(chrome.SetupStoriesEnabledState, "StoriesEnabled")));
+			groups.Add(Group("StoriesFeatureStates", s.ApplyStoriesFeatureStatesGroup, State(chrome.SetupStoriesEnabledState, "StoriesEnabled")));
 			// In the Stories mode the story editor shows, over the app.
-			groups.Add(Group("AppModeStates", s.fcx,
-				State(v => s.fcv(With(v, state => state.Name = "EditApplicationState")), "EditApplicationMode"),
+			groups.Add(Group("AppModeStates", s.ApplyAppModeStatesGroup,
+				State(v => s.ApplyEditApplicationState(With(v, state => state.Name = "EditApplicationState")), "EditApplicationMode"),
 				State(v =>
 				{
-					s.fcw(With(v, state => state.Name = "EditDesignState"));
+					s.ApplyEditDesignState(With(v, state => state.Name = "EditDesignState"));
 					v.Setters.Add(new Setter { Target = new TargetPropertyPath(_PART_StoryEditorSubject, "Visibility"), Value = Visibility.Visible });
 				}, "EditDesignMode")));
 			VisualStateManager.SetVisualStateGroups(root, groups);

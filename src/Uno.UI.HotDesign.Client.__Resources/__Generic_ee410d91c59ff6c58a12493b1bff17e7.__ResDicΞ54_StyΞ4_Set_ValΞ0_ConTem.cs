@@ -348,294 +348,294 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _LeftSideVisibleStateSubject = new();
 		private global::Microsoft.UI.Xaml.VisualStateGroup? LeftSideStates { get => (global::Microsoft.UI.Xaml.VisualStateGroup?)_LeftSideStatesSubject.ElementInstance; set => _LeftSideStatesSubject.ElementInstance = value; }
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _LeftSideStatesSubject = new();
-		partial class sc
+		partial class ComponentBuilder
 		{
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? eon;
-			internal void fak(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
-			internal void fan(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eoo;
-			internal void fao(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eop;
-			internal void fap(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eoq;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? epg;
-			internal void far(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? eox;
-			internal void fax(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? epd;
-			internal void fbd(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? epe;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? epf;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? epw;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? epl;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? epo;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? epr;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eps;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? ept;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? epu;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? epv;
-			internal void fcd(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eqe;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqa;
-			internal void fbw(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqd;
-			internal void fca(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void fcg(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eqh;
-			internal void fce(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqf;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqg;
-			internal void fcf(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void fco(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eqp;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eql;
-			internal void fch(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqo;
-			internal void fcl(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void fcs(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eqt;
-			internal void fcp(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqq;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqr;
-			internal void fcq(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqs;
-			internal void fcr(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void fcu(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eqv;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? equ;
-			internal void fct(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void fcx(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eqy;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqw;
-			internal void fcv(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eqx;
-			internal void fcw(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void fdi(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? erj;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? erd;
-			internal void fcy(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eri;
-			internal void fdd(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void fdp(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? erq;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? erl;
-			internal void fdj(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? erp;
-			internal void fdl(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void fdt(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eru;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? err;
-			internal void fdq(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? ers;
-			internal void fdr(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? ert;
-			internal void fds(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem eje = null!;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? rightSideToolsAgentVisibleToNoneTransitionHandler;
+			internal void ApplyRightSideToolsAgentVisibleToNoneTransition(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyRightSideToolsNoneState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? rightSideToolsNoneStateHandler;
+			internal void ApplyRightSideToolsAgentVisibleState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? rightSideToolsAgentVisibleStateHandler;
+			internal void ApplyRightSideToolsPropertiesVisibleState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? rightSideToolsPropertiesVisibleStateHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? leftSideStatesGroupHandler;
+			internal void ApplyLeftSideVisibleToHiddenTransition(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? leftSideVisibleToHiddenTransitionHandler;
+			internal void ApplyToLeftSideVisibleTransition(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? toLeftSideVisibleTransitionHandler;
+			internal void ApplyLeftSideHiddenState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? leftSideHiddenStateHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? leftSideVisibleStateHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? leftSideToolStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? leftSideToolsToolboxAndTreeVisibleToNoneTransitionHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? leftSideToolsToolboxVisibleToNoneTransitionHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? leftSideToolsTreeVisibleToNoneTransitionHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? leftSideToolsNoneStateHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? leftSideToolsToolboxVisibleStateHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? leftSideToolsTreeVisibleStateHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? leftSideToolsToolboxAndTreeVisibleStateHandler;
+			internal void ApplyInterstitialOverlayStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? interstitialOverlayStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? interstitialOverlayHiddenStateHandler;
+			internal void ApplyInterstitialOverlayHiddenState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? interstitialOverlayVisibleStateHandler;
+			internal void ApplyInterstitialOverlayVisibleState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyHotDesignIntroStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? hotDesignIntroStatesGroupHandler;
+			internal void ApplyHotDesignIntroHiddenState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? hotDesignIntroHiddenStateHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? hotDesignIntroVisibleStateHandler;
+			internal void ApplyHotDesignIntroVisibleState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyNotificationStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? notificationStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? notificationHiddenStateHandler;
+			internal void ApplyNotificationHiddenState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? notificationVisibleStateHandler;
+			internal void ApplyNotificationVisibleState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyInterstitialMessageStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? interstitialMessageStatesGroupHandler;
+			internal void ApplyDefaultInterstitialMessageState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? defaultInterstitialMessageStateHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? undoInterstitialMessageStateHandler;
+			internal void ApplyUndoInterstitialMessageState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? redoInterstitialMessageStateHandler;
+			internal void ApplyRedoInterstitialMessageState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyStoriesFeatureStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? storiesFeatureStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? storiesEnabledStateHandler;
+			internal void ApplyStoriesEnabledState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyAppModeStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? appModeStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? editApplicationStateHandler;
+			internal void ApplyEditApplicationState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? editDesignStateHandler;
+			internal void ApplyEditDesignState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyVisibleToolboxesStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? visibleToolboxesStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? appToolboxStateHandler;
+			internal void ApplyAppToolboxState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? designToolboxStateHandler;
+			internal void ApplyDesignToolboxState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyStoryIntroStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? storyIntroStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? storyIntroVisibleStateHandler;
+			internal void ApplyStoryIntroVisibleState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? storyIntroCollapsedStateHandler;
+			internal void ApplyStoryIntroCollapsedState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyLeftSideWidthStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? leftSideWidthStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? wideStateHandler;
+			internal void ApplyWideState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? narrowStateHandler;
+			internal void ApplyNarrowState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? narrowestStateHandler;
+			internal void ApplyNarrowestState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem template = null!;
 			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem __that = null!;
-			internal void ewz(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? ela;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? ekz;
-			internal void ewy(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void exw(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? elx;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? elb;
-			internal void exa(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? elv;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? elw;
-			internal void exv(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void eyi(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? emj;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eme;
-			internal void exx(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emi;
-			internal void eye(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void eyk(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eml;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emk;
-			internal void eyj(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void eyn(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? emo;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emm;
-			internal void eyl(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void eym(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emn;
-			internal void eyu(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? emv;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emq;
-			internal void eyo(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emu;
-			internal void eyq(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void eyw(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? emx;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emw;
-			internal void eyv(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void eyz(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? ena;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emy;
-			internal void eyx(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void eyy(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? emz;
-			internal void ezc(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? end;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? enb;
-			internal void eza(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void ezb(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? enc;
-			internal void ezn(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eno;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? ene;
-			internal void ezd(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eng;
-			internal void eze(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eni;
-			internal void ezg(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? enk;
-			internal void ezi(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? enn;
-			internal void ezk(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void ezp(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? enq;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? enp;
-			internal void ezo(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void ezr(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? ens;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? enr;
-			internal void ezq(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal void fag(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eoh;
-			internal void ezs(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? eny;
-			internal void ezy(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? eoe;
-			internal void fae(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eof;
-			internal void faf(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? eog;
-			internal void faq(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? eor;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? eok;
-			internal void fah(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::System.Action<global::Microsoft.UI.Xaml.Setter>? eks;
-			internal global::System.Action<global::Microsoft.UI.Xaml.Setter>? ekv;
-			internal global::System.Action<global::Uno.UI.HotDesign.Stories.StoriesView>? ejx;
-			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? ejy;
-			internal global::System.Action<global::Uno.UI.HotDesign.Hierarchy.HierarchyView>? ejm;
-			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? ejn;
-			internal global::System.Action<global::Microsoft.UI.Xaml.Media.TranslateTransform>? ekg;
-			internal global::System.Func<object>? ekk;
-			internal global::System.Action<global::Microsoft.UI.Xaml.ElementStub>? ekl;
-			internal void evh(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::System.Func<object>? eko;
-			internal object? evi() => null;
-			internal global::System.Action<global::Microsoft.UI.Xaml.ElementStub>? ekp;
-			internal void evl(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? ekq;
-			internal void evm(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::System.Action<global::Uno.UI.HotDesign.PropertyGrid.PropertyGridView>? ekh;
-			internal void eve(global::Uno.UI.HotDesign.PropertyGrid.PropertyGridView __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? eki;
-			internal void evf(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? ekj;
-			internal void evg(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::System.Action<global::Uno.UI.HotDesign.Toolbox.ToolboxView>? ejr;
-			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? ejs;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ejg;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ejh;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14? eji;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14? ejj;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler30? ejk;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler30? ejl;
-			internal global::System.Func<object>? ejo;
-			internal object? eue() => null;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43? ejp;
-			internal void euh(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler56? ejq;
-			internal void eui(global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter __p1) { ApplyLeftMiddleGridSplitter(__p1); }
-			internal global::System.Func<object>? ejt;
-			internal object? euj() => null;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43? eju;
-			internal void eum(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ejv;
-			internal void eun(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14? ejw;
-			internal void euo(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::System.Func<object>? ejz;
-			internal object? eup() => null;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43? eka;
-			internal void eus(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ekb;
-			internal void eut(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ekc;
-			internal void euu(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ekd;
-			internal void euv(global::Microsoft.UI.Xaml.Controls.Grid __p1) { ApplyDisableToolboxAndElementsGrid(__p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? eke;
-			internal void euw(global::Microsoft.UI.Xaml.Controls.Grid __p1) { ApplyDisableToolboxAndElementsGridByAgent(__p1); }
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? ekf;
-			internal void eux(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyAdornersLayerStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? adornersLayerStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? adornersLayerActiveStateHandler;
+			internal void ApplyAdornersLayerActiveState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyHotDesignStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? hotDesignStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? hotDesignInactiveStateHandler;
+			internal void ApplyHotDesignInactiveState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? hotDesignActiveStateHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? hotDesignActiveNoZoomStateHandler;
+			internal void ApplyHotDesignActiveNoZoomState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyDesignModeStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? designModeStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? designModeActiveStateHandler;
+			internal void ApplyDesignModeActiveState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? designModeDisabledStateHandler;
+			internal void ApplyDesignModeDisabledState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyAgentOverlayStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? agentOverlayStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? agentOverlayActiveStateHandler;
+			internal void ApplyAgentOverlayActiveState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyAgentStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? agentStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? agentModeActiveStateHandler;
+			internal void ApplyAgentModeActiveState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyAgentDisabledState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? agentDisabledStateHandler;
+			internal void ApplyAgentChatStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? agentChatStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? agentChatActiveStateHandler;
+			internal void ApplyAgentChatActiveState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? agentChatDisabledStateHandler;
+			internal void ApplyAgentChatDisabledState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyAgentNotificationVisibleStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? agentNotificationVisibleStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? agentNotificationVisibleStateHandler;
+			internal void ApplyAgentNotificationVisibleState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyAgentPreviewStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? agentPreviewStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? agentPreviewStateHandler;
+			internal void ApplyAgentPreviewState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyAgentNoPreviewState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? agentNoPreviewStateHandler;
+			internal void ApplyAgentGenerationStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? agentGenerationStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? agentGeneratingStateHandler;
+			internal void ApplyAgentGeneratingState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyAgentNotGeneratingState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? agentNotGeneratingStateHandler;
+			internal void ApplyEditorModesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? editorModesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? noEditorStateHandler;
+			internal void ApplyNoEditorState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? defaultEditorStateHandler;
+			internal void ApplyDefaultEditorState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? storyEditorStateHandler;
+			internal void ApplyStoryEditorState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? templateEditorStateHandler;
+			internal void ApplyTemplateEditorState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? inPlaceEditorStateHandler;
+			internal void ApplyInPlaceEditorState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyBreadbrumbStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? breadbrumbStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? notEmptyBreadcrumbStateHandler;
+			internal void ApplyNotEmptyBreadcrumbState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyShowDataContextNavigationStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? showDataContextNavigationStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? showDataContextNavigationStateHandler;
+			internal void ApplyShowDataContextNavigationState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyRightSideStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? rightSideStatesGroupHandler;
+			internal void ApplyRightSideVisibleToHiddenTransition(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? rightSideVisibleToHiddenTransitionHandler;
+			internal void ApplyToRightSideVisibleTransition(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? toRightSideVisibleTransitionHandler;
+			internal void ApplyRightSideHiddenState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? rightSideHiddenStateHandler;
+			internal void ApplyRightSideVisibleState(global::Microsoft.UI.Xaml.VisualState __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? rightSideVisibleStateHandler;
+			internal void ApplyRightSideToolStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? rightSideToolStatesGroupHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler65? rightSideToolsPropertiesVisibleToNoneTransitionHandler;
+			internal void ApplyRightSideToolsPropertiesVisibleToNoneTransition(global::Microsoft.UI.Xaml.VisualTransition __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::System.Action<global::Microsoft.UI.Xaml.Setter>? notificationViewPathIconSuccessSetterHandler;
+			internal global::System.Action<global::Microsoft.UI.Xaml.Setter>? notificationViewPathIconErrorSetterHandler;
+			internal global::System.Action<global::Uno.UI.HotDesign.Stories.StoriesView>? storiesHandler;
+			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? storiesContainerHandler;
+			internal global::System.Action<global::Uno.UI.HotDesign.Hierarchy.HierarchyView>? hierarchyHandler;
+			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? hierarchyContainerHandler;
+			internal global::System.Action<global::Microsoft.UI.Xaml.Media.TranslateTransform>? rightSideGridTranslateTransformHandler;
+			internal global::System.Func<object>? propertyGridViewContainerBuilder;
+			internal global::System.Action<global::Microsoft.UI.Xaml.ElementStub>? propertyGridViewContainerStubHandler;
+			internal void ApplyPropertyGridViewContainerStub(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::System.Func<object>? chatViewContainerBuilder;
+			internal object? BuildMissingChatViewContainer() => null;
+			internal global::System.Action<global::Microsoft.UI.Xaml.ElementStub>? chatViewContainerStubHandler;
+			internal void ApplyChatViewContainerStub(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? rightSideGridHandler;
+			internal void ApplyRightSideGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::System.Action<global::Uno.UI.HotDesign.PropertyGrid.PropertyGridView>? propertiesHandler;
+			internal void ApplyProperties(global::Uno.UI.HotDesign.PropertyGrid.PropertyGridView __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? disablePropertiesGridHandler;
+			internal void ApplyDisablePropertiesGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? propertyGridViewContainerHandler;
+			internal void ApplyPropertyGridViewContainer(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::System.Action<global::Uno.UI.HotDesign.Toolbox.ToolboxView>? toolboxHandler;
+			internal global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>? toolboxContainerHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? breadcrumbHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? shellControlsHostHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14? leftSideGridTranslateTransformHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14? appToolsGridTranslateTransformHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler30? hierarchyRowHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler30? toolboxRowHandler;
+			internal global::System.Func<object>? hierarchyContainerBuilder;
+			internal object? BuildMissingHierarchyContainer() => null;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43? hierarchyContainerStubHandler;
+			internal void OnHierarchyContainerStubApply(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler56? leftMiddleGridSplitterHandler;
+			internal void OnLeftMiddleGridSplitterApply(global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter __p1) { ApplyLeftMiddleGridSplitter(__p1); }
+			internal global::System.Func<object>? toolboxContainerBuilder;
+			internal object? BuildMissingToolboxContainer() => null;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43? toolboxContainerStubHandler;
+			internal void OnToolboxContainerStubApply(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? appToolsGridHandler;
+			internal void OnAppToolsGridApply(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14? designToolsGridTranslateTransformHandler;
+			internal void OnDesignToolsGridTranslateTransformApply(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::System.Func<object>? storiesContainerBuilder;
+			internal object? BuildMissingStoriesContainer() => null;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43? storiesContainerStubHandler;
+			internal void OnStoriesContainerStubApply(global::Microsoft.UI.Xaml.ElementStub __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? designToolsGridHandler;
+			internal void OnDesignToolsGridApply(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? toolsContainerHandler;
+			internal void ApplyToolsContainer(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? disableToolboxAndElementsGridHandler;
+			internal void OnDisableToolboxAndElementsGridApply(global::Microsoft.UI.Xaml.Controls.Grid __p1) { ApplyDisableToolboxAndElementsGrid(__p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? disableToolboxAndElementsGridByAgentHandler;
+			internal void OnDisableToolboxAndElementsGridByAgentApply(global::Microsoft.UI.Xaml.Controls.Grid __p1) { ApplyDisableToolboxAndElementsGridByAgent(__p1); }
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6? leftSideGridHandler;
+			internal void OnLeftSideGridApply(global::Microsoft.UI.Xaml.Controls.Grid __p1) { __TemplateApply.Named(this, __p1); }
 			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem __owner = null!;
 		}
-		partial class sa
+		partial class StateTriggerBindings
 		{
-			internal static readonly global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem.sa ect = new();
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efj;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efk;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efl;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efm;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efn;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efo;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efp;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efq;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efr;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efs;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eft;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efu;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efv;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efw;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efx;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efy;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? edw;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? edx;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? edy;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? edz;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? eea;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? eeb;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? eec;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? eed;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? eee;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? eef;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? eeg;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eeh;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eei;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eej;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eek;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eel;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eem;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? een;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eeo;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eep;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eeq;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eer;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? ees;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eet;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eeu;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eev;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eew;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eex;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eey;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? eez;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? efa;
-			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler37? edi;
-			internal void ehb(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
-			internal void ehc(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
-			internal void ehd(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
-			internal void ehe(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
-			internal void ehf(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
-			internal void ehg(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
-			internal void ehh(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
-			internal void ehi(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
-			internal void ehj(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
-			internal void egn(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
+			internal static readonly global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ54_StyΞ4_Set_ValΞ0_ConTem.StateTriggerBindings Instance = new();
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? interstitialOverlayHiddenStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? interstitialOverlayVisibleStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? hotDesignIntroVisibleStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? notificationHiddenStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? notificationVisibleStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? undoInterstitialMessageStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? redoInterstitialMessageStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? storiesEnabledStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? editApplicationStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? editDesignStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? appToolboxStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? designToolboxStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? storyIntroVisibleStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? storyIntroCollapsedStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? narrowStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? narrowestStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? leftSideHiddenStateBehaviorHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? leftSideVisibleStateBehaviorHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? rightSideHiddenStateBehaviorHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? rightSideVisibleStateBehaviorHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? rightSideToolsNoneBehaviorHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? rightSideToolsAgentVisibleBehaviorHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? rightSideToolsPropertiesVisibleBehaviorHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? leftSideToolsNoneBehaviorHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? leftSideToolsToolboxVisibleBehaviorHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? leftSideToolsTreeVisibleBehaviorHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler64? leftSideToolsToolboxAndTreeVisibleBehaviorHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? adornersLayerActiveStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? hotDesignInactiveStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? hotDesignActiveStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? hotDesignActiveNoZoomStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? designModeActiveStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? designModeDisabledStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? agentOverlayActiveStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? agentModeActiveStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? agentChatActiveStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? agentChatDisabledStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? agentNotificationVisibleStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? agentPreviewStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? agentGeneratingStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? noEditorStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? defaultEditorStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? storyEditorStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? templateEditorStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? inPlaceEditorStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? notEmptyBreadcrumbStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler33? showDataContextNavigationStateTriggerHandler;
+			internal static global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler37? dataTemplateBreadcrumbHandler;
+			internal void ApplyLeftSideHiddenStateBehavior(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyLeftSideVisibleStateBehavior(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyRightSideHiddenStateBehavior(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyRightSideVisibleStateBehavior(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyRightSideToolsNoneBehavior(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyRightSideToolsAgentVisibleBehavior(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyRightSideToolsPropertiesVisibleBehavior(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyLeftSideToolsNoneBehavior(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyLeftSideToolsToolboxVisibleBehavior(global::Uno.UI.HotDesign.Client.ChangeStateBehavior __p1) { __TemplateApply.Named(this, __p1); }
+			internal void ApplyDataTemplateBreadcrumb(global::Microsoft.UI.Xaml.DependencyObject __p1) { __TemplateApply.Named(this, __p1); }
 		}
 	}
 }

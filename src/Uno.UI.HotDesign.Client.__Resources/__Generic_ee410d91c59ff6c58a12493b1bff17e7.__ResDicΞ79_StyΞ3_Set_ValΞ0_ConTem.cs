@@ -31,14 +31,14 @@ internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 		private global::Microsoft.UI.Xaml.Controls.Grid? PART_Viewport { get => (global::Microsoft.UI.Xaml.Controls.Grid?)_PART_ViewportSubject.ElementInstance; set => _PART_ViewportSubject.ElementInstance = value; }
 		private global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar? PART_ScrollV { get => (global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar?)_PART_ScrollVSubject.ElementInstance; set => _PART_ScrollVSubject.ElementInstance = value; }
 		internal readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_ScrollVSubject = new();
-		partial class vj
+		partial class ComponentBuilder
 		{
-			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ79_StyΞ3_Set_ValΞ0_ConTem fpt = null!;
+			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ79_StyΞ3_Set_ValΞ0_ConTem template = null!;
 			internal global::Uno.UI.HotDesign.Client.__Resources.__Generic_ee410d91c59ff6c58a12493b1bff17e7.__ResDicΞ79_StyΞ3_Set_ValΞ0_ConTem __that = null!;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? fpu;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? fpv;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? fpw;
-			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? fpx;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? bottomRightStateHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? bottomRightWithMirrorSpacingStateHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler7? overlayStateHandler;
+			internal global::Uno.UI.HotDesign.Client.__Resources.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler8? scrollBarLayoutStatesGroupHandler;
 		}
 	}
 }

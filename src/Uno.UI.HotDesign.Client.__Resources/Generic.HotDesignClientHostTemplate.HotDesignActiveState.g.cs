@@ -93,11 +93,11 @@ namespace Uno.UI.HotDesign.Client.__Resources
 								true,
 								false
 							)
-							.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(e =>
+							.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(setter =>
 							{
-								__that._component_59 = e;
+								__that._component_59 = setter;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_59, __owner.__nameScope);
-								e.Value = ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_CanvasBackgroundBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+								setter.Value = ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_CanvasBackgroundBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 							}
 							)
 						);
@@ -138,21 +138,21 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										{
 											Value = (object)"2",
 										}
-										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(f =>
+										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
-											__that._component_60 = f;
+											__that._component_60 = keyFrame;
 											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_60, __owner.__nameScope);
-											ResourceResolverSingleton.Instance.ApplyResource(f, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+											ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 										}
 										)
 										,
 									},
 								}
-								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(i =>
+								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(i, "DesignArea");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(i, __owner._DesignAreaSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(i, "(Microsoft.UI.Xaml.Controls:Grid.Column)");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "DesignArea");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __owner._DesignAreaSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml.Controls:Grid.Column)");
 								}
 								)
 								,
@@ -164,21 +164,21 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										{
 											Value = (object)"1",
 										}
-										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(m =>
+										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
-											__that._component_62 = m;
+											__that._component_62 = keyFrame;
 											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_62, __owner.__nameScope);
-											ResourceResolverSingleton.Instance.ApplyResource(m, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+											ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 										}
 										)
 										,
 									},
 								}
-								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(n =>
+								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(n, "DesignArea");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(n, __owner._DesignAreaSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(n, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "DesignArea");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __owner._DesignAreaSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
 								}
 								)
 								,
@@ -190,21 +190,21 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										{
 											Value = (object)"true",
 										}
-										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(o =>
+										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
-											__that._component_63 = o;
+											__that._component_63 = keyFrame;
 											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_63, __owner.__nameScope);
-											ResourceResolverSingleton.Instance.ApplyResource(o, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+											ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 										}
 										)
 										,
 									},
 								}
-								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(p =>
+								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(p, "PART_ZoomContainer");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(p, __owner._PART_ZoomContainerSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(p, "IsActive");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PART_ZoomContainer");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __owner._PART_ZoomContainerSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsActive");
 								}
 								)
 								,
@@ -216,21 +216,21 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										{
 											Value = (object)"20",
 										}
-										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(r =>
+										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
-											__that._component_64 = r;
+											__that._component_64 = keyFrame;
 											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_64, __owner.__nameScope);
-											ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+											ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 										}
 										)
 										,
 									},
 								}
-								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(s =>
+								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, "PART_ZoomContainer");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, __owner._PART_ZoomContainerSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "AdditionalMargin");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PART_ZoomContainer");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __owner._PART_ZoomContainerSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "AdditionalMargin");
 								}
 								)
 								,
@@ -242,21 +242,21 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										{
 											Value = (object)"true",
 										}
-										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(t =>
+										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
-											__that._component_65 = t;
+											__that._component_65 = keyFrame;
 											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_65, __owner.__nameScope);
-											ResourceResolverSingleton.Instance.ApplyResource(t, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+											ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 										}
 										)
 										,
 									},
 								}
-								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(x =>
+								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, "Toolbox");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, __owner._ToolboxSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "IsActive");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Toolbox");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __owner._ToolboxSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsActive");
 								}
 								)
 								,
@@ -268,21 +268,21 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										{
 											Value = (object)"true",
 										}
-										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(y =>
+										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
-											__that._component_66 = y;
+											__that._component_66 = keyFrame;
 											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_66, __owner.__nameScope);
-											ResourceResolverSingleton.Instance.ApplyResource(y, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+											ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 										}
 										)
 										,
 									},
 								}
-								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(@as =>
+								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@as, "Properties");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@as, __owner._PropertiesSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@as, "IsActive");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Properties");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __owner._PropertiesSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsActive");
 								}
 								)
 								,
@@ -294,21 +294,21 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										{
 											Value = (object)"true",
 										}
-										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(by =>
+										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
-											__that._component_67 = by;
+											__that._component_67 = keyFrame;
 											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_67, __owner.__nameScope);
-											ResourceResolverSingleton.Instance.ApplyResource(by, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+											ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 										}
 										)
 										,
 									},
 								}
-								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(ct =>
+								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(ct, "Hierarchy");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(ct, __owner._HierarchySubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(ct, "IsActive");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Hierarchy");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __owner._HierarchySubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsActive");
 								}
 								)
 								,
@@ -320,21 +320,21 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										{
 											Value = (object)"true",
 										}
-										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(dm =>
+										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
-											__that._component_68 = dm;
+											__that._component_68 = keyFrame;
 											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_68, __owner.__nameScope);
-											ResourceResolverSingleton.Instance.ApplyResource(dm, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+											ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 										}
 										)
 										,
 									},
 								}
-								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(dt =>
+								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(dt, "Chat");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(dt, __owner._ChatSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(dt, "IsActive");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Chat");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __owner._ChatSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsActive");
 								}
 								)
 								,
@@ -346,21 +346,21 @@ namespace Uno.UI.HotDesign.Client.__Resources
 										{
 											Value = (object)"true",
 										}
-										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(et =>
+										.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(keyFrame =>
 										{
-											__that._component_69 = et;
+											__that._component_69 = keyFrame;
 											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_69, __owner.__nameScope);
-											ResourceResolverSingleton.Instance.ApplyResource(et, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+											ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 										}
 										)
 										,
 									},
 								}
-								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(fe =>
+								.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(animation =>
 								{
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(fe, "Stories");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(fe, __owner._StoriesSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(fe, "IsActive");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Stories");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __owner._StoriesSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsActive");
 								}
 								)
 								,

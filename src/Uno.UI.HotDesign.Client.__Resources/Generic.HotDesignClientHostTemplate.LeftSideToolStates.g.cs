@@ -47,9 +47,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)template._PART_LeftSideColumnDefinitionSubject, "Width"),
-						}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(a =>
+						}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(setter =>
 						{
-							a.SetBinding("Value", new global::Microsoft.UI.Xaml.Data.Binding
+							setter.SetBinding("Value", new global::Microsoft.UI.Xaml.Data.Binding
 							{
 								Path = "LeftSideWidth",
 							});

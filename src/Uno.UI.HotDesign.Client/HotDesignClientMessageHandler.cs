@@ -163,8 +163,8 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			case SelectedElementPropertiesRequestMessage:
 				ProcessSelectedElementPropertiesRequestMessage();
 				break;
-			case NestedPropertiesRequestMessage rnprm:
-				ProcessNestedPropertiesRequestMessage(rnprm);
+			case NestedPropertiesRequestMessage nprm:
+				ProcessNestedPropertiesRequestMessage(nprm);
 				break;
 			case UndoChangeRequestMessage undoRequestMessage:
 				await ProcessUndoChangeRequestMessage(undoRequestMessage);
@@ -172,8 +172,8 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			case ElementNamesRequestMessage enrm:
 				ProcessElementNamesRequestMessage();
 				break;
-			case OpenStoryMessage esm:
-				await ProcessOpenStoryMessage(esm);
+			case OpenStoryMessage osm:
+				await ProcessOpenStoryMessage(osm);
 				break;
 			case CloseStoryMessage csm:
 				await ProcessCloseStoryMessage(csm);
@@ -257,14 +257,14 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			case GenerateXamlProgressMessage gxpm:
 				ProcessGenerateXamlProgressMessage(gxpm);
 				break;
-			case InsertGeneratedXamlMessage apm:
-				await ProcessInsertGeneratedXamlMessage(apm);
+			case InsertGeneratedXamlMessage igxm:
+				await ProcessInsertGeneratedXamlMessage(igxm);
 				break;
-			case PreviewGeneratedXamlMessage egpm:
-				await ProcessPreviewGeneratedXamlMessage(egpm.GenerationThreadId, egpm.GeneratedXaml, egpm.GenerationRequestId);
+			case PreviewGeneratedXamlMessage pgxm:
+				await ProcessPreviewGeneratedXamlMessage(pgxm.GenerationThreadId, pgxm.GeneratedXaml, pgxm.GenerationRequestId);
 				break;
-			case SelectElementsMessage tcsm:
-				await ProcessSelectElementsMessage(tcsm);
+			case SelectElementsMessage sem:
+				await ProcessSelectElementsMessage(sem);
 				break;
 			case AddElementMessage aem:
 				await ProcessAddElementMessage(aem);
@@ -278,8 +278,8 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			case ChangeMultiplePropertiesMessage cmpm:
 				await ProcessChangeProperties(cmpm);
 				break;
-			case DeleteElementMessage apem:
-				await ProcessDeleteElementMessage(apem);
+			case DeleteElementMessage dem:
+				await ProcessDeleteElementMessage(dem);
 				break;
 			case AppDataRequestMessage:
 				await ProcessAppDataRequestMessage();
@@ -290,8 +290,8 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			case EditUserControlMessage eucm:
 				await ProcessEditUserControlMessage(eucm);
 				break;
-			case ToggleVisibilityMessage eucm:
-				await ProcessToggleVisibilityMessage(eucm);
+			case ToggleVisibilityMessage tvm:
+				await ProcessToggleVisibilityMessage(tvm);
 				break;
 			case Uno.UI.HotDesign.Messages.ReloadShadowDomMessage:
 				{
@@ -557,7 +557,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 		await _appInfoProvider.AddStory(asm);
 	}
 
-	private async Task ProcessOpenStoryMessage(OpenStoryMessage esm)
+	private async Task ProcessOpenStoryMessage(OpenStoryMessage osm)
 	{
 		if (_editorsManager.CurrentItem as IStoryEditorItem is null)
 		{
@@ -566,7 +566,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 
 		await Task.Yield();
 
-		await _appInfoProvider.OpenStory(esm);
+		await _appInfoProvider.OpenStory(osm);
 	}
 
 	private async Task ProcessCloseStoryMessage(CloseStoryMessage csm)
@@ -808,11 +808,11 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 		}
 	}
 
-	private async Task ProcessToggleVisibilityMessage(ToggleVisibilityMessage eucm)
+	private async Task ProcessToggleVisibilityMessage(ToggleVisibilityMessage tvm)
 	{
 		await using var changes = ApplicationChangeWrapper.Create(_appInfoProvider, _appUpdater);
 
-		if (_appUpdater.TryGetElement(eucm.ElementIdentifier, out FrameworkElement? element))
+		if (_appUpdater.TryGetElement(tvm.ElementIdentifier, out FrameworkElement? element))
 		{
 			element.Visibility = element.Visibility == Visibility.Visible ? Visibility.Collapsed : Visibility.Visible;
 
@@ -846,8 +846,8 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 	private async Task ProcessAppDataRequestMessage()
 		=> _broker.SendMessage(await _objectDetailsLogic.RequestAppLevelResourcesAsync());
 
-	private void ProcessNestedPropertiesRequestMessage(NestedPropertiesRequestMessage rnprm)
-		=> _broker.SendMessage(_objectDetailsLogic.RequestNestedProperties(rnprm, _appInfoProvider.CurrentSelection, _namedElementProvider, _appUpdater));
+	private void ProcessNestedPropertiesRequestMessage(NestedPropertiesRequestMessage nprm)
+		=> _broker.SendMessage(_objectDetailsLogic.RequestNestedProperties(nprm, _appInfoProvider.CurrentSelection, _namedElementProvider, _appUpdater));
 
 	private async Task ProcessUndoChangeRequestMessage(UndoChangeRequestMessage ucrm)
 	{

@@ -92,7 +92,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				{
 					template.__nameScope.RegisterName(@"StoryIntroVisible", __p1);
 					__that.StoryIntroVisible = __p1;
-					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => { __p1.Name = @"StoryIntroVisible"; __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = null, Value = @"Collapsed" }); });
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => { __p1.Name = @"StoryIntroVisible"; __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(template._RootBackgroundSubject, @"Visibility"), Value = @"Collapsed" }); });
 				}
 				internal void ApplyStoryIntroStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{

@@ -32,6 +32,9 @@ public sealed class StoriesTests
 		await OnUi(() => AppModeSwitch(session).SelectedIndex = 1);
 		await session.WaitFor(() => session.ViewModel.IsStoryIntroVisible);
 
+		// While the intro shows, the story editor's content area, which has no story to show, is collapsed.
+		Assert.Equal(Visibility.Collapsed, await OnUi(() => Task.FromResult(StoryArea(session).Visibility)));
+
 		// A story whose class the app no longer has does not open: the stories intro stays.
 		await OnUi(() => tool.Send(new OpenStoryMessage(group with { FullyQualifiedStoryTypeName = "HotDesign.Client.Tests.RemovedStories, HotDesign.Client.Tests" })));
 		Ui.WaitForIdle(DesignerSession.Timeout);
@@ -49,6 +52,7 @@ public sealed class StoriesTests
 			Assert.Equal(Visibility.Visible, editor.Visibility);
 			Assert.Same(story, editor.Content);
 			Assert.False(session.ViewModel.IsStoryIntroVisible);
+			Assert.Equal(Visibility.Visible, StoryArea(session).Visibility);
 			Assert.Equal(200, card.ActualWidth);
 		});
 
@@ -146,6 +150,10 @@ public sealed class StoriesTests
 
 	/// <summary>The App / Stories switch of the designer's toolbar.</summary>
 	private static TabBar AppModeSwitch(DesignerSession session) => Descendants(session.Host).OfType<TabBar>().Single();
+
+	/// <summary>The content area of the story editor's frame (its template's RootBackground).</summary>
+	private static Grid StoryArea(DesignerSession session)
+		=> Descendants(Descendants(session.Host).OfType<StoryEditor>().Single()).OfType<Grid>().Single(g => g.Name == "RootBackground");
 
 	private static IEnumerable<DependencyObject> Descendants(DependencyObject root)
 		=> Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(root)).Select(i => VisualTreeHelper.GetChild(root, i)).SelectMany(c => Descendants(c).Prepend(c));

@@ -114,9 +114,16 @@ public sealed class VisualStateGroup : DependencyObject
 
 	internal void EvaluateTriggers()
 	{
-		if (_owner is not null && States.FirstOrDefault(s => s.StateTriggers.Any(t => t.IsTriggerActive)) is { } active && active != CurrentState)
+		var active = States.FirstOrDefault(s => s.StateTriggers.Any(t => t.IsTriggerActive));
+		if (_owner is not null && active is not null && active != CurrentState)
 		{
 			GoTo(active, false);
+		}
+		else if (_owner is not null && active is null && CurrentState is { StateTriggers.Count: > 0 } triggered)
+		{
+			// No trigger holds any more: the values the triggered state set are taken back.
+			triggered.Unapply(_owner);
+			CurrentState = null;
 		}
 	}
 

@@ -504,14 +504,14 @@ internal sealed partial class HierarchyLogic : IHierarchyLogic
 	/// Recursively walks the hierarchy wrapping elements, collections, content properties, and
 	/// templates into scope tree nodes. Each valid element node maintains its hierarchy order;
 	/// invalid (non-scope) nodes are grafted out and their children promoted to the nearest
-	/// valid ancestor.
+	/// valid ancestor. The root always gets a node, which holds the scopes of all its children.
 	/// </summary>
 	private static ScopeTreeNode? PopulateFromHierarchy(ScopeTreeNode? parentNode, HierarchyItem item)
 	{
 		var root = parentNode is null ? null : parentNode;
 		var current = parentNode;
 
-		var scopeNode = CreateNodeForHierarchyItem(item);
+		var scopeNode = CreateNodeForHierarchyItem(item) ?? (parentNode is null ? new ScopeTreeNode(item.DisplayName, ScopeType.Element, item.ElementIdentifierWithPath) : null);
 		if (scopeNode is not null)
 		{
 			parentNode?.Children.Add(scopeNode);

@@ -1,6 +1,7 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Client.Adorners;
 using Uno.UI.HotDesign.Client.Controls;
@@ -126,6 +127,24 @@ public class SelectionTests
 		await OnUi(() => tool.Send(new ChangeScopeMessage(scopes with { Children = [] })));
 		await session.WaitFor(() => editors.EditorsCount == 1);
 		Assert.Same(page, session.ViewModel.AppModeManager.GetRootElement());
+	}
+
+	[Fact]
+	public async Task The_scope_tree_of_a_window_content_that_is_no_scope_itself_holds_each_of_its_user_controls()
+	{
+		var grid = await OnUi(() => Task.FromResult((Grid)XamlReader.Load(XamlReader.AddShadowIds("""
+			<Grid xmlns="http://schemas.microsoft.com/winfx/2006/xaml/presentation" xmlns:x="http://schemas.microsoft.com/winfx/2006/xaml" xmlns:local="using:Uno.UI.HotDesign.Client.Tests">
+				<local:Badge x:Name="First" />
+				<local:Badge x:Name="Second" />
+			</Grid>
+			""", "ScopeGrid.xaml"))));
+		await using var session = await Launch(grid);
+		var tool = new TestTool(nameof(HierarchyResponseMessage));
+		await OnUi(() => tool.Send(new HierarchyRequestMessage(RequestIsFromTool: true, FlushCache: true)));
+		await session.WaitFor(() => tool.Received.Any());
+
+		var scopes = ((HierarchyResponseMessage)tool.Received[0]).ScopeRoot!;
+		Assert.Equal(["First - [Badge]", "Second - [Badge]"], scopes.Children.Select(c => c.DisplayName));
 	}
 
 	/// <summary>Raises a pointer event on the designer overlay, over the middle of <paramref name="element"/>, as the input arrives there (at a window position).</summary>

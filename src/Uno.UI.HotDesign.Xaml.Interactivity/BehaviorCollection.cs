@@ -7,7 +7,7 @@ public sealed class BehaviorCollection : DependencyObjectCollection
 
 	internal BehaviorCollection(DependencyObject owner) => _owner = owner;
 
-	public new void Add(DependencyObject item)
+	public override void Add(DependencyObject item)
 	{
 		base.Add(item);
 		(item as IBehavior)?.Attach(_owner);

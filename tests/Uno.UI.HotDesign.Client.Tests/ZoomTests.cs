@@ -75,6 +75,15 @@ public class ZoomTests
 		await OnUi(() => (flyout.ContentWidthText, flyout.ContentHeightText) = ("500", "700"));
 		await session.WaitFor(() => flyout.SelectedFormFactorOptionIndex == custom && Shows(session, flyout, 500, 700));
 
+		// Leaving the width field of the opened flyout reports the size to the dev server.
+		await OnUi(() =>
+		{
+			var button = Descendants(session.Host).OfType<Button>().Single(b => b.Flyout is ZoomSizeFlyout);
+			button.PerformClick();
+			Descendants((DependencyObject)((ZoomSizeFlyout)button.Flyout!).Content!).OfType<TextBox>().First().RaiseEvent(UIElement.LostFocusEvent, new RoutedEventArgs());
+		});
+		await session.WaitFor(() => session.Server.Forwarded.Any(f => f.Name == "AnalyticsEvent" && f.Content.Contains("HotDesignContentSizeChanged", StringComparison.Ordinal) && f.Content.Contains("500", StringComparison.Ordinal)));
+
 		// Phone, then Custom again.
 		await OnUi(() => flyout.SelectedFormFactorOptionIndex = 0);
 		await session.WaitFor(() => Shows(session, flyout, 360, 640));

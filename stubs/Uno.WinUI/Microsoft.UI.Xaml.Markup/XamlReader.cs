@@ -592,11 +592,13 @@ public static class XamlReader
 
 		private static object? GetMember(object instance, Type type, string name)
 		{
-			if (instance is DependencyObject d && FindProperty(type, name) is { } dp)
+			if (instance is DependencyObject d && FindProperty(type, name) is { } dp
+				&& (d.GetValue(dp) ?? dp.OwnerType.GetMethod("Get" + dp.Name, BindingFlags.Public | BindingFlags.Static, [d.GetType()])?.Invoke(null, [d])) is { } value)
 			{
 				// an attached collection is created by its owner's getter (Interaction.GetBehaviors, VisualStateManager.GetVisualStateGroups)
-				return d.GetValue(dp) ?? dp.OwnerType.GetMethod("Get" + dp.Name, BindingFlags.Public | BindingFlags.Static, [d.GetType()])?.Invoke(null, [d]);
+				return value;
 			}
+			// a collection not set yet is created by its property's getter (EventTriggerBehavior.Actions)
 			return type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance)?.GetValue(instance);
 		}
 

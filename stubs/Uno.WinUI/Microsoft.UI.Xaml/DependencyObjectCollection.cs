@@ -10,7 +10,7 @@ public class DependencyObjectCollection<T> : DependencyObject, IList<T>, IList w
 	public T this[int index] { get => _items[index]; set => _items[index] = value; }
 	public int Count => _items.Count;
 	public bool IsReadOnly => false;
-	public void Add(T item) => Insert(_items.Count, item);
+	public virtual void Add(T item) => Insert(_items.Count, item);
 
 	public void Insert(int index, T item)
 	{
